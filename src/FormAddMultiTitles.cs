@@ -394,7 +394,7 @@ namespace DML
             }));
         }
 
-        public int CheckIsDarkImage(Bitmap _bmp)
+        public static int CheckIsDarkImage(Bitmap _bmp)
         {
             // Averages Intensity over every pixel read with GetPixel, so the cost grows with the
             // downloaded image size. The (int) cast truncates, so 31.875 becomes 31. A bitmap with
@@ -1108,7 +1108,7 @@ namespace DML
                     Bitmap bitmap4 = (Bitmap)Image.FromStream(new WebClient().OpenRead((string)this._ImgBackdrop[0]));
                     this._backdropImage = bitmap4;
                     // The brightness score is set only when a backdrop was downloaded.
-                    this._colorAverageDepth = this.CheckIsDarkImage(bitmap4);
+                    this._colorAverageDepth = CheckIsDarkImage(bitmap4);
                 }
                 else
                 {

@@ -14,7 +14,7 @@ namespace DML
     {
         #region Fields
         public static string _thumbHeader = "http://image.tmdb.org/t/p/w185/";
-        private static string _apiKey = "YOUR_TMDB_API_KEY";
+        private static string _apiKey = "0gYOUR_TMDB_API_KEY_PLACEHOLDER_0000000000g0";
         public static int _bdWidth = 1280;
         /// <summary>
         /// Backdrop height is 9/16 of the width: 1280 * 0.5625 = 720. Convert.ToInt16 caps the

@@ -813,7 +813,7 @@ namespace DML
         {
             _editListLocation = _currentSelectedMovieNum;
             FormEditMovieDetails frm = new FormEditMovieDetails();
-            frm.SetupForEdit(this, _selectedMovieNum, _movieList[_currentSelectedMovieNum]);
+            frm.SetupForEdit(this, _currentSelectedMovieNum, _movieList[_currentSelectedMovieNum]);
             frm.Show();
         }
 

@@ -229,7 +229,7 @@ See the error message below
             // _msOriginalTitle.
             string orgLang = _tmdb.GetOriginalTitle();
             DML_Movie single_record = new DML_Movie(_msTitle, _colorAverageDepth, 1, _msTMDBID, _msIMDBID, _msProdCountry, _msCertification, _msReleaseDate, _msRuntime, _msOverview, _msTagline, _msBudget, _msRevenue, _msMovieURL, _msStudioName, orgLang, "", "", _genres, _crew, _actors, _ImgThumb, _ImgCover, _ImgBackdrop);
-            AddNewMovieToListAndSaveToFile(single_record, reloadNow);
+            AddNewMovieAndSaveToFile(single_record, reloadNow);
         }
         /// <summary>
         /// Replaces every match of illegalInFileName with an underscore, so a title can be used as
@@ -419,14 +419,14 @@ See the error message below
                         _backdropImage = bmapBackdrop;
                         // The colour depth is measured only from a downloaded backdrop. With the
                         // placeholder, _colorAverageDepth keeps the previous movie's value.
-                        _colorAverageDepth = CheckIsDarkImage(bmapBackdrop);
+                        _colorAverageDepth = FormAddMultiTitles.CheckIsDarkImage(bmapBackdrop);
                     }
                     else
                     {
                         Bitmap bmapBackdrop = new Bitmap(_bdWidth, _bdHeight, PixelFormat.Format24bppRgb);
                         bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[0]));
                         _backdropImage = bmapBackdrop;
-                        _colorAverageDepth = CheckIsDarkImage(bmapBackdrop);
+                        _colorAverageDepth = FormAddMultiTitles.CheckIsDarkImage(bmapBackdrop);
                     }
                 }
                 else

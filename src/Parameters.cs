@@ -38,6 +38,11 @@ namespace DML
 
         }
 
+        public Parameters(string _paramKey)
+        {
+            _key = _paramKey;
+        }
+
         public Parameters(string _paramKey, string[] _params)
         {
             _key = _paramKey;
