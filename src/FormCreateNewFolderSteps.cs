@@ -523,7 +523,7 @@ namespace DML
                 // 
                 this.pnlFromFolderName.BackColor = System.Drawing.Color.BlanchedAlmond;
                 this.pnlFromFolderName.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-                this.pnlFromFolderName.Controls.Add(this.PanelFromTextFile);
+                this.Controls.Add(this.PanelFromTextFile);
                 this.pnlFromFolderName.Controls.Add(this.btnStep3);
                 this.pnlFromFolderName.Controls.Add(this.label7);
                 this.pnlFromFolderName.Controls.Add(this.lblProgressRep);

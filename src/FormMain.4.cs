@@ -139,6 +139,51 @@ namespace DML
 			}
 		}
 
+		/// <summary>
+		/// Sets every channel to the trackbar volume (scaled by ten, as in SetBalance), then lets
+		/// SetBalance take the balance off one side.
+		/// </summary>
+		public void SetVolumeAll()
+		{
+			int _vol = (TrkVolAll.Value * 10);
+			mpegplayer.SetMainVolume(_vol);
+			mpegplayer.SetLeftVolume(_vol);
+			mpegplayer.SetRightVolume(_vol);
+			SetBalance(TrkBalance.Value);
+		}
+
+		/// <summary>
+		/// Goes through SetVolumeAll so that moving back to the centre gives both channels the full
+		/// volume again.
+		/// </summary>
+		public void SetTrackBalance()
+		{
+			SetVolumeAll();
+			SetRightColorRed(TrkBalance.Value);
+		}
+
+		public void SetVolumeLevels()
+		{
+			SetVolumeAll();
+		}
+
+		/// <summary>
+		/// Shows the music panel. The first time, the saved volume is put back on TrkVolAll and the
+		/// albums and the first album's songs are read from the music directory.
+		/// </summary>
+		private void PctMusic_Click(object sender, EventArgs e)
+		{
+			PctMusic.Image = global::DML.Properties.Resources.BtnBlackMusicLoweredSmall;
+			_moviesSelected = false;
+			PanelMusic.BringToFront();
+			if (!_musicDirectoriesLoaded)
+			{
+				TrkVolAll.Value = _params_MusicVolume.OneIntParam;
+				AddAllSongsFromMusicDirectory();
+				LoadListAlbumsSelectedSongs();
+			}
+		}
+
 		private void AddAllSongsFromMusicDirectory()
 		{
 			_Albumlist.Clear();
@@ -629,6 +674,12 @@ namespace DML
 				TrkPosition.Value = _pos;
             }
 			LabelPosTime.Text = GetSongLengthInSecondsForLabel(_pos);
+			// The winmm stand-in (stubs/winmm) posts no MM_MCINOTIFY to WndProc, so the end of the
+			// song is seen here, once the position has reached the length.
+			if (mpegplayer.GetCurrentPosition() >= mpegplayer.CalculateLength())
+			{
+				mpegplayer.RefreshStop(true);
+			}
 		}
 
 		public string GetSongLengthInSecondsForLabel(int _len)

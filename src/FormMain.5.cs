@@ -990,8 +990,7 @@ namespace DML
         {
             // This writes the whole list, including the new notes, to the JSON file.
             _movieList[_currentSelectedEditMovieNum].AddedItems.Notes = val;
-            JsonReadWrite _jrw = new JsonReadWrite();
-            _jrw.WriteMovieObjectsToJSON(_movieList);
+            SaveMovieListToFileDontReload();
         }
         //--------------------------------------------------------------------------------
         //IMAGE SELECTORS MENU
@@ -999,64 +998,54 @@ namespace DML
 
         private void MenuTestLoadWebFile_Click(object sender, EventArgs e)
         {
-            string _title = "Movies Available For Hire";
-            string _hireDir = "";
-            string _coverURL = "";
-            DMLHtml dmlHTML = new DMLHtml();
-            StringBuilder _sb = new StringBuilder();
-            try
-            {
-                _fileLocation = _fm.GetSaveHTMLLocation("all files (*.*)|*.html| *.txt|*.jpg");
-
-                // The folder is taken from the chosen path before the check for an empty path. The
-                // thumbnails are copied into img\DMLImages beside the page.
-                _dirLocation = _fileLocation.Substring(0, _fileLocation.LastIndexOf('\\') + 1);
-                _hireDir = _dirLocation + @"img\DMLImages\";
-                if (_fileLocation != "")
-                {
-                    if (_movieList != null && _movieList.Count > 0)
-                    {
-                        _sb.Append(dmlHTML.GetHTMLStart(_title));
-                        DML_Movie _mov;
-                        // The page lists at most the first ten movies.
-                        for (int _o = 0; _o < 10 && _o < _movieList.Count; _o++)
-                        {
-                            _mov = _movieList[_o];
-                            int _temp = _mov.MRow - 1;
-                            _sb.Append(dmlHTML.AddMovieItem(_mov.Title, _temp.ToString(), _mov.Runtime, _mov.GetReleaseDateAsString(), _mov.Overview, _mov.Tagline));
-
-                            if (!Directory.Exists(_hireDir))
-                            {
-                                Directory.CreateDirectory(_hireDir);
-                            }
-                            _coverURL = _dvdThumbnails + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg";
-                            FileInfo fi = new FileInfo(_coverURL);
-                            // A thumbnail that already exists at the destination is not copied
-                            // again.
-                            if (!File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
-                            {
-                                fi.CopyTo(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg", true);
-                            }
-
-
-                        }
-
-                        _sb.Append(dmlHTML.FinishHtmlFile());
-
-                        _fm.CreateTextFile(_fileLocation, _sb.ToString());
-                    }
-
-                }
-            }
-            catch (Exception ex1)
-            {
-                string strError1 = "An exception occurred while trying to create file " + _fileLocation + ":\nError: " + ex1.Message;
-            }
+            _fileLocation = _fm.GetSaveHTMLLocation("html files (*.html)|*.html");
+            // The page lists at most the first ten movies.
+            CreateHTMLPage(_fileLocation, "Movies Available For Hire", 10);
         }
         //--------------------------------------------------------------------------------
         private void MenuChooseFromResult_Click(object sender, EventArgs e)
         {
+            // Adds the choices FormAddChooseMulti saved as MultiResult lists, each by its id.
+            if (!Directory.Exists(_databaseMultiCurrentFolder))
+            {
+                MessageBox.Show("There are no saved choices to add yet.", "No Choices Found");
+                return;
+            }
+            _thumbDir = GetThumbDirectory();
+            _covDir = GetCoverDirectory();
+            _backDir = GetBackdropDirectory();
+            _tmdb = new TMDB();
+            if (GetApiString() != "Connection Issue")
+            {
+                _tmdb.SetAPIKey(GetApiString());
+            }
+            _sc = new StringCheck();
 
+            foreach (string _file in Directory.GetFiles(_databaseMultiCurrentFolder, "*.json"))
+            {
+                foreach (MultiResult _pick in JsonConvert.DeserializeObject<List<MultiResult>>(File.ReadAllText(_file)))
+                {
+                    _tmdb.SetTMDB_ID(_pick.tmdbID);
+                    _tmdb.GetAllMovieData(_pick.tmdbID, true);
+                    GetTMDBIDData(_pick.title, _pick.diskType, _pick.myRating.ToString(), _pick.coverIndex, _pick.backIndex);
+                    SaveThisMovieData(false);
+                }
+            }
+            FinishReloading(false);
+        }
+        //--------------------------------------------------------------------------------
+        private void MenuAddIndividualTitle_Click(object sender, EventArgs e)
+        {
+            if (_setup == null || _setup.IsDisposed)
+            {
+                _setup = new FormSetupDownloads();
+                _setup.SetFormVariables(this);
+                _setup.Show();
+            }
+            else
+            {
+                _setup.BringToFront();
+            }
         }
         //--------------------------------------------------------------------------------
         private void MenuTestTool1_Click(object sender, EventArgs e)
@@ -1102,7 +1091,7 @@ namespace DML
         //--------------------------------------------------------------------------------
         private void PctArrowUp_Click(object sender, EventArgs e)
         {
-
+            ScrollGridRows(-1);
         }
         //--------------------------------------------------------------------------------
         private void MenuAddMediaType_Click(object sender, EventArgs e)

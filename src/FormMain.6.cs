@@ -297,11 +297,9 @@ namespace DML
 			_currentSelectedMovieNum = index;
 			
 			//display if necessary
-			if (index > 0)
+			if (index >= 0)
 			{
-				// This code is reached only when index is above 0. Index 0 still updates the
-				// highlight and selection but never reloads the grid. The grid reloads only when
-				// the two mouse picture indexes differ.
+				// The grid reloads only when the two mouse picture indexes differ.
 				if(_old_mouseEventPictureIndex != _mouseEventPictureIndex)
 				{
 					//reload the grid if necessary

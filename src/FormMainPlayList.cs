@@ -371,10 +371,10 @@ namespace DML
         }
 
         /// <summary>
-        /// Appends copies of the songs with each path's first three characters (the drive root)
-        /// replaced by _mp3Drive. With _mp3Drive "F:\", "E:\Music\a.mp3" becomes "F:\Music\a.mp3".
-        /// Every FileLocation must be at least three characters long, or Substring throws. The
-        /// saved Song objects are not changed.
+        /// Appends copies of the songs with each path's drive root replaced by _mp3Drive. With
+        /// _mp3Drive "F:\", "E:\Music\a.mp3" becomes "F:\Music\a.mp3". An empty _mp3Drive (the
+        /// music folder is the working folder's) leaves the paths as saved. The saved Song objects
+        /// are not changed.
         /// </summary>
         public void FillSortedListWithSelectedPlayList(List<Song> lst)
         {
@@ -382,9 +382,9 @@ namespace DML
 
             foreach (Song s in lst)
             {
-                if (s.FileLocation.Substring(0, 3) != _mp3Drive)
+                if (s.FileLocation.Substring(0, _mp3Drive.Length) != _mp3Drive)
                 {
-                    _fileLocation = _mp3Drive + s.FileLocation.Substring(3);
+                    _fileLocation = _mp3Drive + s.FileLocation.Substring(_mp3Drive.Length);
                 }
                 else
                 {
@@ -546,14 +546,14 @@ namespace DML
         }
 
         /// <summary>
-        /// The delete handlers remove the saved parameter, null the field so later menus show the
+        /// The delete handlers remove the saved playlist, null the field so later menus show the
         /// default name, and clear the now-playing list as well.
         /// </summary>
         private void MenuDelPlay_1_Click(object sender, EventArgs e)    // DELETE PLAYLIST 1
         {
             if (_params_MusicPL1 != null)
             {
-                DeleteParameter(_params_MusicPL1);
+                DeletePlaylist(_params_MusicPL1);
                 _params_MusicPL1 = null;
 
                 ClearPlayList();
@@ -564,7 +564,7 @@ namespace DML
         {
             if (_params_MusicPL2 != null)
             {
-                DeleteParameter(_params_MusicPL2);
+                DeletePlaylist(_params_MusicPL2);
                 _params_MusicPL2 = null;
 
                 ClearPlayList();
@@ -575,7 +575,7 @@ namespace DML
         {
             if (_params_MusicPL3 != null)
             {
-                DeleteParameter(_params_MusicPL3);
+                DeletePlaylist(_params_MusicPL3);
                 _params_MusicPL3 = null;
 
                 ClearPlayList();
@@ -586,7 +586,7 @@ namespace DML
         {
             if (_params_MusicPL4 != null)
             {
-                DeleteParameter(_params_MusicPL4);
+                DeletePlaylist(_params_MusicPL4);
                 _params_MusicPL4 = null;
 
                 ClearPlayList();
@@ -597,7 +597,7 @@ namespace DML
         {
             if (_params_MusicPL5 != null)
             {
-                DeleteParameter(_params_MusicPL5);
+                DeletePlaylist(_params_MusicPL5);
                 _params_MusicPL5 = null;
 
                 ClearPlayList();
@@ -675,7 +675,7 @@ namespace DML
             {
                 if (_params_MusicPL1 != null)
                 {
-                    DeleteParameter(_params_MusicPL1);
+                    DeletePlaylist(_params_MusicPL1);
                 }
 
                 GetPlayListName("Playlist 1", _PARAMETER_MUSIC_PLAYLIST_ONE);
@@ -688,7 +688,7 @@ namespace DML
             {
                 if (_params_MusicPL2 != null)
                 {
-                    DeleteParameter(_params_MusicPL2);
+                    DeletePlaylist(_params_MusicPL2);
                 }
 
                 GetPlayListName("Playlist 2", _PARAMETER_MUSIC_PLAYLIST_TWO);
@@ -701,7 +701,7 @@ namespace DML
             {
                 if (_params_MusicPL3 != null)
                 {
-                    DeleteParameter(_params_MusicPL3);
+                    DeletePlaylist(_params_MusicPL3);
                 }
 
                 GetPlayListName("Playlist 3", _PARAMETER_MUSIC_PLAYLIST_THREE);
@@ -714,7 +714,7 @@ namespace DML
             {
                 if (_params_MusicPL4 != null)
                 {
-                    DeleteParameter(_params_MusicPL4);
+                    DeletePlaylist(_params_MusicPL4);
                 }
 
                 GetPlayListName("Playlist 4", _PARAMETER_MUSIC_PLAYLIST_FOUR);
@@ -727,7 +727,7 @@ namespace DML
             {
                 if (_params_MusicPL5 != null)
                 {
-                    DeleteParameter(_params_MusicPL5);
+                    DeletePlaylist(_params_MusicPL5);
                 }
 
                 GetPlayListName("Playlist 5", _PARAMETER_MUSIC_PLAYLIST_FIVE);

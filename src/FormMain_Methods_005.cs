@@ -1350,7 +1350,7 @@ See the error message below
         }
         public Parameters GetParameterCreateMovieFolder()
         {
-            return _params_createFolders;
+            return _params_createMovieFolder;
         }
 
         public void SetParameterCreateFolderNames(Parameters _p)
@@ -1359,7 +1359,7 @@ See the error message below
         }
         public Parameters GetParameterCreateFolders()
         {
-            return _params_createDVDFolder;
+            return _params_createFolders;
         }
 
         public void SetParameterDiscType(Parameters _p)
