@@ -796,6 +796,9 @@ namespace DML
                     MessageBox.Show(ex.Message);
                 }
             }
+            ListSongs.Font = _musicListFontSize;
+            ListAlbums.Font = _musicListFontSize;
+            ListNowPlaying.Font = _musicListFontSize;
         }
 
         public void SetGenreMenuArray()

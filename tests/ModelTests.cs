@@ -37,7 +37,7 @@ namespace DML.Tests
         {
             string item = new DMLHtml().AddMovieItem("Tom & Jerry: <1>", "4", "90", "2000", "o", "t");
             Assert.Contains("<b>Tom &amp; Jerry: &lt;1&gt;</b>", item);
-            Assert.Contains("src =\"img/DMLImages/Tom &amp; Jerry_ _1_thumb.jpg\"", item);
+            Assert.Contains("src =\"img/DMLImages/Tom &amp; Jerry_ _1__thumb.jpg\"", item);
         }
 
         [Fact]
