@@ -1050,19 +1050,24 @@ namespace DML
                 {
                     File.Delete(this._thumbDir + fileName + "_thumb.jpg");
                 }
-                this._thumbImage.Save(this._thumbDir + fileName + "_thumb.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                // The images are written through FileStreams, which take the same paths as every
+                // other file access of the program.
+                using (FileStream fs = File.Create(this._thumbDir + fileName + "_thumb.jpg"))
+                    this._thumbImage.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
                 this._thumbImage.Dispose();
                 if (File.Exists(this._covDir + fileName + "_cover.jpg"))
                 {
                     File.Delete(this._covDir + fileName + "_cover.jpg");
                 }
-                this._coverImage.Save(this._covDir + fileName + "_cover.jpg");
+                using (FileStream fs = File.Create(this._covDir + fileName + "_cover.jpg"))
+                    this._coverImage.Save(fs, this._coverImage.RawFormat);
                 this._coverImage.Dispose();
                 if (File.Exists(this._backDir + fileName + "_backdrop.jpg"))
                 {
                     File.Delete(this._backDir + fileName + "_backdrop.jpg");
                 }
-                this._backdropImage.Save(this._backDir + fileName + "_backdrop.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (FileStream fs = File.Create(this._backDir + fileName + "_backdrop.jpg"))
+                    this._backdropImage.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
                 this._backdropImage.Dispose();
             }
             catch (IOException exception)
