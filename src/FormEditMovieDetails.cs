@@ -29,12 +29,6 @@ namespace DML
 
         private void ButtonSave_Click(object sender, EventArgs e)
         {
-            if (TextTitle.Text.Trim() == "")
-            {
-                MessageBox.Show("The title cannot be empty.");
-                return;
-            }
-
             string oldTitle = _movie.Title;
             string oldOrigTitle = _movie.OriginalTitle;
             _movie.Title = TextTitle.Text.Trim();
@@ -102,7 +96,7 @@ namespace DML
 
         private void MoveImage(string folder, string oldName, string newName, string suffix)
         {
-            if (oldName != newName && File.Exists(folder + oldName + suffix) && !File.Exists(folder + newName + suffix))
+            if (File.Exists(folder + oldName + suffix) && !File.Exists(folder + newName + suffix))
             {
                 File.Move(folder + oldName + suffix, folder + newName + suffix);
             }

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DML.Tests
+{
+    /// <summary>
+    /// The six small forms, opened from their menus as the user opens them.
+    /// </summary>
+    public class FormsTests
+    {
+        private static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        private static void SaveImage(string file)
+        {
+            // through a FileStream, which Mono maps like the program's own backslash paths
+            using (FileStream stream = File.Create(file))
+            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(4, 4))
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+        }
+
+        private static Parameters SavedParameter(string file, string key)
+        {
+            return new JsonReadWrite().RetrieveJsonParameterFiles(file).Single(p => p.Key == key);
+        }
+
+        [Fact]
+        public void ANoteIsSavedAndShownOnHoverAfterARestart()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"));
+            try
+            {
+                TestHost.Click(form, "editNotesToolStripMenuItem");
+                FormEditNotes notes = OpenForm<FormEditNotes>();
+                TestHost.GetField<TextBox>(notes, "TextNotes").Text = "Lent by the library";
+                TestHost.Click(notes, "ButtonSave");
+                TestHost.CloseAll();
+
+                form = TestHost.Restart();
+                TestHost.Call(form, "PctCurrentImage_MouseEnter", form, EventArgs.Empty);
+                Assert.Equal("Lent by the library", TestHost.GetField<Label>(form, "LabelNotes").Text);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void ALoanIsSavedAndAnEmptyLocationIsSavedAsNA()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                TestHost.Click(form, "MenuDiscLocation");
+                FormDiscLocation disc = OpenForm<FormDiscLocation>();
+                TestHost.GetField<TextBox>(disc, "TextLocation").Text = "Shelf 3";
+                TestHost.GetField<CheckBox>(disc, "ChkOnLoan").Checked = true;
+                TestHost.GetField<TextBox>(disc, "TextLoanedTo").Text = "Ann";
+                TestHost.Click(disc, "ButtonSave");
+                Assert.Equal("Shelf 3", TestHost.GetField<Label>(form, "LabelDiscLocText").Text);
+
+                // closed with its title bar's X, the form only hides, so FormMain can show it again
+                disc.Close();
+                form.GotoRandomTitle(1);
+                TestHost.Click(form, "MenuDiscLocation");
+                Assert.Same(disc, OpenForm<FormDiscLocation>());
+                TestHost.Click(disc, "ButtonSave");
+
+                List<DML_Movie> saved = new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
+                Assert.Equal("Shelf 3", saved[0].DiscLoc);
+                Assert.Equal("On loan to Ann since " + DateTime.Today.ToString("yyyy-MM-dd"), saved[0].GetDiscOnLoanAsString());
+                Assert.Equal("N/A", saved[1].DiscLoc);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void AnEditedTitleIsSavedResortedAndItsImagesRenamed()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                string[] images = { FormMain._dvdCovers + "{0}_cover.jpg", FormMain._dvdThumbnails + "{0}_thumb.jpg", FormMain._dvdBackdrops + "{0}_backdrop.jpg" };
+                foreach (string image in images)
+                    SaveImage(string.Format(image, "Alpha"));
+
+                TestHost.Click(form, "MenuEdit");
+                FormEditMovieDetails edit = OpenForm<FormEditMovieDetails>();
+                TestHost.GetField<TextBox>(edit, "TextTitle").Text = "Zulu: Part 2";
+                TestHost.Click(edit, "ButtonSave");
+
+                Assert.Equal(new[] { "Beta", "Zulu: Part 2" }, form._movieTitles.ToArray());
+                Assert.Equal("Zulu: Part 2", TestHost.GetField<Label>(form, "LabelTitle").Text);
+                Assert.Contains(new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile), m => m.Title == "Zulu: Part 2");
+                foreach (string image in images)
+                {
+                    Assert.True(File.Exists(string.Format(image, "Zulu_ Part 2")));
+                    Assert.False(File.Exists(string.Format(image, "Alpha")));
+                }
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void APlaylistIsSavedUnderItsName()
+        {
+            FormMain form = TestHost.Start();
+            try
+            {
+                List<Song> nowPlaying = TestHost.GetField<List<Song>>(form, "_loadedSongs");
+                nowPlaying.Add(new Song("One.mp3", "Album", "Artist", "3:10", ".mp3", "/music/One.mp3", "01", 1000));
+                nowPlaying.Add(new Song("Two.mp3", "Album", "Artist", "2:50", ".mp3", "/music/Two.mp3", "02", 1000));
+
+                TestHost.Click(form, "MenuSavePL_1");
+                FormPlaylistName name = OpenForm<FormPlaylistName>();
+                TestHost.GetField<TextBox>(name, "TextName").Text = "Road Trip";
+                TestHost.Click(name, "ButtonOK");
+
+                Parameters saved = SavedParameter(FormMain._jsonDML_PlaylistFile, "Playlist_1");
+                Assert.Equal("Road Trip", saved.StudioName);
+                Assert.Equal(new[] { "One.mp3", "Two.mp3" }, saved.ParamArray.Select(s => s.Title).ToArray());
+                Assert.Equal("Road Trip", TestHost.GetField<ToolStripMenuItem>(form, "MenuLoadPL_1").Text);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheLabelAndMusicFontSizesAreSavedAndApplied()
+        {
+            FormMain form = TestHost.Start();
+            try
+            {
+                TestHost.Click(form, "MenuIncreaseDecrease");
+                FormChangeFontSize labels = OpenForm<FormChangeFontSize>();
+                TestHost.GetField<NumericUpDown>(labels, "NumOverview").Value = 15;
+                TestHost.GetField<CheckBox>(labels, "ChkLabelsBold").Checked = true;
+                TestHost.Click(labels, "ButtonOK");
+
+                TestHost.Click(form, "MenuChangeFont");
+                FormChangeFontSize music = OpenForm<FormChangeFontSize>();
+                TestHost.GetField<NumericUpDown>(music, "NumMusic").Value = 16;
+                TestHost.Click(music, "ButtonOK");
+
+                Assert.Equal(new[] { "15", "12", "12", "TRUE", "FALSE", "16" }, SavedParameter(FormMain._jsonDML_ParameterFile, "LabelFontSize").Params);
+                Assert.Equal(15, form._lblOViewFontSize.Size);
+                Assert.True(form._lblOViewFontSize.Bold);
+                Assert.Equal(16, TestHost.GetField<ListView>(form, "ListSongs").Font.Size);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void MissingImagesAreListedAndTheNextCheckStartsWhereThisOneEnded()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                SaveImage(FormMain._dvdCovers + "Alpha_cover.jpg");
+                SaveImage(FormMain._dvdThumbnails + "Alpha_thumb.jpg");
+                SaveImage(FormMain._dvdBackdrops + "Alpha_backdrop.jpg");
+                SaveImage(FormMain._dvdCovers + "Beta_cover.jpg");
+
+                TestHost.Click(form, "MenuCheckImages");
+                FormImageControl check = OpenForm<FormImageControl>();
+                TestHost.Click(check, "ButtonCheck");
+
+                Assert.Equal(new[] { "#1 Beta - missing thumb backdrop" }, TestHost.GetField<ListBox>(check, "ListMissing").Items.Cast<string>().ToArray());
+                Assert.Equal(2, SavedParameter(FormMain._jsonDML_ParameterFile, "Img_Start").OneIntParam);
+
+                TestHost.Click(form, "MenuCheckImages");
+                Assert.Equal(2, TestHost.GetField<NumericUpDown>(OpenForm<FormImageControl>(), "NumStart").Value);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+    }
+}
