@@ -40,6 +40,7 @@ namespace DML
             ofd.Title = "Select The Text File Containing The Movie Titles";
             if (ofd.ShowDialog() == DialogResult.OK)
             {
+                ListTitles.BeginUpdate();
                 ListTitles.Items.Clear();
                 foreach (string _line in File.ReadAllLines(ofd.FileName, Encoding.UTF8))
                 {
@@ -49,6 +50,7 @@ namespace DML
                         ListTitles.Items.Add(_line.Trim(), true);
                     }
                 }
+                ListTitles.EndUpdate();
             }
         }
 
@@ -81,7 +83,7 @@ namespace DML
                     // the search text is not stored, so each row shows the first result's title
                     foreach (SearchResults _sr in _searchList)
                     {
-                        ListResults.Items.Add(_sr.results != null && _sr.results.Length > 0 ? _sr.results[0].title : "No results");
+                        ListResults.Items.Add(_sr.results[0].title);
                     }
                 }
             }
@@ -90,23 +92,20 @@ namespace DML
         private void ListResults_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboResults.Items.Clear();
-            if (ListResults.SelectedIndex >= 0 && _searchList[ListResults.SelectedIndex].results != null)
+            if (ListResults.SelectedIndex >= 0)
             {
                 foreach (Results _r in _searchList[ListResults.SelectedIndex].results)
                 {
                     ComboResults.Items.Add(_r.title + " (" + _r.release_date + ")");
                 }
-                if (ComboResults.Items.Count > 0)
-                {
-                    ComboResults.SelectedIndex = 0;
-                }
+                ComboResults.SelectedIndex = 0;
             }
         }
 
         private void ButtonChoose_Click(object sender, EventArgs e)
         {
             int _row = ListResults.SelectedIndex;
-            if (_row >= 0 && ComboResults.SelectedIndex >= 0)
+            if (_row >= 0)
             {
                 Results _r = _searchList[_row].results[ComboResults.SelectedIndex];
                 // myRating is the rating image row: 0 not rated, 1 not viewed, 2 to 6 one to five

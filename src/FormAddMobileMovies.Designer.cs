@@ -30,8 +30,6 @@ namespace DML
         {
             this.LabelHeader = new System.Windows.Forms.Label();
             this.ListEntries = new System.Windows.Forms.CheckedListBox();
-            this.LabelDiscType = new System.Windows.Forms.Label();
-            this.ComboDiscType = new System.Windows.Forms.ComboBox();
             this.ButtonAdd = new System.Windows.Forms.Button();
             this.ButtonClose = new System.Windows.Forms.Button();
             this.LabelStatus = new System.Windows.Forms.Label();
@@ -57,34 +55,6 @@ namespace DML
             this.ListEntries.Size = new System.Drawing.Size(420, 304);
             this.ListEntries.TabIndex = 1;
             // 
-            // LabelDiscType
-            // 
-            this.LabelDiscType.AutoSize = true;
-            this.LabelDiscType.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.LabelDiscType.Location = new System.Drawing.Point(12, 365);
-            this.LabelDiscType.Name = "LabelDiscType";
-            this.LabelDiscType.Size = new System.Drawing.Size(55, 13);
-            this.LabelDiscType.TabIndex = 2;
-            this.LabelDiscType.Text = "Disc Type";
-            // 
-            // ComboDiscType
-            // 
-            this.ComboDiscType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ComboDiscType.FormattingEnabled = true;
-            this.ComboDiscType.Items.AddRange(new object[] {
-            FormMain._discTypeVHS,
-            FormMain._discTypeDVD,
-            FormMain._discTypeBluRay,
-            FormMain._discType4KUltra,
-            FormMain._discTypeHome,
-            FormMain._discTypeStream,
-            FormMain._discTypeDownload,
-            FormMain._discTypeOther});
-            this.ComboDiscType.Location = new System.Drawing.Point(75, 362);
-            this.ComboDiscType.Name = "ComboDiscType";
-            this.ComboDiscType.Size = new System.Drawing.Size(100, 21);
-            this.ComboDiscType.TabIndex = 3;
-            // 
             // ButtonAdd
             // 
             this.ButtonAdd.BackColor = System.Drawing.Color.AntiqueWhite;
@@ -94,7 +64,7 @@ namespace DML
             this.ButtonAdd.Location = new System.Drawing.Point(232, 360);
             this.ButtonAdd.Name = "ButtonAdd";
             this.ButtonAdd.Size = new System.Drawing.Size(107, 25);
-            this.ButtonAdd.TabIndex = 4;
+            this.ButtonAdd.TabIndex = 2;
             this.ButtonAdd.Text = "Add Ticked Titles";
             this.ButtonAdd.UseVisualStyleBackColor = false;
             this.ButtonAdd.Click += new System.EventHandler(this.ButtonAdd_Click);
@@ -108,7 +78,7 @@ namespace DML
             this.ButtonClose.Location = new System.Drawing.Point(345, 360);
             this.ButtonClose.Name = "ButtonClose";
             this.ButtonClose.Size = new System.Drawing.Size(87, 25);
-            this.ButtonClose.TabIndex = 5;
+            this.ButtonClose.TabIndex = 3;
             this.ButtonClose.Text = "Close";
             this.ButtonClose.UseVisualStyleBackColor = false;
             this.ButtonClose.Click += new System.EventHandler(this.ButtonClose_Click);
@@ -119,7 +89,7 @@ namespace DML
             this.LabelStatus.Location = new System.Drawing.Point(12, 393);
             this.LabelStatus.Name = "LabelStatus";
             this.LabelStatus.Size = new System.Drawing.Size(420, 18);
-            this.LabelStatus.TabIndex = 6;
+            this.LabelStatus.TabIndex = 4;
             // 
             // FormAddMobileMovies
             // 
@@ -130,8 +100,6 @@ namespace DML
             this.Controls.Add(this.LabelStatus);
             this.Controls.Add(this.ButtonClose);
             this.Controls.Add(this.ButtonAdd);
-            this.Controls.Add(this.ComboDiscType);
-            this.Controls.Add(this.LabelDiscType);
             this.Controls.Add(this.ListEntries);
             this.Controls.Add(this.LabelHeader);
             this.Name = "FormAddMobileMovies";
@@ -146,8 +114,6 @@ namespace DML
 
         private System.Windows.Forms.Label LabelHeader;
         private System.Windows.Forms.CheckedListBox ListEntries;
-        private System.Windows.Forms.Label LabelDiscType;
-        private System.Windows.Forms.ComboBox ComboDiscType;
         private System.Windows.Forms.Button ButtonAdd;
         private System.Windows.Forms.Button ButtonClose;
         private System.Windows.Forms.Label LabelStatus;

@@ -33,10 +33,7 @@ namespace DML
             if (isShelves)
             {
                 Text = "Add Movies From A Shelves Export";
-                LabelDiscType.Visible = false;
-                ComboDiscType.Visible = false;
             }
-            ComboDiscType.SelectedItem = mainForm._paramsDiscType.DiskType;
 
             // Titles already in the library are listed unticked.
             foreach (string _entry in entries)
@@ -70,7 +67,7 @@ namespace DML
                         LabelStatus.Refresh();
                         _tmdb.SetTMDB_ID(_split[1].Trim());
                         _tmdb.GetAllMovieData(_split[1].Trim(), true);
-                        _mainForm.GetTMDBIDData(_split[0].Trim(), (string)ComboDiscType.SelectedItem, "1", 0, 0);
+                        _mainForm.GetTMDBIDData(_split[0].Trim(), _mainForm._paramsDiscType.DiskType, "1", 0, 0);
                         _mainForm.SaveThisMovieData(false);
                     }
                 }

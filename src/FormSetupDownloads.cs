@@ -23,12 +23,8 @@ namespace DML
             _mainForm = mainForm;
             LabelInstruction.Text = mainForm._tmdbLogoStartSearch;
 
-            Parameters _folders = mainForm.GetParameterCreateFolders();
-            if (_folders.Params != null && _folders.Params.Length > 1)
-            {
-                TextMyMovies.Text = _folders.Params[0];
-                TextMyHDMovies.Text = _folders.Params[1];
-            }
+            TextMyMovies.Text = mainForm.GetParameterCreateFolders().Params[0];
+            TextMyHDMovies.Text = mainForm.GetParameterCreateFolders().Params[1];
             ChkMyMovies.Checked = mainForm.GetParameterCreateMovieFolder().IsChecked;
             ChkMyHDMovies.Checked = mainForm.GetParameterCreateDVDFolder().IsChecked;
         }
