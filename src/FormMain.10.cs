@@ -25,8 +25,8 @@ namespace DML
                 _discTypeHome, _discTypeStream, _discTypeDownload, _discTypeOther };
             SetMovieDiskType(_movieList[_currentSelectedMovieNum], codes[i]);
             SaveMovieListToFileDontReload();
-            // The grid's disc icons are read from _movieDiskType, which SetupMovieListForLoad rebuilds.
-            SetupMovieListForLoad();
+            // The grid's disc icons are drawn from _movieDiskType.
+            _movieDiskType[_currentSelectedMovieNum] = _movieList[_currentSelectedMovieNum].GetDiskTypeInt();
             LoadGridWithMovies(_currentDisplayRow, true, false);
             SetLabelText(false, false);
         }
@@ -42,11 +42,12 @@ namespace DML
         }
 
         /// <summary>
-        /// As SaveRatedMovieDetails: the whole catalogue is loaded, changed, written and reloaded.
+        /// As SaveRatedMovieDetails: the whole catalogue is loaded (ending any filter), changed,
+        /// written and reloaded in the current sort.
         /// </summary>
         public void SetAllDiskTypes(string code)
         {
-            LoadInitialMovieItems(LabelSorted.Text);
+            LoadInitialMovieItems(_sorted);
             foreach (DML_Movie m in _movieList)
             {
                 SetMovieDiskType(m, code);
@@ -116,6 +117,10 @@ namespace DML
             }
         }
 
+        /// <summary>
+        /// A filtered list holds the same movie objects as the full list kept for the saves, so
+        /// the movie is taken out of both.
+        /// </summary>
         private void MenuDeleteMovie_Click(object sender, EventArgs e)
         {
             DML_Movie mov = _movieList[_currentSelectedMovieNum];
@@ -123,19 +128,8 @@ namespace DML
             {
                 return;
             }
-            int index = _currentSelectedMovieNum;
-            if (_isFiltered)
-            {
-                // As AddNewMovieAndSaveToFile: a filtered list is only a subset, so the whole
-                // catalogue is read back first and the save then writes it without this movie.
-                GetMoviesFromJsonDatabaseFile();
-                _isFiltered = false;
-                index = _movieList.FindIndex(m => m.TMDB_ID == mov.TMDB_ID && m.Title == mov.Title);
-            }
-            if (index > -1)
-            {
-                _movieList.RemoveAt(index);
-            }
+            _movieList.Remove(mov);
+            _filterMovieList.Remove(mov);
             SaveMovieListToFileDontReload();
             LoadMovieListAfterAdding(true, null);
         }
@@ -165,7 +159,6 @@ namespace DML
         /// </summary>
         public void CheckImageDepths(int start, int end)
         {
-            int count = 0;
             for (int i = start; i < end; i++)
             {
                 string file = _dvdBackdrops + GetLegalMovieTitle(_movieList[i].Title) + "_backdrop.jpg";
@@ -176,12 +169,10 @@ namespace DML
                     {
                         _movieList[i].AvgColorDepth = FormAddMultiTitles.CheckIsDarkImage(bmp);
                     }
-                    count++;
                 }
             }
             SaveMovieListToFileDontReload();
             SetLabelText(false, false);
-            LabelSorted.Text = "Image depth stored for " + count.ToString() + " movies";
         }
 
         #endregion
@@ -190,62 +181,108 @@ namespace DML
 
         private void MenuMovieNotAvailable_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Where(m => GetMovieFilePath(m.Title) == null).Select(m => m.Title));
+            SaveMovieTextFile(sender);
         }
 
         private void MenuListAvailable_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Where(m => GetMovieFilePath(m.Title) != null).Select(m => Col(m.Title, 64) + GetMovieFilePath(m.Title)));
+            SaveMovieTextFile(sender);
         }
 
-        /// <summary>
-        /// FileChecker keeps only the first file found for a title (later finds are skipped), so
-        /// this lists the titles the library holds more than once, with their count.
-        /// </summary>
         private void MenuMultipleMovies_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.GroupBy(m => m.Title, StringComparer.CurrentCultureIgnoreCase).Where(g => g.Count() > 1).Select(g => Col(g.Key, 64) + g.Count().ToString()));
+            SaveMovieTextFile(sender);
         }
 
         private void mnuPrintTitlesOnly_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => m.Title));
+            SaveMovieTextFile(sender);
         }
 
         private void mnuPrintTitleAndDate_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + m.GetReleaseDateAsString()));
+            SaveMovieTextFile(sender);
         }
 
         private void mnuPrintTitleDateAndType_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.GetDiskTypeString()));
+            SaveMovieTextFile(sender);
         }
 
         private void mnuPrintTitleDateAndID_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.TMDB_ID));
+            SaveMovieTextFile(sender);
         }
 
         private void includeYearReleasedDiscTypeAndToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString().Split('-')[0], 8) + m.GetDiskTypeString()));
+            SaveMovieTextFile(sender);
+        }
+
+        private void mnuCreateFileSeparateFileType_Click(object sender, EventArgs e)
+        {
+            SaveMovieTextFile(sender);
         }
 
         private void MenuAddDiscLoc_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + m.GetDiscLocation()));
+            SaveMovieTextFile(sender);
         }
 
         private void MenuAddDiscLocOview_Click(object sender, EventArgs e)
         {
-            CreateMovieTextFile(_movieList.Select(m => Col(m.Title, 64) + Col(m.GetDiscLocation(), 32) + m.Overview));
+            SaveMovieTextFile(sender);
+        }
+
+        /// <summary>
+        /// Asks where to save the list of the clicked menu item; nothing on cancel.
+        /// </summary>
+        public void SaveMovieTextFile(object menuItem)
+        {
+            _fileLocation = _fm.GetSaveFileLocation("txt files (*.txt)|*.txt");
+            if (_fileLocation != "")
+            {
+                WriteMovieTextFile(_fileLocation, menuItem);
+            }
+        }
+
+        /// <summary>
+        /// Writes the catalogue in the form of the menu item, one line per movie. The discrepancy
+        /// lists follow the file check: the titles without a file, the found titles with their
+        /// files, and the titles the library holds more than once with their count.
+        /// </summary>
+        public void WriteMovieTextFile(string fileLocation, object menuItem)
+        {
+            IEnumerable<string> lines = _movieList.Select(m => m.Title);
+            if (menuItem == mnuPrintTitleAndDate)
+                lines = _movieList.Select(m => Col(m.Title, 64) + m.GetReleaseDateAsString());
+            else if (menuItem == mnuPrintTitleDateAndType)
+                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.GetDiskTypeString());
+            else if (menuItem == mnuPrintTitleDateAndID)
+                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.TMDB_ID);
+            else if (menuItem == includeYearReleasedDiscTypeAndToolStripMenuItem)
+                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString().Split('-')[0], 8) + m.GetDiskTypeString());
+            else if (menuItem == MenuAddDiscLoc)
+                lines = _movieList.Select(m => Col(m.Title, 64) + m.GetDiscLocation());
+            else if (menuItem == MenuAddDiscLocOview)
+                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetDiscLocation(), 32) + m.Overview);
+            else if (menuItem == mnuCreateFileSeparateFileType)
+                lines = GetTitlesByDiscType();
+            else if (menuItem == MenuMovieNotAvailable)
+                lines = _movieList.Where(m => GetMovieFilePath(m.Title) == null).Select(m => m.Title);
+            else if (menuItem == MenuListAvailable)
+                lines = _movieList.Where(m => GetMovieFilePath(m.Title) != null).Select(m => Col(m.Title, 64) + GetMovieFilePath(m.Title));
+            else if (menuItem == MenuMultipleMovies)
+                lines = _movieList.GroupBy(m => m.Title, StringComparer.CurrentCultureIgnoreCase).Where(g => g.Count() > 1).Select(g => Col(g.Key, 64) + g.Count().ToString());
+
+            _movieOutput = string.Join("\r\n", lines) + "\r\n";
+            _fm.CreateTextFile(fileLocation, _movieOutput);
         }
 
         /// <summary>
         /// The titles grouped by disc type, each group headed by its name and count.
         /// </summary>
-        private void mnuCreateFileSeparateFileType_Click(object sender, EventArgs e)
+        public string[] GetTitlesByDiscType()
         {
             _VHSMov = _DVDMov = _BRMov = _4KMov = _HMMov = _StreamMov = _dlMov = _otherMov = "";
             _VHSCount = _DVDCount = _BRCount = _4KCount = _homeMovCount = _streamCount = _dlCount = _otherCount = 0;
@@ -261,24 +298,11 @@ namespace DML
                 else if (t == _discTypeDownload) { _dlMov += line; _dlCount++; }
                 else { _otherMov += line; _otherCount++; }
             }
-            CreateMovieTextFile(new string[] {
+            return new string[] {
                 "VHS (" + _VHSCount + ")\r\n" + _VHSMov, "DVD (" + _DVDCount + ")\r\n" + _DVDMov,
                 "Blu-ray (" + _BRCount + ")\r\n" + _BRMov, "4K (" + _4KCount + ")\r\n" + _4KMov,
                 "Home Movies (" + _homeMovCount + ")\r\n" + _HMMov, "Stream (" + _streamCount + ")\r\n" + _StreamMov,
-                "Download (" + _dlCount + ")\r\n" + _dlMov, "Other (" + _otherCount + ")\r\n" + _otherMov });
-        }
-
-        /// <summary>
-        /// Writes the lines, one per line, to a text file the user chooses; nothing on cancel.
-        /// </summary>
-        public void CreateMovieTextFile(IEnumerable<string> lines)
-        {
-            _fileLocation = _fm.GetSaveFileLocation("txt files (*.txt)|*.txt");
-            if (_fileLocation != "")
-            {
-                _movieOutput = string.Join("\r\n", lines) + "\r\n";
-                _fm.CreateTextFile(_fileLocation, _movieOutput);
-            }
+                "Download (" + _dlCount + ")\r\n" + _dlMov, "Other (" + _otherCount + ")\r\n" + _otherMov };
         }
 
         /// <summary>
@@ -306,10 +330,7 @@ namespace DML
 
         private void MenuViewHTML_Click(object sender, EventArgs e)
         {
-            if (File.Exists(_htmlLargeListLocation))
-                OpenWithSystem(_htmlLargeListLocation);
-            else
-                MessageBox.Show("There is no HTML page yet; create it first.", "View HTML");
+            OpenWithSystem(_htmlLargeListLocation);
         }
 
         private void MenuMobileHTML_Click(object sender, EventArgs e)
@@ -329,9 +350,9 @@ namespace DML
             StringBuilder _sb = new StringBuilder();
             try
             {
-                // The folder is taken from the chosen path before the check for an empty path. The
-                // thumbnails are copied into img\DMLImages beside the page.
-                _dirLocation = fileLocation.Substring(0, fileLocation.LastIndexOf('\\') + 1);
+                // The folder is taken from the chosen path (a dialog path may use '/') before the check
+                // for an empty path. The thumbnails are copied into img\DMLImages beside the page.
+                _dirLocation = fileLocation.Substring(0, fileLocation.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                 _hireDir = _dirLocation + @"img\DMLImages\";
                 if (fileLocation != "")
                 {
@@ -352,8 +373,8 @@ namespace DML
                             _coverURL = _dvdThumbnails + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg";
                             FileInfo fi = new FileInfo(_coverURL);
                             // A thumbnail that already exists at the destination is not copied
-                            // again.
-                            if (!File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
+                            // again; a movie without a thumbnail is listed without one.
+                            if (fi.Exists && !File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
                             {
                                 fi.CopyTo(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg", true);
                             }

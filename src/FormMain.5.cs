@@ -951,6 +951,10 @@ namespace DML
             // "VIDEO_TS". The matches are written to a text report in the download folder.
             List<string> _tsFoldersAvail = new List<string>();
             _fileLocation = _fm.GetOpenFolderLocation();//CALLS FUNCTION TO GET A DIRECTORY
+            if (_fileLocation == "")
+            {
+                return;
+            }
             //IF FolderBrowserDialog FORM WILL FREEZE IF THE LOCATION CONTAINS A SHORTCUT THAT HAS BEEN MOVED OR DELETED
             string[] _subdirectoryEntries = Directory.GetDirectories(_fileLocation, "*", SearchOption.AllDirectories);
             // Loop through them to see if they have any other subdirectories
@@ -968,6 +972,7 @@ namespace DML
             {
                 _tsToConsole += _val + "\r\n";
             }
+            Directory.CreateDirectory(_databaseDownloadFolder);
             _fm.CreateTextFile(_databaseDownloadFolder + "TestVideoTS.txt", _tsToConsole);
 
         }

@@ -687,6 +687,7 @@ namespace DML
             // The radio handlers change DiskType without saving, so this save on closing is what
             // keeps a cover choice made without any other edit.
             _form.SaveMovieListToFileDontReload();
+            _form.SetLabelText(false, false);
         }
 
         /// <summary>

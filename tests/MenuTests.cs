@@ -1,0 +1,428 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DML.Tests
+{
+    public class MenuTests
+    {
+        [Fact]
+        public void DiscTypeSetOnTheSelectedMovieIsSavedAndTheHeaderIconsFollow()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                RightClickCell(form, 1);
+                TestHost.Click(form, "MenuSetDiskTypeDVD");
+
+                DML_Movie saved = SavedMovie("Beta");
+                Assert.Equal("DVD", saved.DiskType);
+                Assert.Equal(new List<string> { "DVD" }, saved.AddedItems.SpareStringList);
+                Assert.Equal("BR", SavedMovie("Alpha").DiskType);
+                Assert.Same(FormMain._discTypeDVDImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype").Image);
+                Assert.Equal(1, form._movieDiskType[1]);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void NewDiscTypeTakesThePrimarysPlaceAmongTheMediaTypes()
+        {
+            DML_Movie movie = TestHost.Movie("Alpha");
+            movie.AddedItems.SpareStringList = new List<string> { "BR", "4K" };
+            FormMain form = TestHost.Start(movie);
+            try
+            {
+                RightClickCell(form, 0);
+                TestHost.Click(form, "MenuSetDiskTypeDVD");
+                Assert.Equal(new List<string> { "DVD", "4K" }, SavedMovie("Alpha").AddedItems.SpareStringList);
+                Assert.Same(FormMain._discTypeDVDImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype").Image);
+                Assert.Same(FormMain._discType4KUltraImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype2").Image);
+
+                // A type already held only becomes the primary one.
+                TestHost.Click(form, "MenuSetDiskType4K");
+                Assert.Equal("4K", SavedMovie("Alpha").DiskType);
+                Assert.Equal(new List<string> { "DVD", "4K" }, SavedMovie("Alpha").AddedItems.SpareStringList);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void SetAllKeepsTheSortAndChangesEveryMovieEvenWhenFiltered()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha", cert: "G"), TestHost.Movie("Beta", cert: "PG"), TestHost.Movie("Gamma", cert: "G"));
+            try
+            {
+                TestHost.Click(form, "MenuByReleaseDateDescending");
+                TestHost.CloseAll();
+                form = TestHost.Restart();
+                // The file check's result replaces the sort text in the header.
+                Assert.True(TestHost.PumpUntil(() => TestHost.GetField<Label>(form, "LabelSorted").Text.StartsWith("Finished checking file paths. ")));
+                TestHost.Click(form, "mnuSetAllDVD");
+                Assert.All(SavedMovies(), m => Assert.Equal("DVD", m.DiskType));
+                Assert.Equal("Sorted By Release Date - Descending", form._sorted);
+
+                TestHost.Click(form, "MenuRateG");
+                Assert.Equal(2, form._movieList.Count);
+                TestHost.Click(form, "MnuSetAllBluray");
+                Assert.All(SavedMovies(), m => Assert.Equal("BR", m.DiskType));
+                Assert.Equal(3, form._movieList.Count);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void MediaTypesWindowSavesAndTheHeaderIconsFollowWhenItCloses()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"));
+            try
+            {
+                TestHost.Click(form, "MenuAddMediaType");
+                FormMediaTypes types = Application.OpenForms.OfType<FormMediaTypes>().Single();
+                TestHost.Call(types, "LabelMType2_Click", types, EventArgs.Empty);
+                TestHost.Call(types, "LabelChange4K_Click", types, EventArgs.Empty);
+                types.Close();
+
+                Assert.Equal(new List<string> { "BR", "4K" }, SavedMovie("Alpha").AddedItems.SpareStringList);
+                Assert.Same(FormMain._discType4KUltraImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype2").Image);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void DeletedMovieLeavesTheCatalogueFileAndTheGrid()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"), TestHost.Movie("Gamma"));
+            try
+            {
+                RightClickCell(form, 1);
+                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuDeleteMovie"), DialogResult.Yes);
+
+                Assert.Equal("Delete \"Beta\" from the library?", boxes.Single());
+                Assert.Equal(new[] { "Alpha", "Gamma" }, SavedTitles());
+                Assert.Equal(new[] { "Alpha", "Gamma" }, form._movieTitles.ToArray());
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void DeleteKeepsTheMovieOnNoAndKeepsTheMoviesAFilterHides()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha", cert: "G"), TestHost.Movie("Beta", cert: "PG"), TestHost.Movie("Gamma", cert: "G"));
+            try
+            {
+                RightClickCell(form, 0);
+                TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuDeleteMovie"), DialogResult.No);
+                Assert.Equal(3, SavedTitles().Length);
+
+                TestHost.Click(form, "MenuRateG");
+                RightClickCell(form, 1);
+                TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuDeleteMovie"), DialogResult.Yes);
+                Assert.Equal(new[] { "Alpha", "Beta" }, SavedTitles());
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TextListHasALineForEachMovieInTheChosenForm()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha", released: "1999-05-01", diskType: "DVD"), TestHost.Movie("Beta"));
+            string file = Path.GetTempFileName();
+            try
+            {
+                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "mnuPrintTitleDateAndType"));
+
+                Assert.Equal(new[] { "Alpha\t\t\t\t\t\t\t\t1999-05-01\tDVD", "Beta\t\t\t\t\t\t\t\t2000-01-01\tBR" }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                File.Delete(file);
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TitlesGroupedByDiscTypeCountEachTypeAndPutUnknownTypesUnderTheDefault()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha", diskType: "DVD"), TestHost.Movie("Beta", diskType: "Laser"), TestHost.Movie("Gamma", diskType: "DVD"));
+            string file = Path.GetTempFileName();
+            try
+            {
+                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "mnuCreateFileSeparateFileType"));
+
+                string text = File.ReadAllText(file);
+                Assert.Contains("DVD (2)\r\nAlpha\r\nGamma\r\n", text);
+                Assert.Contains("Blu-ray (1)\r\nBeta\r\n", text);
+                Assert.Contains("VHS (0)\r\n", text);
+            }
+            finally
+            {
+                File.Delete(file);
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void HtmlPageListsEveryMovieWithItsThumbnail()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                WriteThumb("Alpha");
+                WriteThumb("Beta");
+                TestHost.Click(form, "MenuCreateNewHTML");
+
+                string page = File.ReadAllText(FormMain._htmlLargeListLocation);
+                Assert.Contains("<b>All Movies</b>", page);
+                Assert.Contains("<b>Alpha</b><br>The tagline of Alpha", page);
+                Assert.Contains("<b>Beta</b><br>The tagline of Beta", page);
+                Assert.True(File.Exists(Path.Combine(TestHost.StartupDir, "DataFiles", "img", "DMLImages", "Beta_thumb.jpg")));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void HtmlPageIsStillMadeWhenAMovieHasNoThumbnail()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+            try
+            {
+                WriteThumb("Beta");
+                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuCreateNewHTML"));
+
+                Assert.Empty(boxes);
+                Assert.Contains("<b>Alpha</b>", File.ReadAllText(FormMain._htmlLargeListLocation));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void HirePageAtAChosenPathHasTheFirstTenMoviesAndTheirThumbnailsBesideIt()
+        {
+            FormMain form = TestHost.Start(Enumerable.Range(1, 11).Select(i => TestHost.Movie("Movie " + i.ToString("00"))).ToArray());
+            string dir = Path.Combine(Path.GetTempPath(), "dml_hire_" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Directory.CreateDirectory(dir);
+                WriteThumb("Movie 01");
+                // The save dialog hands its path, with '/' here, to CreateHTMLPage.
+                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Call(form, "CreateHTMLPage", dir + "/hire.html", "Movies Available For Hire", 10));
+
+                Assert.Empty(boxes);
+
+                string page = File.ReadAllText(Path.Combine(dir, "hire.html"));
+                Assert.Contains("<b>Movies Available For Hire</b>", page);
+                Assert.Contains("<b>Movie 10</b>", page);
+                Assert.DoesNotContain("<b>Movie 11</b>", page);
+                Assert.True(File.Exists(Path.Combine(dir, "img", "DMLImages", "Movie 01_thumb.jpg")));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ImageDepthIsStoredFromEachBackdrop()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"), TestHost.Movie("Gamma"));
+            try
+            {
+                WriteBackdrop("Alpha", Color.White);
+                WriteBackdrop("Beta", Color.Black);
+                TestHost.Click(form, "MenuCheckAllImageDepths");
+
+                Assert.Equal(255, SavedMovie("Alpha").AvgColorDepth);
+                Assert.Equal(31, SavedMovie("Beta").AvgColorDepth);
+                // Gamma has no backdrop and keeps its value.
+                Assert.Equal(100, SavedMovie("Gamma").AvgColorDepth);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void ImageDepthOfThisMovieOrFromHereOnLeavesTheOthers()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"), TestHost.Movie("Gamma"));
+            try
+            {
+                WriteBackdrop("Alpha", Color.White);
+                WriteBackdrop("Beta", Color.White);
+                WriteBackdrop("Gamma", Color.White);
+                RightClickCell(form, 1);
+                TestHost.Click(form, "MenuCheckThisImageDepth");
+                Assert.Equal(new[] { 100, 255, 100 }, SavedDepths());
+
+                WriteBackdrop("Beta", Color.Black);
+                TestHost.Click(form, "MenuCheckImageDepthsFromHere");
+                Assert.Equal(new[] { 100, 31, 255 }, SavedDepths());
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void FileCheckFindsTheMoviesFilesAndPlayOpensTheFile()
+        {
+            string root = UseTempMovieFolder();
+            string played = Path.Combine(root, "played.txt");
+            try
+            {
+                WriteFakeVideo(root, "Alpha", "#!/bin/sh\necho \"$0\" > '" + played + "'\n");
+                Process.Start("chmod", "+x '" + Path.Combine(root, "Alpha", "Alpha.mkv") + "'").WaitForExit();
+                FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
+
+                Assert.True(TestHost.PumpUntil(() => TestHost.GetField<Label>(form, "LabelSorted").Text == "Finished checking file paths. 1 movies are available to play"));
+                RightClickCell(form, 1);
+                Assert.False(TestHost.GetField<ToolStripMenuItem>(form, "MenuPlayMovie").Enabled);
+                RightClickCell(form, 0);
+                Assert.True(TestHost.GetField<ToolStripMenuItem>(form, "MenuPlayMovie").Enabled);
+
+                TestHost.Click(form, "MenuPlayMovie");
+                Assert.True(TestHost.PumpUntil(() => File.Exists(played), 5000));
+                Assert.EndsWith("Alpha.mkv", File.ReadAllText(played).Trim());
+            }
+            finally
+            {
+                TestHost.CloseAll();
+                FormMain._movieHDFolder = "MyHDMovies\\";
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void DiscrepancyListsFollowTheFileCheck()
+        {
+            string root = UseTempMovieFolder();
+            string file = Path.GetTempFileName();
+            try
+            {
+                WriteFakeVideo(root, "Alpha", "x");
+                Directory.CreateDirectory(Path.Combine(root, "Beta_ Two", "VIDEO_TS"));
+                File.WriteAllText(Path.Combine(root, "Beta_ Two", "VIDEO_TS", "VTS_01_0.IFO"), "x");
+                FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta: Two"), TestHost.Movie("Gamma"), TestHost.Movie("gamma"));
+                Assert.True(TestHost.PumpUntil(() => form._movieFilePaths.Count == 2 && !TestHost.GetField<System.ComponentModel.BackgroundWorker>(form, "_backgroundWorker1").IsBusy));
+
+                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuMovieNotAvailable"));
+                Assert.Equal(new[] { "Gamma", "gamma" }, File.ReadAllLines(file).OrderBy(t => t, StringComparer.Ordinal).ToArray());
+
+                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuListAvailable"));
+                string[] found = File.ReadAllLines(file);
+                Assert.Equal(2, found.Length);
+                Assert.StartsWith("Alpha\t", found[0]);
+                Assert.EndsWith("Alpha.mkv", found[0]);
+                Assert.StartsWith("Beta: Two\t", found[1]);
+                Assert.EndsWith("VTS_01_0.IFO", found[1]);
+
+                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuMultipleMovies"));
+                Assert.Equal(new[] { "Gamma\t\t\t\t\t\t\t\t2" }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                File.Delete(file);
+                TestHost.CloseAll();
+                FormMain._movieHDFolder = "MyHDMovies\\";
+                Directory.Delete(root, true);
+            }
+        }
+
+        /// <summary>
+        /// A right click on a grid cell selects its movie and sets up the cover menu.
+        /// </summary>
+        private static void RightClickCell(FormMain form, int cell)
+        {
+            TestHost.Call(form, "GridPicture_MouseDown", form._imagePictureDisplay[cell], new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+        }
+
+        /// <summary>
+        /// The file check looks in the HD movie folder under each drive root ("/" here); it is
+        /// pointed at a temporary folder below the root, with backslashes as the program writes it.
+        /// </summary>
+        private static string UseTempMovieFolder()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "dml_movies_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            FormMain._movieHDFolder = root.TrimStart('/') + "\\";
+            return root;
+        }
+
+        private static void WriteFakeVideo(string root, string title, string content)
+        {
+            Directory.CreateDirectory(Path.Combine(root, title));
+            File.WriteAllText(Path.Combine(root, title, title + ".mkv"), content);
+        }
+
+        private static void WriteThumb(string title)
+        {
+            File.WriteAllText(Path.Combine(TestHost.StartupDir, "MovieImages", "Thumbs", title + "_thumb.jpg"), "thumb");
+        }
+
+        private static void WriteBackdrop(string title, Color color)
+        {
+            using (Bitmap bmp = new Bitmap(8, 8))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(color);
+                }
+                bmp.Save(Path.Combine(TestHost.StartupDir, "MovieImages", "Backdrops", title + "_backdrop.jpg"), ImageFormat.Png);
+            }
+        }
+
+        private static List<DML_Movie> SavedMovies()
+        {
+            return new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
+        }
+
+        private static DML_Movie SavedMovie(string title)
+        {
+            return SavedMovies().Single(m => m.Title == title);
+        }
+
+        private static string[] SavedTitles()
+        {
+            return SavedMovies().Select(m => m.Title).OrderBy(t => t).ToArray();
+        }
+
+        private static int[] SavedDepths()
+        {
+            return SavedMovies().OrderBy(m => m.Title).Select(m => m.AvgColorDepth).ToArray();
+        }
+    }
+}
