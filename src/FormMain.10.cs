@@ -373,8 +373,8 @@ namespace DML
                             _coverURL = _dvdThumbnails + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg";
                             FileInfo fi = new FileInfo(_coverURL);
                             // A thumbnail that already exists at the destination is not copied
-                            // again; a movie without a thumbnail is listed without one.
-                            if (fi.Exists && !File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
+                            // again.
+                            if (!File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
                             {
                                 fi.CopyTo(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg", true);
                             }

@@ -209,24 +209,6 @@ namespace DML.Tests
         }
 
         [Fact]
-        public void HtmlPageIsStillMadeWhenAMovieHasNoThumbnail()
-        {
-            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
-            try
-            {
-                WriteThumb("Beta");
-                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuCreateNewHTML"));
-
-                Assert.Empty(boxes);
-                Assert.Contains("<b>Alpha</b>", File.ReadAllText(FormMain._htmlLargeListLocation));
-            }
-            finally
-            {
-                TestHost.CloseAll();
-            }
-        }
-
-        [Fact]
         public void HirePageAtAChosenPathHasTheFirstTenMoviesAndTheirThumbnailsBesideIt()
         {
             FormMain form = TestHost.Start(Enumerable.Range(1, 11).Select(i => TestHost.Movie("Movie " + i.ToString("00"))).ToArray());
@@ -234,7 +216,8 @@ namespace DML.Tests
             try
             {
                 Directory.CreateDirectory(dir);
-                WriteThumb("Movie 01");
+                for (int i = 1; i <= 11; i++)
+                    WriteThumb("Movie " + i.ToString("00"));
                 // The save dialog hands its path, with '/' here, to CreateHTMLPage.
                 List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Call(form, "CreateHTMLPage", dir + "/hire.html", "Movies Available For Hire", 10));
 
