@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 
 namespace DML
@@ -16,17 +15,13 @@ namespace DML
         //--------------------------------------------------------------------------------
         /// <summary>
         /// Builds the cover grid in PanelMovies below the header: rows of 2:3 pictures as many as
-        /// fit across, each with a hidden disc-type icon, then fills it from the first row. An
-        /// empty list leaves an empty grid.
+        /// fit across, each with a hidden disc-type icon, then fills it from the first row. The
+        /// covers are sized for two rows and laid from the bottom, so one row leaves a band under
+        /// the header for the selected movie's text (SetLabelText). An empty list leaves an empty
+        /// grid.
         /// </summary>
         public void CreateGridArray(List<DML_Movie> movies, int rows)
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new MethodInvoker(() => CreateGridArray(movies, rows)));
-                return;
-            }
-
             foreach (PictureBox pct in _imagePictureDisplay)
             {
                 PanelMovies.Controls.Remove(pct);
@@ -46,12 +41,13 @@ namespace DML
             _movieTileSpacer = 16;
             _highlighterBorderSpaceW = 6;
             _highlighterBorderSpaceH = 6;
-            _loadImageSizeH = (PanelMovies.Height - top) / rows - _movieTileSpacer;
+            _loadImageSizeH = (PanelMovies.Height - top) / 2 - _movieTileSpacer;
             _loadImageSizeW = _loadImageSizeH * 2 / 3;
             _loadNumColumnsForWidth = Math.Max(1, PanelMovies.Width / (_loadImageSizeW + _movieTileSpacer));
             _totNumPics = _loadNumColumnsForWidth * rows;
             // The columns are centred across the panel.
             int left = (PanelMovies.Width - _loadNumColumnsForWidth * (_loadImageSizeW + _movieTileSpacer) + _movieTileSpacer) / 2;
+            int rowsTop = PanelMovies.Height - rows * (_loadImageSizeH + _movieTileSpacer);
 
             _imagePictureDisplay = new PictureBox[_totNumPics];
             _imageDiskTypeDisplay = new PictureBox[_totNumPics];
@@ -61,7 +57,7 @@ namespace DML
                 PictureBox pct = new PictureBox();
                 PictureBox disk = new PictureBox();
                 pct.SetBounds(left + (i % _loadNumColumnsForWidth) * (_loadImageSizeW + _movieTileSpacer),
-                    top + _movieTileSpacer / 2 + (i / _loadNumColumnsForWidth) * (_loadImageSizeH + _movieTileSpacer),
+                    rowsTop + _movieTileSpacer / 2 + (i / _loadNumColumnsForWidth) * (_loadImageSizeH + _movieTileSpacer),
                     _loadImageSizeW, _loadImageSizeH);
                 pct.SizeMode = PictureBoxSizeMode.StretchImage;
                 pct.ContextMenuStrip = MenuMovieGrid;
@@ -85,7 +81,7 @@ namespace DML
             _highlighterPanelHeight = _loadImageSizeH + 2 * _highlighterBorderSpaceH;
             PanelHighlighter.Size = new Size(_highlighterPanelWidth, _highlighterPanelHeight);
             PctCurrentImage.SetBounds(_highlighterBorderSpaceW, _highlighterBorderSpaceH, _loadImageSizeW, _loadImageSizeH);
-            PctArrowUp.Location = new Point(PanelMovies.Width - PctArrowUp.Width - 4, top + 4);
+            PctArrowUp.Location = new Point(PanelMovies.Width - PctArrowUp.Width - 4, rowsTop + 4);
             PctArrowDown.Location = new Point(PanelMovies.Width - PctArrowDown.Width - 4, PanelMovies.Height - PctArrowDown.Height - 4);
             PanelMovieHeader.BackColor = Color.FromArgb((int)(255 * _opacityVal), Color.Black);
 
@@ -118,8 +114,8 @@ namespace DML
 
         /// <summary>
         /// Shows the selected movie in the header: title, tagline, "n of N", rating tick and disc
-        /// types; the sort and filter text on a first load; the backdrop and cover when the
-        /// selection changed.
+        /// types; the sort and filter text on a first load; the cover when the selection changed;
+        /// its backdrop with, when the text is shown, its credits, overview and cast.
         /// </summary>
         public void SetLabelText(bool isFirstLoad, bool selectionChanged)
         {
@@ -157,29 +153,98 @@ namespace DML
 
             if (selectionChanged)
             {
-                // The new images keep their streams open; the previous streams are closed once
-                // their images are replaced.
-                FileStream oldBackdrop = _fsBackdrop;
+                // The new cover keeps its stream open; the previous stream is closed once its
+                // image is replaced.
                 FileStream oldCover = _fsCover;
-                string legalTitle = GetLegalMovieTitle(movie.Title);
-                _fsBackdrop = OpenImageFile(_dvdBackdrops + legalTitle + "_backdrop.jpg");
-                _fsCover = OpenImageFile(_dvdCovers + legalTitle + "_cover.jpg");
-                PanelMovies.BackgroundImage = _fsBackdrop == null ? null : Image.FromStream(_fsBackdrop);
+                string cover = _dvdCovers + GetLegalMovieTitle(movie.Title) + "_cover.jpg";
+                _fsCover = File.Exists(cover) ? new FileStream(cover, FileMode.Open, FileAccess.Read) : null;
                 PctCurrentImage.BackgroundImage = _fsCover == null ? global::DML.Properties.Resources.NewImageNotAvailable : Image.FromStream(_fsCover);
-                if (oldBackdrop != null)
-                {
-                    oldBackdrop.Close();
-                }
                 if (oldCover != null)
                 {
                     oldCover.Close();
                 }
             }
+            DrawBackdropAndText(movie, textColor);
         }
 
-        private static FileStream OpenImageFile(string file)
+        /// <summary>
+        /// Draws the backdrop on a new panel-sized bitmap (_drawingArea, through gGraphics) that
+        /// becomes PanelMovies' background, and, when the text is shown, writes the credits and
+        /// overview in the left half and the cast in two columns in the right half of the band
+        /// between the header and the first row of covers. With two rows there is no band.
+        /// </summary>
+        private void DrawBackdropAndText(DML_Movie movie, Color textColor)
         {
-            return File.Exists(file) ? new FileStream(file, FileMode.Open, FileAccess.Read) : null;
+            Bitmap oldArea = _drawingArea;
+            if (gGraphics != null)
+            {
+                gGraphics.Dispose();
+            }
+            _drawingArea = new Bitmap(PanelMovies.Width, PanelMovies.Height);
+            gGraphics = Graphics.FromImage(_drawingArea);
+            gGraphics.Clear(PanelMovies.BackColor);
+            string backdrop = _dvdBackdrops + GetLegalMovieTitle(movie.Title) + "_backdrop.jpg";
+            if (File.Exists(backdrop))
+            {
+                using (FileStream fs = new FileStream(backdrop, FileMode.Open, FileAccess.Read))
+                using (Image img = Image.FromStream(fs))
+                {
+                    gGraphics.DrawImage(img, 0, 0, _drawingArea.Width, _drawingArea.Height);
+                }
+            }
+
+            int top = PanelMovieHeader.Bottom + LabelHeadLine.Height + 10;
+            int bottom = (_imagePictureDisplay.Length > 0 ? _imagePictureDisplay[0].Top : PanelMovies.Height) - 10;
+            if (_showText && bottom > top)
+            {
+                int i = _currentSelectedMovieNum;
+                _paramCreditLeft = _paramOverviewLeft = 10;
+                _paramCreditWidth = _paramOverviewWidth = PanelMovies.Width / 2 - 20;
+                _paramCreditTop = top;
+                _paramCreditHeight = DrawTextOnBacking(_movieCredits[i], _lblCreditFontSize, textColor, _paramCreditLeft, _paramCreditTop, _paramCreditWidth, bottom - top);
+                _paramOverviewTop = _paramCreditTop + _paramCreditHeight + 10;
+                _paramOverviewHeight = DrawTextOnBacking(_movieOverviews[i], _lblOViewFontSize, textColor, _paramOverviewLeft, _paramOverviewTop, _paramOverviewWidth, bottom - _paramOverviewTop);
+
+                // The cast lines that do not fit the first column go on in the second.
+                string[] cast = _movieCasts[i].Split(new[] { "\r\n" }, StringSplitOptions.None);
+                int fit = Math.Max(1, (int)((bottom - top) / _lblCastFontSize.GetHeight(gGraphics)));
+                _paramCastLeft = PanelMovies.Width / 2 + 10;
+                _paramCast2Left = PanelMovies.Width * 3 / 4 + 10;
+                _paramCastTop = _paramCast2Top = top;
+                _paramCastWidth = _paramCast2Width = PanelMovies.Width / 4 - 20;
+                _paramCastHeight = DrawTextOnBacking(string.Join("\r\n", cast.Take(fit)), _lblCastFontSize, textColor, _paramCastLeft, _paramCastTop, _paramCastWidth, bottom - top);
+                _paramCast2Height = DrawTextOnBacking(string.Join("\r\n", cast.Skip(fit)), _lblCastFontSize, textColor, _paramCast2Left, _paramCast2Top, _paramCast2Width, bottom - top);
+            }
+
+            PanelMovies.BackgroundImage = _drawingArea;
+            // The backdrop view may still show the previous bitmap.
+            if (oldArea != null && oldArea != PanelMovieBackground.BackgroundImage)
+            {
+                oldArea.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Writes the text from (left, top), wrapped to the width and cut to whole lines within
+        /// maxHeight, on a black backing of alpha 255*_opacityVal; returns the height used, 0 for
+        /// no text.
+        /// </summary>
+        private int DrawTextOnBacking(string text, Font font, Color color, int left, int top, int width, int maxHeight)
+        {
+            if (string.IsNullOrEmpty(text) || maxHeight < font.GetHeight(gGraphics))
+            {
+                return 0;
+            }
+            SizeF size = CheckTextLineHeight(gGraphics, new RectangleF(left, top, width, maxHeight), text, font);
+            float height = Math.Min(size.Height, maxHeight);
+            using (SolidBrush backing = new SolidBrush(Color.FromArgb((int)(255 * _opacityVal), Color.Black)))
+            using (SolidBrush brush = new SolidBrush(color))
+            using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
+            {
+                gGraphics.FillRectangle(backing, left - 6, top - 4, size.Width + 12, height + 8);
+                gGraphics.DrawString(text, font, brush, new RectangleF(left, top, width, height), format);
+            }
+            return (int)height;
         }
 
         /// <summary>
@@ -225,7 +290,8 @@ namespace DML
 
         /// <summary>
         /// Moves the grid one row down (1) or up (-1), never above the first row and never past
-        /// the row that shows the last movie; the selection stays in the same column.
+        /// the row that shows the last movie; the selection stays in the same column, or goes to
+        /// the last movie when that column is empty.
         /// </summary>
         private void ScrollGridRows(int step)
         {
@@ -236,7 +302,7 @@ namespace DML
             }
             _currentDisplayRow = _currentDisplayRow + step;
             LoadGridWithMovies(_currentDisplayRow, false, true);
-            SetHighlighter(_currentDisplayCol);
+            SetHighlighter(_currentSelectedMovieNum - _currentDisplayRow * _loadNumColumnsForWidth);
         }
 
         /// <summary>
@@ -304,22 +370,11 @@ namespace DML
         }
 
         /// <summary>
-        /// A movie is available when the file check found its file, stored under the title or
-        /// under its file-name form. The worker can replace the list meanwhile, and an index
-        /// outside the titles gives false.
+        /// A movie is available when the file check found its file.
         /// </summary>
         public bool MovieIsAvailable(int index)
         {
-            SortedList paths = _movieFilePaths;
-            try
-            {
-                string title = _movieTitles[index];
-                return paths.ContainsKey(title) || paths.ContainsKey(GetLegalMovieTitle(title));
-            }
-            catch
-            {
-                return false;
-            }
+            return GetMovieFilePath(_movieTitles[index]) != null;
         }
 
         public bool MovieIsAvailable()
@@ -330,8 +385,8 @@ namespace DML
         //SEARCH AND LISTS
         //--------------------------------------------------------------------------------
         /// <summary>
-        /// Asks for a text and selects the first title starting with it, else the first title
-        /// containing it (case ignored); says so when none matches.
+        /// Asks for a text and selects the first title containing it (case ignored); says so when
+        /// none matches.
         /// </summary>
         public void OpenSearchForm()
         {
@@ -361,40 +416,23 @@ namespace DML
                 return;
             }
 
-            int index = _movieTitles.FindIndex(t => t.StartsWith(_searchKeys, StringComparison.CurrentCultureIgnoreCase));
-            if (index < 0)
-            {
-                index = _movieTitles.FindIndex(t => t.IndexOf(_searchKeys, StringComparison.CurrentCultureIgnoreCase) >= 0);
-            }
+            int index = _movieTitles.FindIndex(t => t.IndexOf(_searchKeys, StringComparison.CurrentCultureIgnoreCase) >= 0);
             if (index < 0)
             {
                 MessageBox.Show(this, "No movie title matches \"" + _searchKeys + "\"", "Search The Library");
                 return;
             }
             GotoRandomTitle(index);
-            SetLabelText(false, true);
         }
 
         /// <summary>
-        /// Lists the movies whose cover or backdrop file is missing or narrower than the sizes
-        /// downloaded now (_cvWidth, _bdWidth) in Backup\MoviesWithOldImages.txt.
+        /// Lists, in a text file the user chooses, the movies whose cover or backdrop file is
+        /// missing or narrower than the sizes downloaded now (_cvWidth, _bdWidth).
         /// </summary>
         public void PrintMoviesWithOldImages()
         {
-            StringBuilder sb = new StringBuilder();
-            int count = 0;
-            foreach (DML_Movie movie in _movieList)
-            {
-                string legalTitle = GetLegalMovieTitle(movie.Title);
-                if (GetImageFileWidth(_dvdCovers + legalTitle + "_cover.jpg") < _cvWidth
-                    || GetImageFileWidth(_dvdBackdrops + legalTitle + "_backdrop.jpg") < _bdWidth)
-                {
-                    sb.AppendLine(movie.Title);
-                    count++;
-                }
-            }
-            _fm.CreateTextFile(_jsonDML_BackupFolder + "MoviesWithOldImages.txt", sb.ToString());
-            LabelSorted.Text = count + " movies with missing or old images, listed in " + _jsonDML_BackupFolder + "MoviesWithOldImages.txt";
+            CreateMovieTextFile(_movieTitles.Where(t => GetImageFileWidth(_dvdCovers + GetLegalMovieTitle(t) + "_cover.jpg") < _cvWidth
+                || GetImageFileWidth(_dvdBackdrops + GetLegalMovieTitle(t) + "_backdrop.jpg") < _bdWidth));
         }
 
         private static int GetImageFileWidth(string file)

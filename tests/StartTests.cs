@@ -14,8 +14,8 @@ namespace DML.Tests
             try
             {
                 Assert.Empty(boxes);
-                Assert.True(Directory.Exists(Path.Combine(TestHost.StartupDir, "DataFiles", "Backup")));
-                Assert.True(Directory.Exists(Path.Combine(TestHost.StartupDir, "MovieImages", "Covers")));
+                foreach (string dir in new[] { "DataFiles/Backup", "DataFiles/DML_Mobile", "MovieImages/Thumbs", "MovieImages/Covers", "MovieImages/Backdrops" })
+                    Assert.True(Directory.Exists(Path.Combine(TestHost.StartupDir, dir)), dir);
                 Assert.True(File.Exists(Path.Combine(TestHost.StartupDir, "DataFiles", "dmlParameters.json")));
                 Assert.Empty(form._movieList);
                 Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);

@@ -1,0 +1,288 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DML.Tests
+{
+    public class GridTests
+    {
+        [Fact]
+        public void ClickingACoverSelectsItAndTheHeaderFollows()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Bravo"), TestHost.Movie("Charlie"));
+            try
+            {
+                TestHost.Call(form._imagePictureDisplay[2], "OnClick", EventArgs.Empty);
+
+                Assert.Equal("Charlie", TestHost.GetField<Label>(form, "LabelTitle").Text);
+                Assert.Equal("The tagline of Charlie", TestHost.GetField<Label>(form, "LabelTagline").Text);
+                Assert.Equal("3 of 3", TestHost.GetField<Label>(form, "LabelMovieNumOfNum").Text);
+                Assert.Equal(form._imagePictureDisplay[2].Left - 6, TestHost.GetField<Panel>(form, "PanelHighlighter").Left);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheWheelAndTheArrowsMoveTheGridOneRow()
+        {
+            FormMain form = TestHost.Start(Movies(30));
+            try
+            {
+                int cols = form._imagePictureDisplay.Length / 2;
+                Wheel(form, -120);
+                Assert.Equal(cols, (int)form._imagePictureDisplay[0].Tag);
+                Assert.Equal("Movie " + (cols + 1).ToString("00"), TestHost.GetField<Label>(form, "LabelTitle").Text);
+
+                TestHost.Click(form, "PctArrowUp");
+                Assert.Equal(0, (int)form._imagePictureDisplay[0].Tag);
+                Assert.Equal("Movie 01", TestHost.GetField<Label>(form, "LabelTitle").Text);
+
+                TestHost.Click(form, "PctArrowDown");
+                Assert.Equal(cols, (int)form._imagePictureDisplay[0].Tag);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheRowsSettingIsSavedAndUsedAtTheNextStart()
+        {
+            FormMain form = TestHost.Start(Movies(12));
+            try
+            {
+                int cols = form._imagePictureDisplay.Length / 2;
+                TestHost.Click(form, "MenuRowsToDisplay");
+                Assert.Equal(cols, form._imagePictureDisplay.Length);
+                Assert.Equal(1, new JsonReadWrite().RetrieveJsonParameterFiles(FormMain._jsonDML_ParameterFile)
+                    .First(p => p.Key == "Num_Rows_To_View").OneIntParam);
+
+                TestHost.CloseAll();
+                form = TestHost.Restart();
+                Assert.Equal(cols, form._imagePictureDisplay.Length);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheSelectedMoviesTextShowsAboveOneRowAndFollowsShowTextAndTheFontSizes()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Bravo"));
+            try
+            {
+                Assert.Equal(0, LowestTextRow(form));
+                TestHost.Click(form, "MenuRowsToDisplay");
+                int textBottom = LowestTextRow(form);
+                Assert.True(textBottom > 0);
+
+                TestHost.Click(form, "MenuShowText");
+                Assert.Equal(0, LowestTextRow(form));
+                Assert.Equal("", TestHost.GetField<Label>(form, "LabelTitle").Text);
+                TestHost.Click(form, "MenuShowText");
+                Assert.Equal(textBottom, LowestTextRow(form));
+
+                TestHost.Click(form, "MenuIncreaseDecrease");
+                Form fonts = Application.OpenForms.OfType<FormChangeFontSize>().Single();
+                TestHost.GetField<NumericUpDown>(fonts, "NumOverview").Value = 24;
+                TestHost.GetField<Button>(fonts, "ButtonOK").PerformClick();
+                TestHost.Call(form._imagePictureDisplay[0], "OnClick", EventArgs.Empty);
+                Assert.True(LowestTextRow(form) > textBottom);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheDetailsAndBackdropViewsOpenAndAClickReturnsToTheGrid()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Bravo"));
+            try
+            {
+                TestHost.Call(form._imagePictureDisplay[1], "OnClick", EventArgs.Empty);
+                TestHost.Click(form, "MenuViewAllDetails");
+                Assert.True(InFront(form, "PanelMovieDetail"));
+                Assert.Equal("Bravo", TestHost.GetField<Label>(form, "LabelMovieTitle").Text);
+                Assert.Equal("The overview of Bravo", TestHost.GetField<Label>(form, "LabelOverviewText").Text);
+                TestHost.Click(form, "PanelMovieDetail");
+                Assert.True(InFront(form, "PanelMovies"));
+
+                TestHost.Click(form, "MenuViewBackground");
+                Assert.True(InFront(form, "PanelMovieBackground"));
+                Assert.Same(TestHost.GetField<Panel>(form, "PanelMovies").BackgroundImage, TestHost.GetField<Panel>(form, "PanelMovieBackground").BackgroundImage);
+                TestHost.Click(form, "PanelMovieBackground");
+                Assert.True(InFront(form, "PanelMovies"));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void SearchSelectsTheFirstMatchingTitleAndSaysWhenNoneMatches()
+        {
+            FormMain form = TestHost.Start(Movies(11).Concat(new[] { TestHost.Movie("Night Harbour"), TestHost.Movie("Zulu Harbour") }).ToArray());
+            try
+            {
+                AnswerSearch("harBOUR", () => TestHost.Click(form, "MenuSearchMainScreen"));
+                Assert.Equal("Night Harbour", TestHost.GetField<Label>(form, "LabelTitle").Text);
+                // the rows moved so the match shows, framed
+                Panel highlighter = TestHost.GetField<Panel>(form, "PanelHighlighter");
+                PictureBox cell = form._imagePictureDisplay.Single(p => p.Left - 6 == highlighter.Left && p.Top - 6 == highlighter.Top);
+                Assert.Equal(11, (int)cell.Tag);
+
+                var boxes = TestHost.AnswerMessageBoxes(() => AnswerSearch("nothing like it", () => TestHost.Click(form, "MenuSearchMainScreen")));
+                Assert.Equal(new[] { "No movie title matches \"nothing like it\"" }, boxes);
+                Assert.Equal("Night Harbour", TestHost.GetField<Label>(form, "LabelTitle").Text);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void ListOldImagesListsTheMoviesWithMissingOrSmallImages()
+        {
+            FormMain form = TestHost.Start(TestHost.Movie("Full"), TestHost.Movie("None"), TestHost.Movie("Small"));
+            string list = Path.Combine(TestHost.StartupDir, "DataFiles", "old.txt");
+            try
+            {
+                SaveImage("Covers", "Full_cover.jpg", 500, 750);
+                SaveImage("Backdrops", "Full_backdrop.jpg", 1280, 720);
+                SaveImage("Covers", "Small_cover.jpg", 185, 278);
+                SaveImage("Backdrops", "Small_backdrop.jpg", 1280, 720);
+
+                AnswerSaveDialog(list, () => TestHost.Click(form, "MenuListOldImages"));
+                Assert.Equal("None\r\nSmall\r\n", File.ReadAllText(list));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
+        public void TheGridStopsAtTheFirstAndLastRowsAndAnEmptyColumnSelectsTheLastMovie()
+        {
+            int cols = TestHost.Start(Movies(1))._imagePictureDisplay.Length / 2;
+            TestHost.CloseAll();
+            // one row: the last column of the second row is empty
+            FormMain form = TestHost.Start(Movies(2 * cols - 1));
+            try
+            {
+                TestHost.Click(form, "MenuRowsToDisplay");
+                TestHost.Click(form, "PctArrowUp");
+                Assert.Equal(0, (int)form._imagePictureDisplay[0].Tag);
+
+                TestHost.Call(form._imagePictureDisplay[cols - 1], "OnClick", EventArgs.Empty);
+                Wheel(form, -120);
+                Wheel(form, -120);
+                Assert.Equal(cols, (int)form._imagePictureDisplay[0].Tag);
+                Assert.Equal("Movie " + (2 * cols - 1).ToString("00"), TestHost.GetField<Label>(form, "LabelTitle").Text);
+                Assert.Equal(form._imagePictureDisplay[cols - 2].Left - 6, TestHost.GetField<Panel>(form, "PanelHighlighter").Left);
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        private static DML_Movie[] Movies(int count)
+        {
+            return Enumerable.Range(1, count).Select(i => TestHost.Movie("Movie " + i.ToString("00"))).ToArray();
+        }
+
+        private static void Wheel(FormMain form, int delta)
+        {
+            TestHost.Call(TestHost.GetField<Panel>(form, "PanelMovies"), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 10, 10, delta));
+        }
+
+        private static bool InFront(FormMain form, string panel)
+        {
+            return TestHost.GetField<Panel>(form, "PanelMain").Controls.GetChildIndex(TestHost.GetField<Panel>(form, panel)) == 0;
+        }
+
+        /// <summary>
+        /// The lowest row of the band above the covers where text shows on the (black, no
+        /// backdrop) background, 0 when there is none.
+        /// </summary>
+        private static int LowestTextRow(FormMain form)
+        {
+            Bitmap bmp = (Bitmap)TestHost.GetField<Panel>(form, "PanelMovies").BackgroundImage;
+            for (int y = form._imagePictureDisplay[0].Top - 1; y > 0; y--)
+            {
+                for (int x = 0; x < bmp.Width / 2; x += 2)
+                {
+                    if (bmp.GetPixel(x, y).R > 80)
+                        return y;
+                }
+            }
+            return 0;
+        }
+
+        private static void SaveImage(string folder, string file, int width, int height)
+        {
+            using (Bitmap bmp = new Bitmap(width, height))
+                bmp.Save(Path.Combine(TestHost.StartupDir, "MovieImages", folder, file));
+        }
+
+        /// <summary>
+        /// Runs the action and answers the search prompt it shows with the text.
+        /// </summary>
+        private static void AnswerSearch(string text, Action action)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Text == "Search The Library");
+                    if (prompt != null)
+                    {
+                        prompt.Controls.OfType<TextBox>().Single().Text = text;
+                        prompt.Controls.OfType<Button>().Single().PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>
+        /// Runs the action and answers the save dialog it shows with the file.
+        /// </summary>
+        private static void AnswerSaveDialog(string file, Action action)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        FileDialog dialog = f.GetType().Name == "DialogForm" ? TestHost.GetField<object>(f, "owner") as FileDialog : null;
+                        if (dialog != null)
+                        {
+                            TestHost.GetField<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                            TestHost.GetField<Button>(dialog, "openSaveButton").PerformClick();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+    }
+}
