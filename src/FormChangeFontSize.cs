@@ -52,6 +52,7 @@ namespace DML
             };
             _mainForm.SetAndSaveAllParameters(true, new Parameters(FormMain._PARAMETER_LABEL_FONTSIZE, arr));
             _mainForm.SetupLabelFonts();
+            _mainForm.SetLabelText(false, false);
             Close();
         }
 

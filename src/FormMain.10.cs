@@ -249,7 +249,9 @@ namespace DML
         /// <summary>
         /// Writes the catalogue in the form of the menu item, one line per movie. The discrepancy
         /// lists follow the file check: the titles without a file, the found titles with their
-        /// files, and the titles the library holds more than once with their count.
+        /// files, and the titles the library holds more than once with their count; the old-images
+        /// list holds the movies whose cover or backdrop is missing or narrower than the sizes
+        /// downloaded now (_cvWidth, _bdWidth).
         /// </summary>
         public void WriteMovieTextFile(string fileLocation, object menuItem)
         {
@@ -272,6 +274,9 @@ namespace DML
                 lines = _movieList.Where(m => GetMovieFilePath(m.Title) == null).Select(m => m.Title);
             else if (menuItem == MenuListAvailable)
                 lines = _movieList.Where(m => GetMovieFilePath(m.Title) != null).Select(m => Col(m.Title, 64) + GetMovieFilePath(m.Title));
+            else if (menuItem == MenuListOldImages)
+                lines = _movieList.Where(m => GetImageFileWidth(_dvdCovers + GetLegalMovieTitle(m.Title) + "_cover.jpg") < _cvWidth
+                    || GetImageFileWidth(_dvdBackdrops + GetLegalMovieTitle(m.Title) + "_backdrop.jpg") < _bdWidth).Select(m => m.Title);
             else if (menuItem == MenuMultipleMovies)
                 lines = _movieList.GroupBy(m => m.Title, StringComparer.CurrentCultureIgnoreCase).Where(g => g.Count() > 1).Select(g => Col(g.Key, 64) + g.Count().ToString());
 

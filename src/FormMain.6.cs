@@ -241,6 +241,10 @@ namespace DML
 				{
 					SetLabelTextSize(16);
 				}
+				// Mono does not wrap an AutoSize label at its MaximumSize, so the overview gets
+				// the height of its wrapped text.
+				LabelOverviewText.AutoSize = false;
+				LabelOverviewText.Size = LabelOverviewText.GetPreferredSize(LabelOverviewText.MaximumSize);
 			}
 			catch{}
 		}

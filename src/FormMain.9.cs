@@ -431,8 +431,7 @@ namespace DML
         /// </summary>
         public void PrintMoviesWithOldImages()
         {
-            CreateMovieTextFile(_movieTitles.Where(t => GetImageFileWidth(_dvdCovers + GetLegalMovieTitle(t) + "_cover.jpg") < _cvWidth
-                || GetImageFileWidth(_dvdBackdrops + GetLegalMovieTitle(t) + "_backdrop.jpg") < _bdWidth));
+            SaveMovieTextFile(MenuListOldImages);
         }
 
         private static int GetImageFileWidth(string file)
