@@ -59,15 +59,6 @@ namespace DML
             }
         }
 
-        private static bool IsSameMovie(DML_Movie a, DML_Movie b)
-        {
-            if (!string.IsNullOrEmpty(a.TMDB_ID) && !string.IsNullOrEmpty(b.TMDB_ID))
-            {
-                return a.TMDB_ID == b.TMDB_ID;
-            }
-            return a.Title == b.Title;
-        }
-
         /// <summary>
         /// Removes every entry of the same film (same TMDB id, or same title when an id is missing)
         /// from _movieList and _movieTitles, and returns the first one's DateAddedToLibrary, or "".
@@ -77,23 +68,20 @@ namespace DML
             string dateAdded = "";
             for (int i = _movieList.Count - 1; i >= 0; i--)
             {
-                if (IsSameMovie(_movieList[i], mov))
+                string id = _movieList[i].TMDB_ID;
+                if (!string.IsNullOrEmpty(id) && !string.IsNullOrEmpty(mov.TMDB_ID) ? id == mov.TMDB_ID : _movieList[i].Title == mov.Title)
                 {
                     dateAdded = _movieList[i].DateAddedToLibrary ?? "";
                     _movieList.RemoveAt(i);
                     _movieTitles.RemoveAt(i);
                 }
             }
-            if (_isFiltered)
-            {
-                _filterMovieList.RemoveAll(m => IsSameMovie(m, mov));
-            }
             return dateAdded;
         }
 
         private void GetAllParametersFromFile()
         {
-            _allParamList = new JsonReadWrite().RetrieveJsonParameterFiles(_jsonDML_ParameterFile) ?? new List<Parameters>();
+            _allParamList = new JsonReadWrite().RetrieveJsonParameterFiles(_jsonDML_ParameterFile);
             SetAndSaveAllParameters(false, null);
         }
 
@@ -103,14 +91,14 @@ namespace DML
         /// </summary>
         private void GetAllBackupParametersFromFile()
         {
-            _allParamList = new JsonReadWrite().RetrieveJsonParameterFiles(File.Exists(_jsonDML_BackupParameterFile) ? _jsonDML_BackupParameterFile : "") ?? new List<Parameters>();
+            _allParamList = new JsonReadWrite().RetrieveJsonParameterFiles(File.Exists(_jsonDML_BackupParameterFile) ? _jsonDML_BackupParameterFile : "");
             SetAndSaveAllParameters(false, null);
             SaveParametersToFile();
         }
 
         private void GetAllPlaylistsFromFile()
         {
-            _allPlayLists = new JsonReadWrite().RetrieveJsonParameterFiles(_jsonDML_PlaylistFile) ?? new List<Parameters>();
+            _allPlayLists = new JsonReadWrite().RetrieveJsonParameterFiles(_jsonDML_PlaylistFile);
             SetAndSavePlaylists(false, null);
             SetPlaylistLoadMenuNames();
         }
@@ -164,7 +152,6 @@ namespace DML
                 GetMoviesFromJsonDatabaseFile();
                 _isFiltered = false;
                 _filteredText = "  (All Movies)";
-                _totMoviesOnFirstLoad = _movieList.Count;
             }
             SortLibraryAfterChange(sortDesc ?? _sorted, true);
             DrawingControl.ResumeDrawing(this);
@@ -206,10 +193,7 @@ namespace DML
             }
 
             _sorted = sortDesc;
-            if (_paramsLastSort == null || _paramsLastSort.DiskType != sortDesc)
-            {
-                SetSortTypeForSave(sortDesc);
-            }
+            SetSortTypeForSave(sortDesc);
             SetupMovieListForLoad();
             if (reload && _movieList.Count > 0)
             {
@@ -280,19 +264,15 @@ namespace DML
 
         /// <summary>
         /// Cast and crew entries are "Name.....Character" / "Name.....Job". True when a name part
-        /// contains the text, and for crew when the job part is the given job.
+        /// contains the text, and for crew when the job part is the given job. Old records may
+        /// have no cast or crew list.
         /// </summary>
         private static bool HasPerson(ArrayList entries, string name, string job)
         {
-            if (entries == null)
-            {
-                return false;
-            }
-            foreach (object entry in entries)
+            foreach (object entry in entries ?? new ArrayList())
             {
                 string[] parts = Convert.ToString(entry).Split(new string[] { "....." }, StringSplitOptions.None);
-                if (parts[0].IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0
-                    && (job == null || (parts.Length > 1 && parts[parts.Length - 1].Trim('.', ' ') == job)))
+                if (parts[0].IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0 && (job == null || parts[parts.Length - 1] == job))
                 {
                     return true;
                 }
@@ -339,12 +319,11 @@ namespace DML
 
         #region Parameter readers
 
+        // The parameters always hold every key: a first run takes them from the dmlParameters
+        // resource.
         private void SetOpacityLevel()
         {
-            if (_params_ImageOpacity.OneFloatParam > 0 && _params_ImageOpacity.OneFloatParam <= 1)
-            {
-                _opacityVal = _params_ImageOpacity.OneFloatParam;
-            }
+            _opacityVal = _params_ImageOpacity.OneFloatParam;
         }
 
         private void SetUseColorDepthColors()
@@ -353,23 +332,19 @@ namespace DML
         }
 
         /// <summary>
-        /// Each entry indexes _depthColorArray; a missing or bad entry gives 2 (BurlyWood).
+        /// 32 indexes into _depthColorArray, one per band of AvgColorDepth.
         /// </summary>
         private void GetTextColorsToUse()
         {
-            int[] colors = _params_DepthColorsToUse.IntParams;
-            for (int i = 0; i < _textColorsToUse.Length; i++)
-            {
-                _textColorsToUse[i] = colors != null && i < colors.Length && colors[i] >= 0 && colors[i] < _depthColorArray.Length ? colors[i] : 2;
-            }
+            Array.Copy(_params_DepthColorsToUse.IntParams, _textColorsToUse, _textColorsToUse.Length);
         }
 
         /// <summary>
-        /// Only 1 and 2 rows exist; anything else gives 2.
+        /// 1 or 2 rows.
         /// </summary>
         private int GetNumLinesToLoad()
         {
-            return _params_NumRowsToLoad.OneIntParam == 1 ? 1 : 2;
+            return _params_NumRowsToLoad.OneIntParam;
         }
 
         /// <summary>
@@ -379,37 +354,25 @@ namespace DML
         private void SetDVDFolders()
         {
             string[] drives = _params_Drives.Params;
-            if (drives != null && drives.Length >= 5)
-            {
-                _selectedDrives = drives[0];
-                _networkDrives = drives[1];
-                _autoSelectDrives = drives[2].ToUpper() == "TRUE";
-                _showDVDOnly = drives[3].ToUpper() == "TRUE";
-                _showVideoOnly = drives[4].ToUpper() == "TRUE";
-            }
+            _selectedDrives = drives[0];
+            _networkDrives = drives[1];
+            _autoSelectDrives = drives[2].ToUpper() == "TRUE";
+            _showDVDOnly = drives[3].ToUpper() == "TRUE";
+            _showVideoOnly = drives[4].ToUpper() == "TRUE";
             SetVideoDVDFolders();
             SetImageDirectories();
         }
 
         /// <summary>
         /// _fileExts is {"", ""} followed by the saved extensions (FileChecker skips entries 0 and 1).
-        /// Without saved extensions the defaults are used, and saved when saveDefaults is true.
+        /// The saved list always exists, so there are no defaults to save.
         /// </summary>
         private void AddFileExtensions(bool saveDefaults)
         {
-            string[] exts = _params_FileExts.Params;
-            if (exts == null || exts.Length == 0)
-            {
-                exts = new string[] { ".mkv", ".avi", ".mov", ".flv", ".mp4" };
-                if (saveDefaults)
-                {
-                    SetAndSaveAllParameters(true, new Parameters(_PARAMETER_FILE_EXTS, exts));
-                }
-            }
             _fileExts.Clear();
             _fileExts.Add("");
             _fileExts.Add("");
-            _fileExts.AddRange(exts);
+            _fileExts.AddRange(_params_FileExts.Params);
         }
 
         public void SetUserChoice(bool val)
