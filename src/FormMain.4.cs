@@ -100,6 +100,19 @@ namespace DML
 			}
 		}
 
+		/// <summary>
+		/// The left side's labels, lit the same way as SetRightColorRed's for a balance of -val.
+		/// </summary>
+		public void SetLeftColorRed(int val)
+		{
+			Label[] _labels = { lblBalMinus10, lblBalMinus20, lblBalMinus30, lblBalMinus40, lblBalMinus50,
+				lblBalMinus60, lblBalMinus70, lblBalMinus80, lblBalMinus90, lblBalMinus100 };
+			for (int _loop = 0; _loop < _labels.Length; _loop++)
+			{
+				_labels[_loop].BackColor = val >= (_loop + 1) * 10 ? Color.Red : Color.Lime;
+			}
+		}
+
 		public void SetBalance(int val)
 		{
 			if (val > 0)
@@ -160,6 +173,7 @@ namespace DML
 		{
 			SetVolumeAll();
 			SetRightColorRed(TrkBalance.Value);
+			SetLeftColorRed(-TrkBalance.Value);
 		}
 
 		public void SetVolumeLevels()
@@ -674,12 +688,6 @@ namespace DML
 				TrkPosition.Value = _pos;
             }
 			LabelPosTime.Text = GetSongLengthInSecondsForLabel(_pos);
-			// The winmm stand-in (stubs/winmm) posts no MM_MCINOTIFY to WndProc, so the end of the
-			// song is seen here, once the position has reached the length.
-			if (mpegplayer.GetCurrentPosition() >= mpegplayer.CalculateLength())
-			{
-				mpegplayer.RefreshStop(true);
-			}
 		}
 
 		public string GetSongLengthInSecondsForLabel(int _len)

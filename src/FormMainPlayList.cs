@@ -295,9 +295,10 @@ namespace DML
         }
 
         /// <summary>
-        /// Removes the selected row and its matching _loadedSongs entry, then re-selects the
-        /// playing row with its index adjusted. A row with an empty second column is left alone. An
-        /// empty selection throws, and the exception is caught here.
+        /// Removes the selected row, its matching _loadedSongs entry and its path from the lookup
+        /// (so the song can be added again), then re-selects the playing row with its index
+        /// adjusted. A row with an empty second column is left alone. An empty selection throws,
+        /// and the exception is caught here.
         /// </summary>
         private void MenuRemThisSong_Click(object sender, EventArgs e)
         {
@@ -308,6 +309,7 @@ namespace DML
                 if (ListNowPlaying.SelectedItems[0].SubItems[1].Text != "")
                 {
                     int _removeIndex = ListNowPlaying.SelectedItems[0].Index;
+                    _currentPlayerList.Remove(ListNowPlaying.SelectedItems[0].SubItems[1].Text);
 
                     // If the removed row comes after the playing row, the playing index is still
                     // correct.
@@ -315,8 +317,6 @@ namespace DML
                     {
                         ListNowPlaying.Items.RemoveAt(_removeIndex);
                         _loadedSongs.RemoveAt(_removeIndex);
-
-                        _currentPlayerList.Remove(ListNowPlaying.SelectedItems[0].SubItems[1]);
 
                         ListNowPlaying.Items[_changedPlayerIndex].Selected = true;
                         _currentPlayerIndex = _changedPlayerIndex;

@@ -1,28 +1,39 @@
 /*
  * Stand-in for Windows' winmm.dll (the MCI multimedia device) under Mono on Linux.
  * MyMP3Player calls mciSendString through [DllImport("winmm.dll")]; Mono finds this library as
- * libwinmm.so through LD_LIBRARY_PATH. It answers the MCI command strings for one open alias:
- * open, close, play [from n] [to n] [notify], seek to start|end|n, pause, resume, stop, set,
- * setaudio ... to n, status length|position|mode|volume|left volume|right volume|bass|treble.
- * No sound is made: a play only runs a monotonic clock, so the position advances while playing,
- * freezes on pause and stops at the length. The length is read from the file: the MPEG audio
- * frames (samples / sample rate) summed in milliseconds; a file with no valid frames has 0.
- * "notify" posts no MM_MCINOTIFY window message; the end of a play shows as
- * position >= length and mode "stopped".
- * Build: gcc -shared -fPIC -O2 -Wall -o stubs/winmm/libwinmm.so stubs/winmm/winmm.c
+ * libwinmm.so through LD_LIBRARY_PATH. It answers the MCI command strings MyMP3Player sends, for
+ * one open alias: open, close, play [notify], seek to start|n, pause, resume, setaudio (accepted,
+ * no sound), status length|position.
+ * A play only runs a monotonic clock, so the position advances while playing, freezes on pause
+ * and stops at the length. The length is read from the file: the MPEG audio frames
+ * (samples / sample rate) summed in milliseconds; a file with no valid frames has 0.
+ * "play ... notify" with a callback window posts MM_MCINOTIFY to that window as the device does:
+ * MCI_NOTIFY_SUCCESSFUL (lParam the device id) when the play reaches its end, which a thread
+ * waits for in step with pause, resume, seek and close, and MCI_NOTIFY_ABORTED when a seek, a
+ * close or a new play interrupts it. Under Mono's X11 driver a window handle is an X window and
+ * Mono's PostMessage is an X ClientMessage of type "_SWF_PostMessageAtom" (hwnd, message, wParam,
+ * lParam), which its message loop turns back into the window message; the stand-in sends that
+ * ClientMessage through its own display connection.
+ * Build: gcc -shared -fPIC -O2 -Wall -o stubs/winmm/libwinmm.so stubs/winmm/winmm.c -lX11 -lpthread
  */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
 #include <time.h>
+#include <pthread.h>
+#include <X11/Xlib.h>
 
 /* MCI error codes (MCIERR_BASE 256 + n). */
 #define MCIERR_UNRECOGNIZED_KEYWORD 259
 #define MCIERR_UNRECOGNIZED_COMMAND 261
 #define MCIERR_INVALID_DEVICE_NAME 263
 #define MCIERR_FILE_NOT_FOUND 275
-#define MCIERR_DUPLICATE_ALIAS 289
+
+#define MM_MCINOTIFY 0x3B9
+#define MCI_NOTIFY_SUCCESSFUL 1
+#define MCI_NOTIFY_ABORTED 4
+#define DEVICE_ID 1
 
 enum { STOPPED, PLAYING, PAUSED };
 
@@ -31,11 +42,14 @@ static struct {
     char alias[256];
     long long length; /* ms */
     long long pos;    /* ms; while playing, the position when the play started */
-    long long to;     /* ms where the play stops */
     double since;     /* monotonic ms when the play started */
     int mode;
-    int volume, left, right, bass, treble;
+    unsigned long notify; /* the window of the pending play notify, or 0 */
 } dev;
+
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
+static pthread_cond_t changed;
+static int waiter_started;
 
 static double now_ms(void)
 {
@@ -44,17 +58,74 @@ static double now_ms(void)
     return t.tv_sec * 1000.0 + t.tv_nsec / 1e6;
 }
 
-/* The current position; a play that has reached its end becomes stopped there. */
+static int ignore_error(Display *d, XErrorEvent *e)
+{
+    (void)d;
+    (void)e;
+    return 0;
+}
+
+/* Posts MM_MCINOTIFY with the code to the window of the pending notify, which is then done. A
+   window that is gone (its form closed while a song played) takes nothing and is no error. */
+static void notify(int code)
+{
+    int (*handler)(Display *, XErrorEvent *);
+    Display *d;
+    XEvent e;
+
+    if (!dev.notify || (d = XOpenDisplay(NULL)) == NULL) {
+        dev.notify = 0;
+        return;
+    }
+    memset(&e, 0, sizeof e);
+    e.xclient.type = ClientMessage;
+    e.xclient.window = dev.notify;
+    e.xclient.message_type = XInternAtom(d, "_SWF_PostMessageAtom", False);
+    e.xclient.format = 32;
+    e.xclient.data.l[0] = (long)dev.notify;
+    e.xclient.data.l[1] = MM_MCINOTIFY;
+    e.xclient.data.l[2] = code;
+    e.xclient.data.l[3] = DEVICE_ID;
+    handler = XSetErrorHandler(ignore_error);
+    XSendEvent(d, dev.notify, False, NoEventMask, &e);
+    XSync(d, False);
+    XSetErrorHandler(handler);
+    XCloseDisplay(d);
+    dev.notify = 0;
+}
+
+/* The current position; a play that has reached the length ends there and notifies. */
 static long long position(void)
 {
     if (dev.mode == PLAYING) {
         long long p = dev.pos + (long long)(now_ms() - dev.since);
-        if (p < dev.to)
+        if (p < dev.length)
             return p;
-        dev.pos = dev.to;
+        dev.pos = dev.length;
         dev.mode = STOPPED;
+        notify(MCI_NOTIFY_SUCCESSFUL);
     }
     return dev.pos;
+}
+
+/* Sleeps until the end of each play that has a notify pending, and ends it there. */
+static void *wait_for_end(void *unused)
+{
+    (void)unused;
+    pthread_mutex_lock(&lock);
+    for (;;) {
+        if (dev.mode == PLAYING && dev.notify) {
+            double end = dev.since + (dev.length - dev.pos);
+            struct timespec t;
+            t.tv_sec = (time_t)(end / 1000);
+            t.tv_nsec = (long)((end - t.tv_sec * 1000.0) * 1e6);
+            pthread_cond_timedwait(&changed, &lock, &t);
+            position();
+        } else {
+            pthread_cond_wait(&changed, &lock);
+        }
+    }
+    return NULL;
 }
 
 /* Sums the MPEG audio frames between an ID3v2 tag and an ID3v1 tag; -1 if the file can't be read. */
@@ -133,91 +204,51 @@ static int split(char *s, char **w, int max)
     return n;
 }
 
-static long long answer(char *ret, int len, const char *text)
-{
-    if (ret && len > 0)
-        snprintf(ret, len, "%s", text);
-    return 0;
-}
-
-static long long answer_num(char *ret, int len, long long v)
-{
-    char t[32];
-    snprintf(t, sizeof t, "%lld", v);
-    return answer(ret, len, t);
-}
-
-/* The value after "to" (setaudio ... to n), or -1. */
-static int value_after_to(char **w, int n)
-{
-    int i;
-    for (i = 2; i + 1 < n; i++)
-        if (!strcasecmp(w[i], "to"))
-            return atoi(w[i + 1]);
-    return -1;
-}
-
-long long mciSendString(const char *command, char *ret, int retlen, void *hwndCallback)
+static long long command(const char *text, char *ret, int retlen, void *hwndCallback)
 {
     char buf[2048];
     char *w[32];
     int n, i;
-    (void)hwndCallback;
 
     if (ret && retlen > 0)
         ret[0] = 0;
-    snprintf(buf, sizeof buf, "%s", command ? command : "");
+    snprintf(buf, sizeof buf, "%s", text ? text : "");
     n = split(buf, w, 32);
     if (n < 2)
         return MCIERR_UNRECOGNIZED_COMMAND;
 
     if (!strcasecmp(w[0], "open")) {
-        const char *alias = w[1];
-        long long length;
-        for (i = 2; i + 1 < n; i++)
-            if (!strcasecmp(w[i], "alias"))
-                alias = w[i + 1];
-        if (dev.open)
-            return MCIERR_DUPLICATE_ALIAS;
-        length = mp3_length(w[1]);
+        long long length = mp3_length(w[1]);
         if (length < 0)
             return MCIERR_FILE_NOT_FOUND;
         memset(&dev, 0, sizeof dev);
         dev.open = 1;
-        snprintf(dev.alias, sizeof dev.alias, "%s", alias);
+        snprintf(dev.alias, sizeof dev.alias, "%s", w[1]);
+        for (i = 2; i + 1 < n; i++)
+            if (!strcasecmp(w[i], "alias"))
+                snprintf(dev.alias, sizeof dev.alias, "%s", w[i + 1]);
         dev.length = length;
-        dev.volume = dev.left = dev.right = 1000;
-        return 0;
-    }
-    if (!strcasecmp(w[0], "close") && !strcasecmp(w[1], "all")) {
-        dev.open = 0;
         return 0;
     }
     if (!dev.open || strcasecmp(w[1], dev.alias))
         return MCIERR_INVALID_DEVICE_NAME;
 
     if (!strcasecmp(w[0], "close")) {
+        position();
+        notify(MCI_NOTIFY_ABORTED);
         dev.open = 0;
     } else if (!strcasecmp(w[0], "play")) {
-        long long from = position(), to = dev.length;
-        for (i = 2; i + 1 < n; i++) {
-            if (!strcasecmp(w[i], "from"))
-                from = atoll(w[i + 1]);
-            else if (!strcasecmp(w[i], "to"))
-                to = atoll(w[i + 1]);
-        }
-        if (to > dev.length)
-            to = dev.length;
-        if (from > to)
-            from = to;
-        dev.pos = from < 0 ? 0 : from;
-        dev.to = to;
+        dev.pos = position();
+        notify(MCI_NOTIFY_ABORTED);
+        for (i = 2; i < n; i++)
+            if (!strcasecmp(w[i], "notify"))
+                dev.notify = (unsigned long)hwndCallback;
         dev.since = now_ms();
         dev.mode = PLAYING;
-    } else if (!strcasecmp(w[0], "seek")) {
-        long long p = n > 3 && !strcasecmp(w[3], "start") ? 0
-                    : n > 3 && !strcasecmp(w[3], "end") ? dev.length
-                    : n > 3 ? atoll(w[3]) : dev.pos;
+    } else if (!strcasecmp(w[0], "seek") && n > 3) {
+        long long p = !strcasecmp(w[3], "start") ? 0 : atoll(w[3]);
+        position();
+        notify(MCI_NOTIFY_ABORTED);
         dev.pos = p < 0 ? 0 : p > dev.length ? dev.length : p;
         dev.mode = STOPPED;
     } else if (!strcasecmp(w[0], "pause")) {
@@ -229,46 +260,41 @@ long long mciSendString(const char *command, char *ret, int retlen, void *hwndCa
             dev.since = now_ms();
             dev.mode = PLAYING;
         }
-    } else if (!strcasecmp(w[0], "stop")) {
-        dev.pos = position();
-        dev.mode = STOPPED;
     } else if (!strcasecmp(w[0], "setaudio")) {
-        int v = value_after_to(w, n);
-        if (n > 3 && !strcasecmp(w[2], "left"))
-            dev.left = v;
-        else if (n > 3 && !strcasecmp(w[2], "right"))
-            dev.right = v;
-        else if (!strcasecmp(w[2], "volume"))
-            dev.volume = dev.left = dev.right = v;
-        else if (!strcasecmp(w[2], "bass"))
-            dev.bass = v;
-        else if (!strcasecmp(w[2], "treble"))
-            dev.treble = v;
-    } else if (!strcasecmp(w[0], "set")) {
-        /* time format, audio on/off, ...: milliseconds are the only format kept. */
+        /* no sound */
     } else if (!strcasecmp(w[0], "status") && n > 2) {
-        const char *item = w[2];
-        if (!strcasecmp(item, "length"))
-            return answer_num(ret, retlen, dev.length);
-        if (!strcasecmp(item, "position"))
-            return answer_num(ret, retlen, position());
-        if (!strcasecmp(item, "mode")) {
-            position();
-            return answer(ret, retlen, dev.mode == PLAYING ? "playing" : dev.mode == PAUSED ? "paused" : "stopped");
-        }
-        if (!strcasecmp(item, "volume"))
-            return answer_num(ret, retlen, dev.volume);
-        if (!strcasecmp(item, "left") && n > 3)
-            return answer_num(ret, retlen, dev.left);
-        if (!strcasecmp(item, "right") && n > 3)
-            return answer_num(ret, retlen, dev.right);
-        if (!strcasecmp(item, "bass"))
-            return answer_num(ret, retlen, dev.bass);
-        if (!strcasecmp(item, "treble"))
-            return answer_num(ret, retlen, dev.treble);
-        return MCIERR_UNRECOGNIZED_KEYWORD;
+        char t[32];
+        if (!strcasecmp(w[2], "length"))
+            snprintf(t, sizeof t, "%lld", dev.length);
+        else if (!strcasecmp(w[2], "position"))
+            snprintf(t, sizeof t, "%lld", position());
+        else
+            return MCIERR_UNRECOGNIZED_KEYWORD;
+        if (ret && retlen > 0)
+            snprintf(ret, retlen, "%s", t);
     } else {
         return MCIERR_UNRECOGNIZED_COMMAND;
     }
     return 0;
+}
+
+long long mciSendString(const char *text, char *ret, int retlen, void *hwndCallback)
+{
+    long long r;
+
+    pthread_mutex_lock(&lock);
+    if (!waiter_started) {
+        pthread_t waiter;
+        pthread_condattr_t a;
+        pthread_condattr_init(&a);
+        pthread_condattr_setclock(&a, CLOCK_MONOTONIC);
+        pthread_cond_init(&changed, &a);
+        pthread_create(&waiter, NULL, wait_for_end, NULL);
+        pthread_detach(waiter);
+        waiter_started = 1;
+    }
+    r = command(text, ret, retlen, hwndCallback);
+    pthread_cond_signal(&changed);
+    pthread_mutex_unlock(&lock);
+    return r;
 }
