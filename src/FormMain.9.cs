@@ -390,28 +390,8 @@ namespace DML
         /// </summary>
         public void OpenSearchForm()
         {
-            DialogResult result;
-            using (Form frm = new Form())
-            {
-                TextBox text = new TextBox();
-                Button button = new Button();
-                frm.Text = "Search The Library";
-                frm.FormBorderStyle = FormBorderStyle.FixedDialog;
-                frm.StartPosition = FormStartPosition.CenterParent;
-                frm.MinimizeBox = false;
-                frm.MaximizeBox = false;
-                frm.ClientSize = new Size(320, 70);
-                text.SetBounds(10, 10, 300, 20);
-                button.SetBounds(235, 38, 75, 25);
-                button.Text = "Search";
-                button.DialogResult = DialogResult.OK;
-                frm.AcceptButton = button;
-                frm.Controls.Add(text);
-                frm.Controls.Add(button);
-                result = frm.ShowDialog(this);
-                _searchKeys = text.Text.Trim();
-            }
-            if (result != DialogResult.OK || _searchKeys == "")
+            _searchKeys = AskForName("Search The Library");
+            if (_searchKeys == "")
             {
                 return;
             }

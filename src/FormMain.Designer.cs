@@ -1884,7 +1884,7 @@ namespace DML
             this.ListNowPlaying.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
             this.ListNowPlaying.HideSelection = false;
             this.ListNowPlaying.Location = new System.Drawing.Point(3, 280);
-            this.ListNowPlaying.MultiSelect = true;
+            this.ListNowPlaying.MultiSelect = false;
             this.ListNowPlaying.Name = "ListNowPlaying";
             this.ListNowPlaying.Size = new System.Drawing.Size(374, 386);
             this.ListNowPlaying.TabIndex = 3;

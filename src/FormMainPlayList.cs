@@ -1236,7 +1236,7 @@ namespace DML
         {
             if (System.IO.File.Exists(_jsonDML_MovieFile) == true)
             {
-                LoadInitialMovieItems(LabelSorted.Text);
+                LoadInitialMovieItems(_sorted);
 
                 for (int i = 0; i < _movieList.Count; i++)
                 {

@@ -4,5 +4,5 @@
 set -e
 cd "$(dirname "$0")"
 gcc -shared -fPIC -O2 -o user32/libuser32.so user32/user32.c -lX11
-gcc -shared -fPIC -O2 -o winmm/libwinmm.so winmm/winmm.c
+gcc -shared -fPIC -O2 -o winmm/libwinmm.so winmm/winmm.c -lX11 -lpthread
 dotnet build -nologo -v q TmdbStandIn/TmdbStandIn.csproj
