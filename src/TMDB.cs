@@ -34,7 +34,6 @@ namespace DML
         {
             _apiBaseUrl = Environment.GetEnvironmentVariable("DML_TMDB_API_URL") ?? _apiBaseUrl;
             _imageBaseUrl = Environment.GetEnvironmentVariable("DML_TMDB_IMAGE_URL") ?? _imageBaseUrl;
-            FormMain._thumbHeader = _imageBaseUrl + "w185/";
             // The image loaders read through new WebClient().OpenRead(url) and never close the
             // stream. Under Mono each such stream keeps its connection, so the default limit of two
             // connections per host would stall the third image download.
@@ -156,7 +155,6 @@ namespace DML
 
         private void LoadMovie(string id)
         {
-            _tmdbID = id;
             Clear();
             _movie = JObject.Parse(Download("movie/" + id + "?append_to_response=credits,images,release_dates"));
             _cast = List(_movie.SelectToken("credits.cast"), "name", "", "character");

@@ -21,7 +21,6 @@ namespace TmdbStandIn
     class Program
     {
         static JArray _films;
-        static readonly string[] _sizes = { "w92", "w154", "w185", "w300", "w342", "w500", "w780", "w1280", "original" };
 
         static void Main(string[] args)
         {
@@ -50,6 +49,8 @@ namespace TmdbStandIn
             }
         }
 
+        // /3/search/movie?query=, /3/movie/{id} (with credits, images and release dates) and
+        // /t/p/{size}/{key}.jpg; the /3/ calls need an api_key.
         static int Handle(string rawUrl, HttpListenerResponse response)
         {
             int q = rawUrl.IndexOf('?');
@@ -67,12 +68,12 @@ namespace TmdbStandIn
                 }
                 if (parts.Length == 3 && parts[1] == "search" && parts[2] == "movie")
                 {
-                    return Reply(response, 200, Search(Get(query, "query"), Get(query, "year"), Get(query, "page")));
+                    return Reply(response, 200, Search(Get(query, "query")));
                 }
                 JToken film = parts.Length == 3 && parts[1] == "movie" ? _films.FirstOrDefault(f => (string)f["id"] == parts[2]) : null;
                 if (film != null)
                 {
-                    return Reply(response, 200, Details(film, Get(query, "append_to_response").Split(',')));
+                    return Reply(response, 200, Details(film));
                 }
             }
             return Reply(response, 404, Error(34, "The resource you requested could not be found."));
@@ -80,119 +81,72 @@ namespace TmdbStandIn
 
         // Every query word must be a word of the title or of the original title; a leading "The",
         // case, accents and punctuation do not count. Exact matches come first, then popularity.
-        static JObject Search(string text, string year, string pageText)
+        static JObject Search(string text)
         {
             List<string> words = Words(text);
-            int page;
-            if (!int.TryParse(pageText, out page) || page < 1)
-            {
-                page = 1;
-            }
             List<JToken> hits = _films
                 .Where(f => words.Count > 0 && (words.All(Words((string)f["title"]).Contains) || words.All(Words((string)f["original_title"]).Contains)))
-                .Where(f => year == "" || ((string)f["release_date"]).StartsWith(year))
                 .OrderByDescending(f => Words((string)f["title"]).SequenceEqual(words))
                 .ThenByDescending(f => (double)f["popularity"])
                 .ToList();
             return new JObject(
-                new JProperty("page", page),
-                new JProperty("results", new JArray(hits.Skip((page - 1) * 20).Take(20).Select(f => new JObject(
-                    new JProperty("adult", f["adult"]),
-                    new JProperty("backdrop_path", ImagePath(f["backdrops"])),
+                new JProperty("page", 1),
+                new JProperty("results", new JArray(hits.Select(f => new JObject(
                     new JProperty("id", f["id"]),
                     new JProperty("original_title", f["original_title"]),
-                    new JProperty("overview", f["overview"]),
                     new JProperty("popularity", f["popularity"]),
-                    new JProperty("poster_path", ImagePath(f["posters"])),
                     new JProperty("release_date", f["release_date"]),
-                    new JProperty("title", f["title"]),
-                    new JProperty("video", false),
-                    new JProperty("vote_average", f["vote_average"]),
-                    new JProperty("vote_count", f["vote_count"]))))),
-                new JProperty("total_pages", (hits.Count + 19) / 20),
+                    new JProperty("title", f["title"]))))),
+                new JProperty("total_pages", hits.Count > 0 ? 1 : 0),
                 new JProperty("total_results", hits.Count));
         }
 
-        static JObject Details(JToken f, string[] append)
+        static JObject Details(JToken f)
         {
             JObject movie = new JObject();
-            foreach (string key in new[] { "adult", "budget", "homepage", "id", "imdb_id", "original_title", "overview", "popularity", "release_date", "revenue", "runtime", "tagline", "title", "vote_average", "vote_count" })
+            foreach (string key in new[] { "budget", "homepage", "id", "imdb_id", "original_title", "overview", "release_date", "revenue", "runtime", "tagline", "title" })
             {
                 movie[key] = f[key];
             }
-            movie["poster_path"] = ImagePath(f["posters"]);
-            movie["backdrop_path"] = ImagePath(f["backdrops"]);
-            movie["genres"] = Named(f, "genres");
-            movie["production_companies"] = Named(f, "companies");
-            movie["production_countries"] = new JArray(f["countries"].Select(c => new JObject(new JProperty("iso_3166_1", c["iso"]), new JProperty("name", c["name"]))));
-            if (append.Contains("credits"))
-            {
-                movie["credits"] = new JObject(
-                    new JProperty("id", f["id"]),
-                    new JProperty("cast", new JArray(f["cast"].Select((c, i) => new JObject(new JProperty("name", c["name"]), new JProperty("character", c["character"]), new JProperty("order", i))))),
-                    new JProperty("crew", new JArray(f["crew"].Select(c => new JObject(new JProperty("name", c["name"]), new JProperty("job", c["job"]), new JProperty("department", c["department"]))))));
-            }
-            if (append.Contains("images"))
-            {
-                movie["images"] = new JObject(
-                    new JProperty("id", f["id"]),
-                    new JProperty("backdrops", ImageList(f["backdrops"], false)),
-                    new JProperty("posters", ImageList(f["posters"], true)));
-            }
-            if (append.Contains("release_dates"))
-            {
-                string date = (string)f["release_date"];
-                movie["release_dates"] = new JObject(new JProperty("results", new JArray(new JObject(
-                    new JProperty("iso_3166_1", "US"),
-                    new JProperty("release_dates", new JArray(new JObject(
-                        new JProperty("certification", f["certification"]),
-                        new JProperty("iso_639_1", ""),
-                        new JProperty("note", ""),
-                        new JProperty("release_date", date == "" ? "" : date + "T00:00:00.000Z"),
-                        new JProperty("type", 3))))))));
-            }
+            movie["genres"] = Named(f["genres"]);
+            movie["production_companies"] = Named(f["companies"]);
+            movie["production_countries"] = Named(f["countries"]);
+            movie["credits"] = new JObject(
+                new JProperty("cast", new JArray(f["cast"].Select(c => new JObject(new JProperty("name", c["name"]), new JProperty("character", c["character"]))))),
+                new JProperty("crew", new JArray(f["crew"].Select(c => new JObject(new JProperty("name", c["name"]), new JProperty("job", c["job"]))))));
+            movie["images"] = new JObject(
+                new JProperty("backdrops", ImageList(f["backdrops"])),
+                new JProperty("posters", ImageList(f["posters"])));
+            movie["release_dates"] = new JObject(new JProperty("results", new JArray(new JObject(
+                new JProperty("iso_3166_1", "US"),
+                new JProperty("release_dates", new JArray(new JObject(new JProperty("certification", f["certification"]))))))));
             return movie;
         }
 
-        // Names with ids: the position of the name among all names of that kind in the file.
-        static JArray Named(JToken f, string kind)
+        static JArray Named(JToken names)
         {
-            List<string> all = _films.SelectMany(x => x[kind]).Select(t => (string)t).Distinct().OrderBy(s => s, StringComparer.Ordinal).ToList();
-            return new JArray(f[kind].Select(t => new JObject(new JProperty("id", all.IndexOf((string)t) + 1), new JProperty("name", t))));
+            return new JArray(names.Select(n => new JObject(new JProperty("name", n))));
         }
 
-        static JArray ImageList(JToken keys, bool poster)
+        static JArray ImageList(JToken keys)
         {
-            Size size = ImageSize("original", poster);
-            return new JArray(keys.Select(k => new JObject(
-                new JProperty("aspect_ratio", Math.Round((double)size.Width / size.Height, 3)),
-                new JProperty("file_path", "/" + (string)k + ".jpg"),
-                new JProperty("height", size.Height),
-                new JProperty("iso_639_1", poster ? "en" : null),
-                new JProperty("vote_average", 5.0),
-                new JProperty("vote_count", 1),
-                new JProperty("width", size.Width))));
-        }
-
-        static string ImagePath(JToken keys)
-        {
-            return keys.Any() ? "/" + (string)keys.First() + ".jpg" : null;
+            return new JArray(keys.Select(k => new JObject(new JProperty("file_path", "/" + (string)k + ".jpg"))));
         }
 
         // A blank PNG (behind the .jpg name, as the client decodes by content) of the requested
-        // width: posters 2:3, backdrops 16:9, one colour per key.
+        // width w<n>: posters 2:3, backdrops 16:9, one colour per key.
         static int Image(HttpListenerResponse response, string sizeName, string file)
         {
             string key = Path.GetFileNameWithoutExtension(file);
             bool poster = _films.Any(f => f["posters"].Any(k => (string)k == key));
             bool backdrop = _films.Any(f => f["backdrops"].Any(k => (string)k == key));
-            if (!_sizes.Contains(sizeName) || !file.EndsWith(".jpg") || !(poster || backdrop))
+            int width;
+            if (!sizeName.StartsWith("w") || !int.TryParse(sizeName.Substring(1), out width) || !file.EndsWith(".jpg") || !(poster || backdrop))
             {
                 return Reply(response, 404, Error(34, "The resource you requested could not be found."));
             }
             int hash = key.Aggregate(7, (h, c) => (h * 31 + c) & 0xFFFFFF);
-            Size size = ImageSize(sizeName, poster);
-            using (Bitmap bitmap = new Bitmap(size.Width, size.Height, PixelFormat.Format24bppRgb))
+            using (Bitmap bitmap = new Bitmap(width, poster ? width * 3 / 2 : width * 9 / 16, PixelFormat.Format24bppRgb))
             using (Graphics g = Graphics.FromImage(bitmap))
             using (MemoryStream stream = new MemoryStream())
             {
@@ -204,12 +158,6 @@ namespace TmdbStandIn
                 stream.WriteTo(response.OutputStream);
             }
             return 200;
-        }
-
-        static Size ImageSize(string sizeName, bool poster)
-        {
-            int width = sizeName == "original" ? (poster ? 1000 : 1920) : int.Parse(sizeName.Substring(1));
-            return new Size(width, poster ? width * 3 / 2 : width * 9 / 16);
         }
 
         // Lower case without accents; apostrophes dropped, other punctuation splits words; a
@@ -242,7 +190,7 @@ namespace TmdbStandIn
             foreach (string pair in text.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] kv = pair.Split(new[] { '=' }, 2);
-                values[Uri.UnescapeDataString(kv[0].Replace('+', ' '))] = kv.Length > 1 ? Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : "";
+                values[Uri.UnescapeDataString(kv[0])] = kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "";
             }
             return values;
         }
