@@ -26,11 +26,11 @@ namespace DML.Tests
             try
             {
                 TestHost.Click(form, "MenuCreateFolders");
-                TestHost.GetField<RadioButton>(Open<FormCreateNewFolders>(), "RadCopy").Checked = true;
-                TestHost.Click(Open<FormCreateNewFolders>(), "ButtonNext");
-                FormCreateNewFolderSteps steps = Open<FormCreateNewFolderSteps>();
-                AnswerDialogs(() => TestHost.Click(steps, "btnStep1"), src);
-                AnswerDialogs(() => TestHost.Click(steps, "btnStep2"), dst);
+                TestHost.GetField<RadioButton>(TestHost.OpenForm<FormCreateNewFolders>(), "RadCopy").Checked = true;
+                TestHost.Click(TestHost.OpenForm<FormCreateNewFolders>(), "ButtonNext");
+                FormCreateNewFolderSteps steps = TestHost.OpenForm<FormCreateNewFolderSteps>();
+                TestHost.AnswerDialogs(() => TestHost.Click(steps, "btnStep1"), src);
+                TestHost.AnswerDialogs(() => TestHost.Click(steps, "btnStep2"), dst);
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(steps, "btnStep3")));
 
                 Assert.True(File.Exists(Path.Combine(dst, "Alien 1979", "Alien 1979.mkv")));
@@ -39,13 +39,13 @@ namespace DML.Tests
                 Assert.True(File.Exists(Path.Combine(src, "Alien 1979.mkv")));
 
                 TestHost.Click(form, "MenuCreateFolders");
-                TestHost.GetField<RadioButton>(Open<FormCreateNewFolders>(), "RadFromTextFile").Checked = true;
-                TestHost.Click(Open<FormCreateNewFolders>(), "ButtonNext");
-                steps = Open<FormCreateNewFolderSteps>();
+                TestHost.GetField<RadioButton>(TestHost.OpenForm<FormCreateNewFolders>(), "RadFromTextFile").Checked = true;
+                TestHost.Click(TestHost.OpenForm<FormCreateNewFolders>(), "ButtonNext");
+                steps = TestHost.OpenForm<FormCreateNewFolderSteps>();
                 Assert.True(TestHost.GetField<Panel>(steps, "PanelFromTextFile").Visible);
-                AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep1"), names);
-                AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep2"), src);
-                AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep3"), dst2);
+                TestHost.AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep1"), names);
+                TestHost.AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep2"), src);
+                TestHost.AnswerDialogs(() => TestHost.Click(steps, "ButtonTextStep3"), dst2);
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(steps, "ButtonTextStep4")));
 
                 Assert.Single(Directory.GetFiles(Path.Combine(dst2, "First Name")));
@@ -98,15 +98,15 @@ namespace DML.Tests
             FormMain form = TestHost.Start(TestHost.Movie("Harbour Lights at Midnight"));
             try
             {
-                AnswerDialogs(() => TestHost.Click(form, "MenuImportDMLMobile"), file);
-                FormAddMobileMovies mobile = Open<FormAddMobileMovies>();
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuImportDMLMobile"), file);
+                FormAddMobileMovies mobile = TestHost.OpenForm<FormAddMobileMovies>();
                 CheckedListBox entries = TestHost.GetField<CheckedListBox>(mobile, "ListEntries");
                 Assert.False(entries.GetItemChecked(0));
                 Assert.True(entries.GetItemChecked(1));
 
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(mobile, "ButtonAdd")));
 
-                List<DML_Movie> saved = Catalogue();
+                List<DML_Movie> saved = TestHost.ReadCatalogue();
                 Assert.Equal(2, saved.Count);
                 DML_Movie added = saved.Single(m => m.Title == "North Wind");
                 Assert.Equal("90006", added.TMDB_ID);
@@ -129,15 +129,15 @@ namespace DML.Tests
             FormMain form = TestHost.Start(TestHost.Movie("Harbour Lights at Midnight"));
             try
             {
-                AnswerDialogs(() => TestHost.Click(form, "MenuShelvesOutput"), file);
-                FormAddMobileMovies shelves = Open<FormAddMobileMovies>();
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuShelvesOutput"), file);
+                FormAddMobileMovies shelves = TestHost.OpenForm<FormAddMobileMovies>();
                 CheckedListBox entries = TestHost.GetField<CheckedListBox>(shelves, "ListEntries");
                 Assert.Equal(new object[] { "Dust and Thunder (1972)", "Harbour Lights at Midnight (2003)" }, entries.Items.Cast<object>().ToArray());
                 Assert.Equal(new object[] { "Dust and Thunder (1972)" }, entries.CheckedItems.Cast<object>().ToArray());
 
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(shelves, "ButtonAdd")));
 
-                List<DML_Movie> saved = Catalogue();
+                List<DML_Movie> saved = TestHost.ReadCatalogue();
                 Assert.Equal(2, saved.Count);
                 Assert.Equal("90012", saved.Single(m => m.Title == "Dust and Thunder").TMDB_ID);
             }
@@ -156,9 +156,9 @@ namespace DML.Tests
             try
             {
                 TestHost.Click(form, "MenuAddMultiple");
-                TestHost.Click(Open<FormAddMultiTitles>(), "ButtonGetList");
-                FormAddChooseMulti multi = Open<FormAddChooseMulti>();
-                AnswerDialogs(() => TestHost.Click(multi, "ButtonLoadTitles"), titles);
+                TestHost.Click(TestHost.OpenForm<FormAddMultiTitles>(), "ButtonGetList");
+                FormAddChooseMulti multi = TestHost.OpenForm<FormAddChooseMulti>();
+                TestHost.AnswerDialogs(() => TestHost.Click(multi, "ButtonLoadTitles"), titles);
                 Assert.Equal(new object[] { "Paper Moons Over Tokyo", "The Lantern Keeper" },
                     TestHost.GetField<CheckedListBox>(multi, "ListTitles").CheckedItems.Cast<object>().ToArray());
 
@@ -166,7 +166,7 @@ namespace DML.Tests
                 string searchList = FormMain._jsonDML_BackupFolder + DateTime.Now.ToString("yyyy_MMM_dd") + "_SearchList.txt";
                 Assert.True(TestHost.PumpUntil(() => File.Exists(searchList)));
                 TestHost.Pump(300);
-                AnswerDialogs(() => TestHost.Click(multi, "ButtonOpenList"), searchList);
+                TestHost.AnswerDialogs(() => TestHost.Click(multi, "ButtonOpenList"), searchList);
 
                 ListBox rows = TestHost.GetField<ListBox>(multi, "ListResults");
                 ComboBox results = TestHost.GetField<ComboBox>(multi, "ComboResults");
@@ -182,7 +182,7 @@ namespace DML.Tests
 
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(form, "MenuChooseFromResult")));
 
-                List<DML_Movie> saved = Catalogue();
+                List<DML_Movie> saved = TestHost.ReadCatalogue();
                 Assert.Equal(3, saved.Count);
                 DML_Movie lantern = saved.Single(m => m.Title == "The Lantern Keeper");
                 Assert.Equal("90001", lantern.TMDB_ID);
@@ -205,16 +205,6 @@ namespace DML.Tests
             return dir;
         }
 
-        private static T Open<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
-        private static List<DML_Movie> Catalogue()
-        {
-            return new JsonReadWrite().RetrieveJsonMovieFiles(Path.Combine(TestHost.StartupDir, "DataFiles", "dmlMovies.json"));
-        }
-
         /// <summary>
         /// A line of a Shelves export: tab-separated, the title in column 4, the date in column 11.
         /// </summary>
@@ -224,49 +214,6 @@ namespace DML.Tests
             columns[4] = title;
             columns[11] = date;
             return string.Join("\t", columns);
-        }
-
-        /// <summary>
-        /// Runs the action and answers the file and folder dialogs it opens, in order, with the
-        /// given paths, through Mono's dialog form as the user would.
-        /// </summary>
-        private static void AnswerDialogs(Action action, params string[] paths)
-        {
-            int next = 0;
-            List<Form> answered = new List<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.GetType().Name == "DialogForm" && f.Visible && !answered.Contains(f) && next < paths.Length)
-                    {
-                        answered.Add(f);
-                        object dialog = TestHost.GetField<object>(f, "owner");
-                        if (dialog is FolderBrowserDialog)
-                        {
-                            TestHost.SetField(dialog, "selectedPath", paths[next++]);
-                            f.DialogResult = DialogResult.OK;
-                        }
-                        else
-                        {
-                            TestHost.GetField<ComboBox>(dialog, "fileNameComboBox").Text = paths[next++];
-                            TestHost.GetField<Button>(dialog, "openSaveButton").PerformClick();
-                        }
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            Assert.Equal(paths.Length, next);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace DML.Tests
                 form.AddNewMovieAndSaveToFile(new DML_Movie("Alpha", 0, 1, old.TMDB_ID, "tt1", "", "PG", "2000-01-01", "95", "", "", "", "",
                     "", "", "Alpha", "", "", new ArrayList(), new ArrayList(), new ArrayList(), new ArrayList(), new ArrayList(), new ArrayList()), false);
 
-                List<DML_Movie> saved = ReadCatalogue();
+                List<DML_Movie> saved = TestHost.ReadCatalogue();
                 Assert.Equal(2, saved.Count);
                 Assert.Equal("2001-02-03", saved.Single(m => m.Title == "Alpha").DateAddedToLibrary);
             }
@@ -149,14 +149,14 @@ namespace DML.Tests
                 TestHost.Movie("Gamma", cast: "Bob Player.....Hero", crew: "Sam Writer.....Screenplay"));
             try
             {
-                Assert.Empty(TestHost.AnswerMessageBoxes(() => AnswerPrompt(() => TestHost.Click(form, "byActorToolStripMenuItem"), "ann")));
+                Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.AnswerPrompt(() => TestHost.Click(form, "byActorToolStripMenuItem"), "ann")));
                 Assert.Equal("Alpha", string.Join(",", form._movieTitles));
 
-                Assert.Empty(TestHost.AnswerMessageBoxes(() => AnswerPrompt(() => TestHost.Click(form, "MenuByDirector"), "ann")));
+                Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.AnswerPrompt(() => TestHost.Click(form, "MenuByDirector"), "ann")));
                 Assert.Equal("Beta", string.Join(",", form._movieTitles));
 
                 // A crew member who is not a director is not found.
-                Assert.Single(TestHost.AnswerMessageBoxes(() => AnswerPrompt(() => TestHost.Click(form, "MenuByDirector"), "sam")));
+                Assert.Single(TestHost.AnswerMessageBoxes(() => TestHost.AnswerPrompt(() => TestHost.Click(form, "MenuByDirector"), "sam")));
                 Assert.Equal("Beta", string.Join(",", form._movieTitles));
             }
             finally
@@ -174,17 +174,17 @@ namespace DML.Tests
             {
                 // The selected movie (the first) gets five ticks, and the tick image follows.
                 Assert.Empty(ClickMenu(form, "MenuRate5"));
-                Assert.Equal(6, ReadCatalogue().Single(m => m.Title == "Alpha").MRow);
+                Assert.Equal(6, TestHost.ReadCatalogue().Single(m => m.Title == "Alpha").MRow);
                 Assert.Same(form._MyRatings[6], TestHost.GetField<PictureBox>(form, "PctMyRatingTick").Image);
 
                 ClickMenu(form, "mnuGenre8");
                 Assert.Equal("Beta,Gamma", string.Join(",", form._movieTitles));
                 Assert.Empty(ClickMenu(form, "MenuRate1"));
-                Assert.Equal("Alpha:6,Beta:2,Gamma:0", string.Join(",", ReadCatalogue().Select(m => m.Title + ":" + m.MRow)));
+                Assert.Equal("Alpha:6,Beta:2,Gamma:0", string.Join(",", TestHost.ReadCatalogue().Select(m => m.Title + ":" + m.MRow)));
 
                 // Rating all movies ends the filter.
                 Assert.Empty(ClickMenu(form, "MenuSetRateAllNotViewed"));
-                Assert.Equal("Alpha:1,Beta:1,Gamma:1", string.Join(",", ReadCatalogue().OrderBy(m => m.Title).Select(m => m.Title + ":" + m.MRow)));
+                Assert.Equal("Alpha:1,Beta:1,Gamma:1", string.Join(",", TestHost.ReadCatalogue().OrderBy(m => m.Title).Select(m => m.Title + ":" + m.MRow)));
                 Assert.Equal(3, form._movieList.Count);
             }
             finally
@@ -193,44 +193,9 @@ namespace DML.Tests
             }
         }
 
-        private static List<DML_Movie> ReadCatalogue()
-        {
-            return new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
-        }
-
         private static List<string> ClickMenu(FormMain form, string name)
         {
             return TestHost.AnswerMessageBoxes(() => TestHost.Click(form, name));
-        }
-
-        /// <summary>
-        /// Runs the action and answers the modal prompt it opens with the text.
-        /// </summary>
-        private static void AnswerPrompt(Action action, string text)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    TextBox box = f.Controls.OfType<TextBox>().FirstOrDefault();
-                    if (f.Modal && box != null)
-                    {
-                        box.Text = text;
-                        f.DialogResult = DialogResult.OK;
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
         }
     }
 }

@@ -12,11 +12,6 @@ namespace DML.Tests
     /// </summary>
     public class FormsTests
     {
-        private static T OpenForm<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
         private static void SaveImage(string file)
         {
             // through a FileStream, which Mono maps like the program's own backslash paths
@@ -37,7 +32,7 @@ namespace DML.Tests
             try
             {
                 TestHost.Click(form, "editNotesToolStripMenuItem");
-                FormEditNotes notes = OpenForm<FormEditNotes>();
+                FormEditNotes notes = TestHost.OpenForm<FormEditNotes>();
                 TestHost.GetField<TextBox>(notes, "TextNotes").Text = "Lent by the library";
                 TestHost.Click(notes, "ButtonSave");
                 TestHost.CloseAll();
@@ -59,7 +54,7 @@ namespace DML.Tests
             try
             {
                 TestHost.Click(form, "MenuDiscLocation");
-                FormDiscLocation disc = OpenForm<FormDiscLocation>();
+                FormDiscLocation disc = TestHost.OpenForm<FormDiscLocation>();
                 TestHost.GetField<TextBox>(disc, "TextLocation").Text = "Shelf 3";
                 TestHost.GetField<CheckBox>(disc, "ChkOnLoan").Checked = true;
                 TestHost.GetField<TextBox>(disc, "TextLoanedTo").Text = "Ann";
@@ -70,7 +65,7 @@ namespace DML.Tests
                 disc.Close();
                 form.GotoRandomTitle(1);
                 TestHost.Click(form, "MenuDiscLocation");
-                Assert.Same(disc, OpenForm<FormDiscLocation>());
+                Assert.Same(disc, TestHost.OpenForm<FormDiscLocation>());
                 TestHost.Click(disc, "ButtonSave");
 
                 List<DML_Movie> saved = new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
@@ -95,7 +90,7 @@ namespace DML.Tests
                     SaveImage(string.Format(image, "Alpha"));
 
                 TestHost.Click(form, "MenuEdit");
-                FormEditMovieDetails edit = OpenForm<FormEditMovieDetails>();
+                FormEditMovieDetails edit = TestHost.OpenForm<FormEditMovieDetails>();
                 TestHost.GetField<TextBox>(edit, "TextTitle").Text = "Zulu: Part 2";
                 TestHost.Click(edit, "ButtonSave");
 
@@ -125,7 +120,7 @@ namespace DML.Tests
                 nowPlaying.Add(new Song("Two.mp3", "Album", "Artist", "2:50", ".mp3", "/music/Two.mp3", "02", 1000));
 
                 TestHost.Click(form, "MenuSavePL_1");
-                FormPlaylistName name = OpenForm<FormPlaylistName>();
+                FormPlaylistName name = TestHost.OpenForm<FormPlaylistName>();
                 TestHost.GetField<TextBox>(name, "TextName").Text = "Road Trip";
                 TestHost.Click(name, "ButtonOK");
 
@@ -147,13 +142,13 @@ namespace DML.Tests
             try
             {
                 TestHost.Click(form, "MenuIncreaseDecrease");
-                FormChangeFontSize labels = OpenForm<FormChangeFontSize>();
+                FormChangeFontSize labels = TestHost.OpenForm<FormChangeFontSize>();
                 TestHost.GetField<NumericUpDown>(labels, "NumOverview").Value = 15;
                 TestHost.GetField<CheckBox>(labels, "ChkLabelsBold").Checked = true;
                 TestHost.Click(labels, "ButtonOK");
 
                 TestHost.Click(form, "MenuChangeFont");
-                FormChangeFontSize music = OpenForm<FormChangeFontSize>();
+                FormChangeFontSize music = TestHost.OpenForm<FormChangeFontSize>();
                 TestHost.GetField<NumericUpDown>(music, "NumMusic").Value = 16;
                 TestHost.Click(music, "ButtonOK");
 
@@ -180,14 +175,14 @@ namespace DML.Tests
                 SaveImage(FormMain._dvdCovers + "Beta_cover.jpg");
 
                 TestHost.Click(form, "MenuCheckImages");
-                FormImageControl check = OpenForm<FormImageControl>();
+                FormImageControl check = TestHost.OpenForm<FormImageControl>();
                 TestHost.Click(check, "ButtonCheck");
 
                 Assert.Equal(new[] { "#1 Beta - missing thumb backdrop" }, TestHost.GetField<ListBox>(check, "ListMissing").Items.Cast<string>().ToArray());
                 Assert.Equal(2, SavedParameter(FormMain._jsonDML_ParameterFile, "Img_Start").OneIntParam);
 
                 TestHost.Click(form, "MenuCheckImages");
-                Assert.Equal(2, TestHost.GetField<NumericUpDown>(OpenForm<FormImageControl>(), "NumStart").Value);
+                Assert.Equal(2, TestHost.GetField<NumericUpDown>(TestHost.OpenForm<FormImageControl>(), "NumStart").Value);
             }
             finally
             {

@@ -136,14 +136,14 @@ namespace DML.Tests
             FormMain form = TestHost.Start(Movies(11).Concat(new[] { TestHost.Movie("Night Harbour"), TestHost.Movie("Zulu Harbour") }).ToArray());
             try
             {
-                AnswerSearch("harBOUR", () => TestHost.Click(form, "MenuSearchMainScreen"));
+                TestHost.AnswerPrompt(() => TestHost.Click(form, "MenuSearchMainScreen"), "harBOUR");
                 Assert.Equal("Night Harbour", TestHost.GetField<Label>(form, "LabelTitle").Text);
                 // the rows moved so the match shows, framed
                 Panel highlighter = TestHost.GetField<Panel>(form, "PanelHighlighter");
                 PictureBox cell = form._imagePictureDisplay.Single(p => p.Left - 6 == highlighter.Left && p.Top - 6 == highlighter.Top);
                 Assert.Equal(11, (int)cell.Tag);
 
-                var boxes = TestHost.AnswerMessageBoxes(() => AnswerSearch("nothing like it", () => TestHost.Click(form, "MenuSearchMainScreen")));
+                var boxes = TestHost.AnswerMessageBoxes(() => TestHost.AnswerPrompt(() => TestHost.Click(form, "MenuSearchMainScreen"), "nothing like it"));
                 Assert.Equal(new[] { "No movie title matches \"nothing like it\"" }, boxes);
                 Assert.Equal("Night Harbour", TestHost.GetField<Label>(form, "LabelTitle").Text);
             }
@@ -165,7 +165,7 @@ namespace DML.Tests
                 SaveImage("Covers", "Small_cover.jpg", 185, 278);
                 SaveImage("Backdrops", "Small_backdrop.jpg", 1280, 720);
 
-                AnswerSaveDialog(list, () => TestHost.Click(form, "MenuListOldImages"));
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuListOldImages"), list);
                 Assert.Equal("None\r\nSmall\r\n", File.ReadAllText(list));
             }
             finally
@@ -237,52 +237,6 @@ namespace DML.Tests
         {
             using (Bitmap bmp = new Bitmap(width, height))
                 bmp.Save(Path.Combine(TestHost.StartupDir, "MovieImages", folder, file));
-        }
-
-        /// <summary>
-        /// Runs the action and answers the search prompt it shows with the text.
-        /// </summary>
-        private static void AnswerSearch(string text, Action action)
-        {
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Text == "Search The Library");
-                    if (prompt != null)
-                    {
-                        prompt.Controls.OfType<TextBox>().Single().Text = text;
-                        prompt.Controls.OfType<Button>().Single().PerformClick();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-        }
-
-        /// <summary>
-        /// Runs the action and answers the save dialog it shows with the file.
-        /// </summary>
-        private static void AnswerSaveDialog(string file, Action action)
-        {
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        FileDialog dialog = f.GetType().Name == "DialogForm" ? TestHost.GetField<object>(f, "owner") as FileDialog : null;
-                        if (dialog != null)
-                        {
-                            TestHost.GetField<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                            TestHost.GetField<Button>(dialog, "openSaveButton").PerformClick();
-                            break;
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
     }
 }

@@ -71,13 +71,13 @@ namespace DML.Tests
                 // The file check's result replaces the sort text in the header.
                 Assert.True(TestHost.PumpUntil(() => TestHost.GetField<Label>(form, "LabelSorted").Text.StartsWith("Finished checking file paths. ")));
                 TestHost.Click(form, "mnuSetAllDVD");
-                Assert.All(SavedMovies(), m => Assert.Equal("DVD", m.DiskType));
+                Assert.All(TestHost.ReadCatalogue(), m => Assert.Equal("DVD", m.DiskType));
                 Assert.Equal("Sorted By Release Date - Descending", form._sorted);
 
                 TestHost.Click(form, "MenuRateG");
                 Assert.Equal(2, form._movieList.Count);
                 TestHost.Click(form, "MnuSetAllBluray");
-                Assert.All(SavedMovies(), m => Assert.Equal("BR", m.DiskType));
+                Assert.All(TestHost.ReadCatalogue(), m => Assert.Equal("BR", m.DiskType));
                 Assert.Equal(3, form._movieList.Count);
             }
             finally
@@ -388,24 +388,19 @@ namespace DML.Tests
             }
         }
 
-        private static List<DML_Movie> SavedMovies()
-        {
-            return new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
-        }
-
         private static DML_Movie SavedMovie(string title)
         {
-            return SavedMovies().Single(m => m.Title == title);
+            return TestHost.ReadCatalogue().Single(m => m.Title == title);
         }
 
         private static string[] SavedTitles()
         {
-            return SavedMovies().Select(m => m.Title).OrderBy(t => t).ToArray();
+            return TestHost.ReadCatalogue().Select(m => m.Title).OrderBy(t => t).ToArray();
         }
 
         private static int[] SavedDepths()
         {
-            return SavedMovies().OrderBy(m => m.Title).Select(m => m.AvgColorDepth).ToArray();
+            return TestHost.ReadCatalogue().OrderBy(m => m.Title).Select(m => m.AvgColorDepth).ToArray();
         }
     }
 }

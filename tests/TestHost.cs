@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -111,23 +112,18 @@ namespace DML.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers every message box it shows with the given button; returns
-        /// the texts of the boxes.
+        /// Runs the action while the answer is offered every open form, as a user would answer
+        /// the windows the action opens; the answer returns true once it has dealt with one.
         /// </summary>
-        public static List<string> AnswerMessageBoxes(Action action, DialogResult answer = DialogResult.OK)
+        public static void Answering(Action action, Func<Form, bool> answer)
         {
-            List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(GetField<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
+                    if (answer(f))
                         break;
-                    }
                 }
             };
             timer.Start();
@@ -139,7 +135,80 @@ namespace DML.Tests
             {
                 timer.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Runs the action and answers every message box it shows with the given button; returns
+        /// the texts of the boxes.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(Action action, DialogResult answer = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            Answering(action, f =>
+            {
+                if (f.GetType().Name != "MessageBoxForm")
+                    return false;
+                texts.Add(GetField<string>(f, "msgbox_text"));
+                f.DialogResult = answer;
+                return true;
+            });
             return texts;
+        }
+
+        /// <summary>
+        /// Runs the action and answers the prompt it opens (a form built in code with one TextBox)
+        /// with the text.
+        /// </summary>
+        public static void AnswerPrompt(Action action, string text)
+        {
+            Answering(action, f =>
+            {
+                TextBox box = f.Controls.OfType<TextBox>().FirstOrDefault();
+                if (!f.Modal || f.GetType() != typeof(Form) || box == null)
+                    return false;
+                box.Text = text;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// Runs the action and answers the file and folder dialogs it opens, in order, with the
+        /// paths, through Mono's dialog form as the user would.
+        /// </summary>
+        public static void AnswerDialogs(Action action, params string[] paths)
+        {
+            int next = 0;
+            List<Form> answered = new List<Form>();
+            Answering(action, f =>
+            {
+                if (f.GetType().Name != "DialogForm" || !f.Visible || answered.Contains(f) || next >= paths.Length)
+                    return false;
+                answered.Add(f);
+                object dialog = GetField<object>(f, "owner");
+                if (dialog is FolderBrowserDialog)
+                {
+                    SetField(dialog, "selectedPath", paths[next++]);
+                    f.DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    GetField<ComboBox>(dialog, "fileNameComboBox").Text = paths[next++];
+                    GetField<Button>(dialog, "openSaveButton").PerformClick();
+                }
+                return true;
+            });
+            Assert.Equal(paths.Length, next);
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        public static List<DML_Movie> ReadCatalogue()
+        {
+            return new JsonReadWrite().RetrieveJsonMovieFiles(FormMain._jsonDML_MovieFile);
         }
 
         public static T GetField<T>(object target, string name)

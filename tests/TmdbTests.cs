@@ -84,7 +84,7 @@ namespace DML.Tests
 
                 // one match: added with its details and its three images
                 Search(setup, "Harbour Lights");
-                DML_Movie harbour = Catalogue().Single(m => m.TMDB_ID == "90004");
+                DML_Movie harbour = TestHost.ReadCatalogue().Single(m => m.TMDB_ID == "90004");
                 Assert.Equal("Harbour Lights", harbour.Title);
                 Assert.Equal("2003-02-14", harbour.ReleaseDate);
                 Assert.Contains("Lena Marchetti.....Rosa Vane", harbour.Cast.Cast<string>());
@@ -98,13 +98,13 @@ namespace DML.Tests
                     TestHost.PumpUntil(() => form._movieList.Any(m => m.TMDB_ID == "90001"), 5000);
                 }, "(1987)");
                 Assert.Contains("Return of the Lantern Keeper (1991)", listed);
-                Assert.Equal("The Lantern Keeper", Catalogue().Single(m => m.TMDB_ID == "90001").Title);
+                Assert.Equal("The Lantern Keeper", TestHost.ReadCatalogue().Single(m => m.TMDB_ID == "90001").Title);
                 AssertImageFiles("The Lantern Keeper");
 
                 // no match: the window says so and nothing is added
                 List<string> boxes = TestHost.AnswerMessageBoxes(() => Search(setup, "Nowhere Film Xyz"));
                 Assert.Equal(new[] { "No movie was found for 'Nowhere Film Xyz'" }, boxes);
-                Assert.Equal(2, Catalogue().Count);
+                Assert.Equal(2, TestHost.ReadCatalogue().Count);
             }
             finally
             {
@@ -126,7 +126,7 @@ namespace DML.Tests
                     form.AddMultipleMovies(titles, 0, null, false);
                     TestHost.PumpUntil(() => form._movieList.Any(m => m.TMDB_ID == "90012"), 8000);
                 }, "(1987)", null);
-                Assert.Equal(new[] { "90001", "90004", "90012" }, Catalogue().Select(m => m.TMDB_ID).OrderBy(id => id));
+                Assert.Equal(new[] { "90001", "90004", "90012" }, TestHost.ReadCatalogue().Select(m => m.TMDB_ID).OrderBy(id => id));
                 Assert.False(TestHost.GetField<bool>(form, "_breakMultiMovie"));
             }
             finally
@@ -146,7 +146,7 @@ namespace DML.Tests
                 Thread run = TestHost.GetField<Thread>(multi, "dlThread");
                 Assert.True(TestHost.PumpUntil(() => !run.IsAlive, 8000));
 
-                Assert.Equal(new[] { "90002", "90012" }, Catalogue().Select(m => m.TMDB_ID).OrderBy(id => id));
+                Assert.Equal(new[] { "90002", "90012" }, TestHost.ReadCatalogue().Select(m => m.TMDB_ID).OrderBy(id => id));
                 AssertImageFiles("Dust and Thunder");
                 AssertImageFiles("The Lantern Keeper");
                 string notFound = Directory.GetFiles(Path.Combine(TestHost.StartupDir, "DataFiles", "Backup"), "TitlesNotFound*.txt").Single();
@@ -179,7 +179,7 @@ namespace DML.Tests
                 Assert.True(TestHost.PumpUntil(() => !run.IsAlive, 8000));
 
                 Assert.StartsWith("Download Cancelled.", info.Text);
-                Assert.Equal(new[] { "90012" }, Catalogue().Select(m => m.TMDB_ID));
+                Assert.Equal(new[] { "90012" }, TestHost.ReadCatalogue().Select(m => m.TMDB_ID));
             }
             finally
             {
@@ -201,29 +201,7 @@ namespace DML.Tests
         {
             TestHost.Click(form, "MenuAddMultiple");
             FormAddMultiTitles multi = Application.OpenForms.OfType<FormAddMultiTitles>().Single();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    FileDialog dialog = f.GetType().Name == "DialogForm" ? TestHost.GetField<object>(f, "owner") as FileDialog : null;
-                    if (dialog != null)
-                    {
-                        TestHost.GetField<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                        TestHost.GetField<Button>(dialog, "openSaveButton").PerformClick();
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                TestHost.Click(multi, "ButtonAddFromTxtFileAcceptFirst");
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            TestHost.AnswerDialogs(() => TestHost.Click(multi, "ButtonAddFromTxtFileAcceptFirst"), file);
             return multi;
         }
 
@@ -233,37 +211,24 @@ namespace DML.Tests
         {
             List<string> listed = new List<string>();
             Queue<string> queue = new Queue<string>(answers);
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text.StartsWith("Choose the movie for"));
-                if (picker != null && queue.Count > 0)
-                {
-                    ListBox list = picker.Controls.OfType<ListBox>().Single();
-                    if (listed.Count == 0)
-                        listed.AddRange(list.Items.Cast<string>());
-                    string answer = queue.Dequeue();
-                    if (answer != null)
-                        list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(i => i.Contains(answer));
-                    picker.DialogResult = answer != null ? DialogResult.OK : DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-            try
+            TestHost.Answering(() =>
             {
                 action();
                 Assert.Empty(queue);
-            }
-            finally
+            }, f =>
             {
-                timer.Dispose();
-            }
+                if (!f.Visible || !f.Text.StartsWith("Choose the movie for") || queue.Count == 0)
+                    return false;
+                ListBox list = f.Controls.OfType<ListBox>().Single();
+                if (listed.Count == 0)
+                    listed.AddRange(list.Items.Cast<string>());
+                string answer = queue.Dequeue();
+                if (answer != null)
+                    list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(i => i.Contains(answer));
+                f.DialogResult = answer != null ? DialogResult.OK : DialogResult.Cancel;
+                return true;
+            });
             return listed;
-        }
-
-        private static List<DML_Movie> Catalogue()
-        {
-            return new JsonReadWrite().RetrieveJsonMovieFiles(Path.Combine(TestHost.StartupDir, "DataFiles", "dmlMovies.json"));
         }
 
         private static string ImageFile(string title, string folder, string kind)
