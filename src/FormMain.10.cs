@@ -179,57 +179,10 @@ namespace DML
 
         #region TEXT LISTS
 
-        private void MenuMovieNotAvailable_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void MenuListAvailable_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void MenuMultipleMovies_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void mnuPrintTitlesOnly_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void mnuPrintTitleAndDate_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void mnuPrintTitleDateAndType_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void mnuPrintTitleDateAndID_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void includeYearReleasedDiscTypeAndToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void mnuCreateFileSeparateFileType_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void MenuAddDiscLoc_Click(object sender, EventArgs e)
-        {
-            SaveMovieTextFile(sender);
-        }
-
-        private void MenuAddDiscLocOview_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The discrepancy lists and the text lists of the catalogue share this handler.
+        /// </summary>
+        private void MenuTextList_Click(object sender, EventArgs e)
         {
             SaveMovieTextFile(sender);
         }

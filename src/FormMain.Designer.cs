@@ -2495,49 +2495,49 @@ namespace DML
             // 
             this.mnuPrintTitlesOnly.Name = "mnuPrintTitlesOnly";
             this.mnuPrintTitlesOnly.Text = "Titles Only";
-            this.mnuPrintTitlesOnly.Click += new System.EventHandler(this.mnuPrintTitlesOnly_Click);
+            this.mnuPrintTitlesOnly.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // mnuPrintTitleAndDate
             // 
             this.mnuPrintTitleAndDate.Name = "mnuPrintTitleAndDate";
             this.mnuPrintTitleAndDate.Text = "Title And Release Date";
-            this.mnuPrintTitleAndDate.Click += new System.EventHandler(this.mnuPrintTitleAndDate_Click);
+            this.mnuPrintTitleAndDate.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // mnuPrintTitleDateAndType
             // 
             this.mnuPrintTitleDateAndType.Name = "mnuPrintTitleDateAndType";
             this.mnuPrintTitleDateAndType.Text = "Title, Release Date And Disc Type";
-            this.mnuPrintTitleDateAndType.Click += new System.EventHandler(this.mnuPrintTitleDateAndType_Click);
+            this.mnuPrintTitleDateAndType.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // mnuPrintTitleDateAndID
             // 
             this.mnuPrintTitleDateAndID.Name = "mnuPrintTitleDateAndID";
             this.mnuPrintTitleDateAndID.Text = "Title, Release Date And TMDb ID";
-            this.mnuPrintTitleDateAndID.Click += new System.EventHandler(this.mnuPrintTitleDateAndID_Click);
+            this.mnuPrintTitleDateAndID.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // includeYearReleasedDiscTypeAndToolStripMenuItem
             // 
             this.includeYearReleasedDiscTypeAndToolStripMenuItem.Name = "includeYearReleasedDiscTypeAndToolStripMenuItem";
             this.includeYearReleasedDiscTypeAndToolStripMenuItem.Text = "Title, Year Released And Disc Type";
-            this.includeYearReleasedDiscTypeAndToolStripMenuItem.Click += new System.EventHandler(this.includeYearReleasedDiscTypeAndToolStripMenuItem_Click);
+            this.includeYearReleasedDiscTypeAndToolStripMenuItem.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // mnuCreateFileSeparateFileType
             // 
             this.mnuCreateFileSeparateFileType.Name = "mnuCreateFileSeparateFileType";
             this.mnuCreateFileSeparateFileType.Text = "Titles Grouped By Disc Type";
-            this.mnuCreateFileSeparateFileType.Click += new System.EventHandler(this.mnuCreateFileSeparateFileType_Click);
+            this.mnuCreateFileSeparateFileType.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuAddDiscLoc
             // 
             this.MenuAddDiscLoc.Name = "MenuAddDiscLoc";
             this.MenuAddDiscLoc.Text = "Title And Disc Location";
-            this.MenuAddDiscLoc.Click += new System.EventHandler(this.MenuAddDiscLoc_Click);
+            this.MenuAddDiscLoc.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuAddDiscLocOview
             // 
             this.MenuAddDiscLocOview.Name = "MenuAddDiscLocOview";
             this.MenuAddDiscLocOview.Text = "Title, Disc Location And Overview";
-            this.MenuAddDiscLocOview.Click += new System.EventHandler(this.MenuAddDiscLocOview_Click);
+            this.MenuAddDiscLocOview.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuBackupMovieFile
             // 
@@ -2603,19 +2603,19 @@ namespace DML
             // 
             this.MenuMovieNotAvailable.Name = "MenuMovieNotAvailable";
             this.MenuMovieNotAvailable.Text = "Movies Not Available";
-            this.MenuMovieNotAvailable.Click += new System.EventHandler(this.MenuMovieNotAvailable_Click);
+            this.MenuMovieNotAvailable.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuMultipleMovies
             // 
             this.MenuMultipleMovies.Name = "MenuMultipleMovies";
             this.MenuMultipleMovies.Text = "Titles In The Library More Than Once";
-            this.MenuMultipleMovies.Click += new System.EventHandler(this.MenuMultipleMovies_Click);
+            this.MenuMultipleMovies.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuListAvailable
             // 
             this.MenuListAvailable.Name = "MenuListAvailable";
             this.MenuListAvailable.Text = "Available Movies And Their Files";
-            this.MenuListAvailable.Click += new System.EventHandler(this.MenuListAvailable_Click);
+            this.MenuListAvailable.Click += new System.EventHandler(this.MenuTextList_Click);
             // 
             // MenuListAvailableOther
             // 
