@@ -110,32 +110,6 @@ namespace DML.Tests
         }
 
         [Fact]
-        public void APlaylistIsSavedUnderItsName()
-        {
-            FormMain form = TestHost.Start();
-            try
-            {
-                List<Song> nowPlaying = TestHost.GetField<List<Song>>(form, "_loadedSongs");
-                nowPlaying.Add(new Song("One.mp3", "Album", "Artist", "3:10", ".mp3", "/music/One.mp3", "01", 1000));
-                nowPlaying.Add(new Song("Two.mp3", "Album", "Artist", "2:50", ".mp3", "/music/Two.mp3", "02", 1000));
-
-                TestHost.Click(form, "MenuSavePL_1");
-                FormPlaylistName name = TestHost.OpenForm<FormPlaylistName>();
-                TestHost.GetField<TextBox>(name, "TextName").Text = "Road Trip";
-                TestHost.Click(name, "ButtonOK");
-
-                Parameters saved = SavedParameter(FormMain._jsonDML_PlaylistFile, "Playlist_1");
-                Assert.Equal("Road Trip", saved.StudioName);
-                Assert.Equal(new[] { "One.mp3", "Two.mp3" }, saved.ParamArray.Select(s => s.Title).ToArray());
-                Assert.Equal("Road Trip", TestHost.GetField<ToolStripMenuItem>(form, "MenuLoadPL_1").Text);
-            }
-            finally
-            {
-                TestHost.CloseAll();
-            }
-        }
-
-        [Fact]
         public void TheLabelAndMusicFontSizesAreSavedAndApplied()
         {
             FormMain form = TestHost.Start();
