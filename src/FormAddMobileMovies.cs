@@ -14,7 +14,6 @@ namespace DML
     {
         private FormMain _mainForm;
         private string[] _entries;
-        private TMDB _tmdb;
         private bool _isShelves;
 
         public FormAddMobileMovies()
@@ -22,12 +21,11 @@ namespace DML
             InitializeComponent();
         }
 
-        // called from form main; tmdb is form main's own client, already keyed
+        // called from form main; the titles are added through form main's own client
         public void SetFormVariables(FormMain mainForm, List<string> movieTitles, string[] entries, TMDB tmdb, bool isShelves)
         {
             _mainForm = mainForm;
             _entries = entries;
-            _tmdb = tmdb;
             _isShelves = isShelves;
 
             if (isShelves)
@@ -39,7 +37,12 @@ namespace DML
             foreach (string _entry in entries)
             {
                 string[] _split = _entry.Split('~');
-                ListEntries.Items.Add(isShelves ? _split[0] + " (" + _split[1] + ")" : _split[0], !movieTitles.Contains(_split[0].Trim()));
+                string _shown = _split[0];
+                if (isShelves)
+                {
+                    _shown = _split[0] + " (" + _split[1] + ")";
+                }
+                ListEntries.Items.Add(_shown, !movieTitles.Contains(_split[0].Trim()));
             }
         }
 
@@ -54,26 +57,20 @@ namespace DML
                 }
                 _mainForm.SetMoviesToAddArray(_titles);
                 _mainForm.AddMultipleMovies(_titles, 0, null, false);
+                LabelStatus.Text = "Finished adding the ticked movie titles";
             }
             else
             {
+                // FormMain's DownloadThread adds the ticked "title~id" entries by their ids on its
+                // second worker, and shows its progress in the main window.
+                List<string> _ticked = new List<string>();
                 foreach (int _i in ListEntries.CheckedIndices)
                 {
-                    string[] _split = _entries[_i].Split(new char[] { '~' }, StringSplitOptions.RemoveEmptyEntries);
-                    // an entry without an id cannot be loaded
-                    if (_split.Length > 1)
-                    {
-                        LabelStatus.Text = "Adding " + _split[0].Trim();
-                        LabelStatus.Refresh();
-                        _tmdb.SetTMDB_ID(_split[1].Trim());
-                        _tmdb.GetAllMovieData(_split[1].Trim(), true);
-                        _mainForm.GetTMDBIDData(_split[0].Trim(), _mainForm._paramsDiscType.DiskType, "1", 0, 0);
-                        _mainForm.SaveThisMovieData(false);
-                    }
+                    _ticked.Add(_entries[_i]);
                 }
-                _mainForm.FinishReloading(false);
+                _mainForm._titlesAndIDs = _ticked.ToArray();
+                _mainForm._backgroundWorker2.RunWorkerAsync();
             }
-            LabelStatus.Text = "Finished adding the ticked movie titles";
         }
 
         private void ButtonClose_Click(object sender, EventArgs e)

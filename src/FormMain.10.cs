@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -12,35 +10,36 @@ namespace DML
 {
     public partial class FormMain : Form
     {
-        #region DISC TYPE
-
+        //--------------------------------------------------------------------------------
+        //DISC TYPE
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Shared by the eight MenuSetDiskType items; their order is the order of the disc codes.
         /// </summary>
         private void MenuSetDiskType_Click(object sender, EventArgs e)
         {
-            int i = Array.IndexOf(new object[] { MenuSetDiskTypeVHS, MenuSetDiskTypeDVD, MenuSetDiskTypeBRay, MenuSetDiskType4K,
+            int _i = Array.IndexOf(new object[] { MenuSetDiskTypeVHS, MenuSetDiskTypeDVD, MenuSetDiskTypeBRay, MenuSetDiskType4K,
                 MenuSetDiskTypeHomeMov, MenuSetDiskTypeStream, MenuSetDiskTypeDownload, MenuSetDiskTypeOther }, sender);
-            string[] codes = new string[] { _discTypeVHS, _discTypeDVD, _discTypeBluRay, _discType4KUltra,
+            string[] _codes = new string[] { _discTypeVHS, _discTypeDVD, _discTypeBluRay, _discType4KUltra,
                 _discTypeHome, _discTypeStream, _discTypeDownload, _discTypeOther };
-            SetMovieDiskType(_movieList[_currentSelectedMovieNum], codes[i]);
+            SetMovieDiskType(_movieList[_currentSelectedMovieNum], _codes[_i]);
             SaveMovieListToFileDontReload();
             // The grid's disc icons are drawn from _movieDiskType.
             _movieDiskType[_currentSelectedMovieNum] = _movieList[_currentSelectedMovieNum].GetDiskTypeInt();
             LoadGridWithMovies(_currentDisplayRow, true, false);
             SetLabelText(false, false);
         }
-
+        //--------------------------------------------------------------------------------
         private void mnuSetAllDVD_Click(object sender, EventArgs e)
         {
             SetAllDiskTypes(_discTypeDVD);
         }
-
+        //--------------------------------------------------------------------------------
         private void MnuSetAllBluray_Click(object sender, EventArgs e)
         {
             SetAllDiskTypes(_discTypeBluRay);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// As SaveRatedMovieDetails: the whole catalogue is loaded (ending any filter), changed,
         /// written and reloaded in the current sort.
@@ -48,14 +47,14 @@ namespace DML
         public void SetAllDiskTypes(string code)
         {
             LoadInitialMovieItems(_sorted);
-            foreach (DML_Movie m in _movieList)
+            foreach (DML_Movie _mov in _movieList)
             {
-                SetMovieDiskType(m, code);
+                SetMovieDiskType(_mov, code);
             }
             SaveMovieListToFileDontReload();
             LoadMovieListAfterAdding(true, null);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// DiskType is the primary media type (the checked slot of FormMediaTypes), so the media
         /// list entry that held the old primary type takes the new one; a type already in the list
@@ -67,118 +66,121 @@ namespace DML
             {
                 m.AddedItems.SpareStringList = new List<string>();
             }
-            List<string> types = m.AddedItems.SpareStringList;
-            if (!types.Contains(code))
+            List<string> _types = m.AddedItems.SpareStringList;
+            if (!_types.Contains(code))
             {
-                int i = types.IndexOf(m.DiskType);
-                if (i > -1)
-                    types[i] = code;
+                int _i = _types.IndexOf(m.DiskType);
+                if (_i > -1)
+                {
+                    _types[_i] = code;
+                }
                 else
-                    types.Insert(0, code);
+                {
+                    _types.Insert(0, code);
+                }
             }
             m.DiskType = code;
         }
-
-        #endregion
-
-        #region PLAY AND DELETE
-
+        //--------------------------------------------------------------------------------
+        //PLAY AND DELETE
+        //--------------------------------------------------------------------------------
         private void MenuPlayMovie_Click(object sender, EventArgs e)
         {
-            string path = GetMovieFilePath(_movieList[_currentSelectedMovieNum].Title);
-            if (path != null)
+            string _path = GetMovieFilePath(_movieList[_currentSelectedMovieNum].Title);
+            if (_path != null)
             {
-                OpenWithSystem(path);
+                OpenWithSystem(_path);
             }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// The file check keys a found file by the raw title or by its legal file name
         /// (FileChecker), so both are tried. Returns null when no file was found.
         /// </summary>
         public string GetMovieFilePath(string title)
         {
-            System.Collections.SortedList paths = _movieFilePaths;
-            return (string)(paths[title] ?? paths[GetLegalMovieTitle(title)]);
+            if (_movieFilePaths[title] != null)
+            {
+                return (string)_movieFilePaths[title];
+            }
+            return (string)_movieFilePaths[GetLegalMovieTitle(title)];
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
-        /// Opens a file with the program the system has for it.
+        /// Opens a file or a web page with the program the system has for it. Mono's
+        /// Process.Start of a document or an address never reaches the desktop's handler, so on
+        /// Unix the path, with '/' separators, or the address is handed to xdg-open.
         /// </summary>
         public void OpenWithSystem(string path)
         {
-            try
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
+            }
+            else
             {
                 Process.Start(path);
             }
-            catch (Win32Exception ex)
-            {
-                MessageBox.Show("No program could open " + path + "\r\n\r\n" + ex.Message, "Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// A filtered list holds the same movie objects as the full list kept for the saves, so
         /// the movie is taken out of both.
         /// </summary>
         private void MenuDeleteMovie_Click(object sender, EventArgs e)
         {
-            DML_Movie mov = _movieList[_currentSelectedMovieNum];
-            if (MessageBox.Show("Delete \"" + mov.Title + "\" from the library?", "Delete Movie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            DML_Movie _mov = _movieList[_currentSelectedMovieNum];
+            if (MessageBox.Show("Delete \"" + _mov.Title + "\" from the library?", "Delete Movie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            _movieList.Remove(mov);
-            _filterMovieList.Remove(mov);
+            _movieList.Remove(_mov);
+            _filterMovieList.Remove(_mov);
             SaveMovieListToFileDontReload();
             LoadMovieListAfterAdding(true, null);
         }
-
-        #endregion
-
-        #region IMAGE DEPTH
-
+        //--------------------------------------------------------------------------------
+        //IMAGE DEPTH
+        //--------------------------------------------------------------------------------
         private void MenuCheckThisImageDepth_Click(object sender, EventArgs e)
         {
             CheckImageDepths(_currentSelectedMovieNum, _currentSelectedMovieNum + 1);
         }
-
+        //--------------------------------------------------------------------------------
         private void MenuCheckAllImageDepths_Click(object sender, EventArgs e)
         {
             CheckImageDepths(0, _movieList.Count);
         }
-
+        //--------------------------------------------------------------------------------
         private void MenuCheckImageDepthsFromHere_Click(object sender, EventArgs e)
         {
             CheckImageDepths(_currentSelectedMovieNum, _movieList.Count);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Stores AvgColorDepth from each movie's backdrop file for the movies from start up to
         /// end (exclusive); movies without a backdrop file keep their value.
         /// </summary>
         public void CheckImageDepths(int start, int end)
         {
-            for (int i = start; i < end; i++)
+            for (int _i = start; _i < end; _i++)
             {
-                string file = _dvdBackdrops + GetLegalMovieTitle(_movieList[i].Title) + "_backdrop.jpg";
-                if (File.Exists(file))
+                string _file = _dvdBackdrops + GetLegalMovieTitle(_movieList[_i].Title) + "_backdrop.jpg";
+                if (File.Exists(_file))
                 {
-                    using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
-                    using (Bitmap bmp = new Bitmap(fs))
+                    using (FileStream _fs = new FileStream(_file, FileMode.Open, FileAccess.Read))
+                    using (Bitmap _bmp = new Bitmap(_fs))
                     {
-                        _movieList[i].AvgColorDepth = FormAddMultiTitles.CheckIsDarkImage(bmp);
+                        _movieList[_i].AvgColorDepth = FormAddMultiTitles.CheckIsDarkImage(_bmp);
                     }
                 }
             }
             SaveMovieListToFileDontReload();
             SetLabelText(false, false);
         }
-
-        #endregion
-
-        #region TEXT LISTS
-
+        //--------------------------------------------------------------------------------
+        //TEXT LISTS
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// The discrepancy lists and the text lists of the catalogue share this handler.
         /// </summary>
@@ -186,7 +188,7 @@ namespace DML
         {
             SaveMovieTextFile(sender);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Asks where to save the list of the clicked menu item; nothing on cancel.
         /// </summary>
@@ -198,63 +200,186 @@ namespace DML
                 WriteMovieTextFile(_fileLocation, menuItem);
             }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
-        /// Writes the catalogue in the form of the menu item, one line per movie. The discrepancy
-        /// lists follow the file check: the titles without a file, the found titles with their
-        /// files, and the titles the library holds more than once with their count; the old-images
-        /// list holds the movies whose cover or backdrop is missing or narrower than the sizes
-        /// downloaded now (_cvWidth, _bdWidth).
+        /// Writes the catalogue in the form of the menu item, one line per movie (see
+        /// GetMovieTextLine), the titles grouped by disc type, or the titles the library holds
+        /// more than once with their count.
         /// </summary>
-        public void WriteMovieTextFile(string fileLocation, object menuItem)
+        private void WriteMovieTextFile(string fileLocation, object menuItem)
         {
-            IEnumerable<string> lines = _movieList.Select(m => m.Title);
-            if (menuItem == mnuPrintTitleAndDate)
-                lines = _movieList.Select(m => Col(m.Title, 64) + m.GetReleaseDateAsString());
-            else if (menuItem == mnuPrintTitleDateAndType)
-                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.GetDiskTypeString());
-            else if (menuItem == mnuPrintTitleDateAndID)
-                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString(), 16) + m.TMDB_ID);
-            else if (menuItem == includeYearReleasedDiscTypeAndToolStripMenuItem)
-                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetReleaseDateAsString().Split('-')[0], 8) + m.GetDiskTypeString());
-            else if (menuItem == MenuAddDiscLoc)
-                lines = _movieList.Select(m => Col(m.Title, 64) + m.GetDiscLocation());
-            else if (menuItem == MenuAddDiscLocOview)
-                lines = _movieList.Select(m => Col(m.Title, 64) + Col(m.GetDiscLocation(), 32) + m.Overview);
-            else if (menuItem == mnuCreateFileSeparateFileType)
-                lines = GetTitlesByDiscType();
-            else if (menuItem == MenuMovieNotAvailable)
-                lines = _movieList.Where(m => GetMovieFilePath(m.Title) == null).Select(m => m.Title);
-            else if (menuItem == MenuListAvailable)
-                lines = _movieList.Where(m => GetMovieFilePath(m.Title) != null).Select(m => Col(m.Title, 64) + GetMovieFilePath(m.Title));
-            else if (menuItem == MenuListOldImages)
-                lines = _movieList.Where(m => GetImageFileWidth(_dvdCovers + GetLegalMovieTitle(m.Title) + "_cover.jpg") < _cvWidth
-                    || GetImageFileWidth(_dvdBackdrops + GetLegalMovieTitle(m.Title) + "_backdrop.jpg") < _bdWidth).Select(m => m.Title);
+            List<string> _lines = new List<string>();
+            if (menuItem == mnuCreateFileSeparateFileType)
+            {
+                _lines.AddRange(GetTitlesByDiscType());
+            }
             else if (menuItem == MenuMultipleMovies)
-                lines = _movieList.GroupBy(m => m.Title, StringComparer.CurrentCultureIgnoreCase).Where(g => g.Count() > 1).Select(g => Col(g.Key, 64) + g.Count().ToString());
+            {
+                // Titles that differ only in case count as the same title, under the first
+                // spelling found.
+                Dictionary<string, int> _titleIndex = new Dictionary<string, int>(StringComparer.CurrentCultureIgnoreCase);
+                List<string> _titles = new List<string>();
+                List<int> _counts = new List<int>();
+                foreach (DML_Movie _mov in _movieList)
+                {
+                    if (_titleIndex.ContainsKey(_mov.Title))
+                    {
+                        _counts[_titleIndex[_mov.Title]]++;
+                    }
+                    else
+                    {
+                        _titleIndex.Add(_mov.Title, _titles.Count);
+                        _titles.Add(_mov.Title);
+                        _counts.Add(1);
+                    }
+                }
+                for (int _t = 0; _t < _titles.Count; _t++)
+                {
+                    if (_counts[_t] > 1)
+                    {
+                        _lines.Add(Col(_titles[_t], 64) + _counts[_t].ToString());
+                    }
+                }
+            }
+            else
+            {
+                foreach (DML_Movie _mov in _movieList)
+                {
+                    string _line = GetMovieTextLine(_mov, menuItem);
+                    if (_line != null)
+                    {
+                        _lines.Add(_line);
+                    }
+                }
+            }
 
-            _movieOutput = string.Join("\r\n", lines) + "\r\n";
+            _movieOutput = string.Join("\r\n", _lines) + "\r\n";
             _fm.CreateTextFile(fileLocation, _movieOutput);
         }
-
+        //--------------------------------------------------------------------------------
+        /// <summary>
+        /// The line of one movie in the form of the menu item, or null when the list leaves it
+        /// out. The discrepancy lists follow the file check: the titles without a file, and the
+        /// found titles with their files; the old-images list holds the movies whose cover or
+        /// backdrop is missing or narrower than the sizes downloaded now (_cvWidth, _bdWidth).
+        /// </summary>
+        private string GetMovieTextLine(DML_Movie mov, object menuItem)
+        {
+            if (menuItem == mnuPrintTitleAndDate)
+            {
+                return Col(mov.Title, 64) + mov.GetReleaseDateAsString();
+            }
+            else if (menuItem == mnuPrintTitleDateAndType)
+            {
+                return Col(mov.Title, 64) + Col(mov.GetReleaseDateAsString(), 16) + mov.GetDiskTypeString();
+            }
+            else if (menuItem == mnuPrintTitleDateAndID)
+            {
+                return Col(mov.Title, 64) + Col(mov.GetReleaseDateAsString(), 16) + mov.TMDB_ID;
+            }
+            else if (menuItem == includeYearReleasedDiscTypeAndToolStripMenuItem)
+            {
+                return Col(mov.Title, 64) + Col(mov.GetReleaseDateAsString().Split('-')[0], 8) + mov.GetDiskTypeString();
+            }
+            else if (menuItem == MenuAddDiscLoc)
+            {
+                return Col(mov.Title, 64) + mov.GetDiscLocation();
+            }
+            else if (menuItem == MenuAddDiscLocOview)
+            {
+                return Col(mov.Title, 64) + Col(mov.GetDiscLocation(), 32) + mov.Overview;
+            }
+            else if (menuItem == MenuMovieNotAvailable)
+            {
+                if (GetMovieFilePath(mov.Title) != null)
+                {
+                    return null;
+                }
+            }
+            else if (menuItem == MenuListAvailable)
+            {
+                if (GetMovieFilePath(mov.Title) == null)
+                {
+                    return null;
+                }
+                return Col(mov.Title, 64) + GetMovieFilePath(mov.Title);
+            }
+            else if (menuItem == MenuListOldImages)
+            {
+                if (GetImageFileWidth(_dvdCovers + GetLegalMovieTitle(mov.Title) + "_cover.jpg") >= _cvWidth
+                    && GetImageFileWidth(_dvdBackdrops + GetLegalMovieTitle(mov.Title) + "_backdrop.jpg") >= _bdWidth)
+                {
+                    return null;
+                }
+            }
+            return mov.Title;
+        }
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// The titles grouped by disc type, each group headed by its name and count.
         /// </summary>
         public string[] GetTitlesByDiscType()
         {
-            _VHSMov = _DVDMov = _BRMov = _4KMov = _HMMov = _StreamMov = _dlMov = _otherMov = "";
-            _VHSCount = _DVDCount = _BRCount = _4KCount = _homeMovCount = _streamCount = _dlCount = _otherCount = 0;
-            foreach (DML_Movie m in _movieList)
+            _VHSMov = "";
+            _DVDMov = "";
+            _BRMov = "";
+            _4KMov = "";
+            _HMMov = "";
+            _StreamMov = "";
+            _dlMov = "";
+            _otherMov = "";
+            _VHSCount = 0;
+            _DVDCount = 0;
+            _BRCount = 0;
+            _4KCount = 0;
+            _homeMovCount = 0;
+            _streamCount = 0;
+            _dlCount = 0;
+            _otherCount = 0;
+            foreach (DML_Movie _mov in _movieList)
             {
-                string t = m.GetDiskTypeString(), line = m.Title + "\r\n";
-                if (t == _discTypeVHS) { _VHSMov += line; _VHSCount++; }
-                else if (t == _discTypeDVD) { _DVDMov += line; _DVDCount++; }
-                else if (t == _discTypeBluRay) { _BRMov += line; _BRCount++; }
-                else if (t == _discType4KUltra) { _4KMov += line; _4KCount++; }
-                else if (t == _discTypeHome) { _HMMov += line; _homeMovCount++; }
-                else if (t == _discTypeStream) { _StreamMov += line; _streamCount++; }
-                else if (t == _discTypeDownload) { _dlMov += line; _dlCount++; }
-                else { _otherMov += line; _otherCount++; }
+                string _type = _mov.GetDiskTypeString();
+                string _line = _mov.Title + "\r\n";
+                if (_type == _discTypeVHS)
+                {
+                    _VHSMov += _line;
+                    _VHSCount++;
+                }
+                else if (_type == _discTypeDVD)
+                {
+                    _DVDMov += _line;
+                    _DVDCount++;
+                }
+                else if (_type == _discTypeBluRay)
+                {
+                    _BRMov += _line;
+                    _BRCount++;
+                }
+                else if (_type == _discType4KUltra)
+                {
+                    _4KMov += _line;
+                    _4KCount++;
+                }
+                else if (_type == _discTypeHome)
+                {
+                    _HMMov += _line;
+                    _homeMovCount++;
+                }
+                else if (_type == _discTypeStream)
+                {
+                    _StreamMov += _line;
+                    _streamCount++;
+                }
+                else if (_type == _discTypeDownload)
+                {
+                    _dlMov += _line;
+                    _dlCount++;
+                }
+                else
+                {
+                    _otherMov += _line;
+                    _otherCount++;
+                }
             }
             return new string[] {
                 "VHS (" + _VHSCount + ")\r\n" + _VHSMov, "DVD (" + _DVDCount + ")\r\n" + _DVDMov,
@@ -262,40 +387,39 @@ namespace DML
                 "Home Movies (" + _homeMovCount + ")\r\n" + _HMMov, "Stream (" + _streamCount + ")\r\n" + _StreamMov,
                 "Download (" + _dlCount + ")\r\n" + _dlMov, "Other (" + _otherCount + ")\r\n" + _otherMov };
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Pads val with tabs (8 characters each) up to the column width, with at least one tab.
         /// </summary>
         public string Col(string val, int width)
         {
-            return val + _numTabs[Math.Max(0, Math.Min(_numTabs.Count - 1, width / 8 - val.Length / 8))];
+            int _tabs = Math.Max(0, Math.Min(_numTabs.Count - 1, width / 8 - val.Length / 8));
+            return val + _numTabs[_tabs];
         }
-
-        #endregion
-
-        #region HTML
-
+        //--------------------------------------------------------------------------------
+        //HTML
+        //--------------------------------------------------------------------------------
         private void MenuCreateNewHTML_Click(object sender, EventArgs e)
         {
             CreateHTMLPage(_htmlLargeListLocation, "All Movies", _movieList.Count);
         }
-
+        //--------------------------------------------------------------------------------
         private void MenuCreateViewHTML_Click(object sender, EventArgs e)
         {
             CreateHTMLPage(_htmlLargeListLocation, "All Movies", _movieList.Count);
             MenuViewHTML_Click(sender, e);
         }
-
+        //--------------------------------------------------------------------------------
         private void MenuViewHTML_Click(object sender, EventArgs e)
         {
             OpenWithSystem(_htmlLargeListLocation);
         }
-
+        //--------------------------------------------------------------------------------
         private void MenuMobileHTML_Click(object sender, EventArgs e)
         {
             CreateHTMLPage(_htmlMobileListLocation, "All Movies", _movieList.Count);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// The page of MenuTestLoadWebFile_Click: the first maxMovies movies through DMLHtml, with
         /// their thumbnails copied into img\DMLImages beside the page.
@@ -346,10 +470,8 @@ namespace DML
             }
             catch (Exception ex1)
             {
-                MessageBox.Show("An exception occurred while trying to create file " + fileLocation + ":\nError: " + ex1.Message);
+                string strError1 = "An exception occurred while trying to create file " + fileLocation + ":\nError: " + ex1.Message;
             }
         }
-
-        #endregion
     }
 }

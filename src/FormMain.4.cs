@@ -109,7 +109,14 @@ namespace DML
 				lblBalMinus60, lblBalMinus70, lblBalMinus80, lblBalMinus90, lblBalMinus100 };
 			for (int _loop = 0; _loop < _labels.Length; _loop++)
 			{
-				_labels[_loop].BackColor = val >= (_loop + 1) * 10 ? Color.Red : Color.Lime;
+				if (val >= (_loop + 1) * 10)
+				{
+					_labels[_loop].BackColor = Color.Red;
+				}
+				else
+				{
+					_labels[_loop].BackColor = Color.Lime;
+				}
 			}
 		}
 

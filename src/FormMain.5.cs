@@ -146,7 +146,10 @@ namespace DML
                 DrawingControl.SuspendDrawing(PanelGrpBoxControls);
                 DrawingControl.SuspendDrawing(pnlPlayerControl);
                 DrawingControl.SuspendDrawing(PanelAudioControls);
-                PlaySong(true);
+                // Only a song that was playing is cut off, and the player ignores the notice of
+                // that once.
+                PlaySong(!_isStopped);
+                _isStopped = false;
                 DrawingControl.ResumeDrawing(PanelGrpBoxControls);
                 DrawingControl.ResumeDrawing(pnlPlayerControl);
                 DrawingControl.ResumeDrawing(PanelAudioControls);
@@ -563,7 +566,6 @@ namespace DML
         //--------------------------------------------------------------------------------
         private void PanelDMLReturn_MouseDown(object sender, MouseEventArgs e)
         {
-            PanelDMLReturn.BorderStyle = BorderStyle.Fixed3D;
         }
 
         private void PanelDMLReturn_MouseUp(object sender, MouseEventArgs e)
@@ -582,7 +584,6 @@ namespace DML
 
         private void Label1_MouseDown(object sender, MouseEventArgs e)
         {
-            PanelDMLReturn.BorderStyle = BorderStyle.Fixed3D;
         }
 
         private void Label1_MouseUp(object sender, MouseEventArgs e)
@@ -599,7 +600,6 @@ namespace DML
 
         private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
-            PanelDMLReturn.BorderStyle = BorderStyle.Fixed3D;
         }
 
         private void PictureBox1_MouseUp(object sender, MouseEventArgs e)
@@ -942,6 +942,7 @@ namespace DML
             if (_currentSelectedMovieNum < _movieList.Count)
             {
                 LabelNotes.Text = _movieList[_currentSelectedMovieNum].GetNotes();
+                LabelNotes.BringToFront();
             }
         }
         //--------------------------------------------------------------------------------
@@ -951,10 +952,6 @@ namespace DML
             // "VIDEO_TS". The matches are written to a text report in the download folder.
             List<string> _tsFoldersAvail = new List<string>();
             _fileLocation = _fm.GetOpenFolderLocation();//CALLS FUNCTION TO GET A DIRECTORY
-            if (_fileLocation == "")
-            {
-                return;
-            }
             //IF FolderBrowserDialog FORM WILL FREEZE IF THE LOCATION CONTAINS A SHORTCUT THAT HAS BEEN MOVED OR DELETED
             string[] _subdirectoryEntries = Directory.GetDirectories(_fileLocation, "*", SearchOption.AllDirectories);
             // Loop through them to see if they have any other subdirectories
@@ -1003,7 +1000,7 @@ namespace DML
 
         private void MenuTestLoadWebFile_Click(object sender, EventArgs e)
         {
-            _fileLocation = _fm.GetSaveHTMLLocation("html files (*.html)|*.html");
+            _fileLocation = _fm.GetSaveHTMLLocation("all files (*.*)|*.html| *.txt|*.jpg");
             // The page lists at most the first ten movies.
             CreateHTMLPage(_fileLocation, "Movies Available For Hire", 10);
         }

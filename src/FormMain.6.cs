@@ -241,10 +241,15 @@ namespace DML
 				{
 					SetLabelTextSize(16);
 				}
-				// Mono does not wrap an AutoSize label at its MaximumSize, so the overview gets
-				// the height of its wrapped text.
-				LabelOverviewText.AutoSize = false;
-				LabelOverviewText.Size = LabelOverviewText.GetPreferredSize(LabelOverviewText.MaximumSize);
+				// Mono does not wrap an AutoSize label at its MaximumSize, so each label with a
+				// wrap width gets the height of its wrapped text, and the rows are stacked again.
+				foreach (Label _wrapped in new Label[] { LabelOverviewText, LabelStudioText, LabelProdCountryText,
+					LabelHomepageText, LabelGenreText, LabelDiscLoanText, LabelTaglineText })
+				{
+					_wrapped.AutoSize = false;
+					_wrapped.Size = _wrapped.GetPreferredSize(_wrapped.MaximumSize);
+				}
+				SetLabelTop();
 			}
 			catch{}
 		}

@@ -73,7 +73,7 @@ namespace DML{
         /// from DoWork.
         /// </summary>
         private BackgroundWorker _backgroundWorker1 = new BackgroundWorker();
-        private BackgroundWorker _backgroundWorker2 = new BackgroundWorker();
+        public BackgroundWorker _backgroundWorker2 = new BackgroundWorker();
 
         /// <summary>
         /// Grid panels and pictures are held in arrays that start empty; an index into them has to

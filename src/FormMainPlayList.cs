@@ -856,7 +856,7 @@ namespace DML
 
             try
             {
-                Process.Start(_url);
+                OpenWithSystem(_url);
             }
             catch (Exception ex)
             {

@@ -301,6 +301,9 @@ namespace DML
                 }
             }
 
+            // A pick on an empty slot is added at the end of the list, so the slots are shown
+            // again in list order.
+            ShowMediaTypes();
             // Every pick is saved at once, so closing the dialog or pressing Cancel does not undo
             // it.
             _form.SaveMovieListToFileDontReload();
@@ -358,7 +361,33 @@ namespace DML
                 }
             }
 
+            // The later types have moved up one slot, and the primary type's radio moves with its
+            // slot.
+            ShowMediaTypes();
+            SetRadioButtons();
             _form.SaveMovieListToFileDontReload();
+        }
+        /// <summary>
+        /// Shows the stored types in list order, so that slot n always stands for entry n-1 of the
+        /// list, and the slots after the last entry as empty.
+        /// </summary>
+        private void ShowMediaTypes()
+        {
+            Label[] _labels = { LabelMType1, LabelMType2, LabelMType3, LabelMType4 };
+            PictureBox[] _pictures = { PCT1, PCT2, PCT3, PCT4 };
+            for (int _slot = 0; _slot < _labels.Length; _slot++)
+            {
+                if (_slot < _editMovie.AddedItems.SpareStringList.Count)
+                {
+                    _labels[_slot].Text = _editMovie.AddedItems.SpareStringList[_slot];
+                    _pictures[_slot].Image = _editMovie.GetDiskTypeImage(_editMovie.AddedItems.SpareStringList[_slot]);
+                }
+                else
+                {
+                    _labels[_slot].Text = _empty;
+                    _pictures[_slot].Image = null;
+                }
+            }
         }
         // set image and update json
         private void LabelChangeDVD_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -94,7 +95,7 @@ namespace DML.Tests
         public void ADMLMobileFileAddsTheTickedEntriesByTheirId()
         {
             string file = Path.Combine(TempDir("mobile"), "mobile.txt");
-            File.WriteAllLines(file, new[] { "Harbour Lights at Midnight~90004", "North Wind~90006" });
+            File.WriteAllLines(file, new[] { "Harbour Lights at Midnight~90004", "North Wind~90006", "Dust and Thunder~90012" });
             FormMain form = TestHost.Start(TestHost.Movie("Harbour Lights at Midnight"));
             try
             {
@@ -104,13 +105,23 @@ namespace DML.Tests
                 Assert.False(entries.GetItemChecked(0));
                 Assert.True(entries.GetItemChecked(1));
 
-                Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(mobile, "ButtonAdd")));
+                // The ticked entries are added by FormMain's DownloadThread on its second worker.
+                BackgroundWorker worker = TestHost.GetField<BackgroundWorker>(form, "_backgroundWorker2");
+                Assert.Empty(TestHost.AnswerMessageBoxes(() =>
+                {
+                    TestHost.Click(mobile, "ButtonAdd");
+                    Assert.True(worker.IsBusy);
+                    Assert.True(TestHost.PumpUntil(() => !worker.IsBusy));
+                    TestHost.Pump(500);
+                }));
 
                 List<DML_Movie> saved = TestHost.ReadCatalogue();
-                Assert.Equal(2, saved.Count);
+                Assert.Equal(3, saved.Count);
                 DML_Movie added = saved.Single(m => m.Title == "North Wind");
                 Assert.Equal("90006", added.TMDB_ID);
                 Assert.Equal("131", added.Runtime);
+                Assert.Equal("90012", saved.Single(m => m.Title == "Dust and Thunder").TMDB_ID);
+                Assert.Equal("136", saved.Single(m => m.Title == "Dust and Thunder").Runtime);
                 Assert.NotEqual("90004", saved.Single(m => m.Title == "Harbour Lights at Midnight").TMDB_ID);
                 Assert.Contains("North Wind", form._movieTitles);
             }

@@ -148,6 +148,29 @@ namespace DML.Tests
         }
 
         [Fact]
+        public void ASongDoubleClickedWhileStoppedPausesAndTheNextStartsWhenItEnds()
+        {
+            Song("Artist A/Album One/01 First.mp3", 1, "Tag Artist");
+            Song("Artist A/Album One/02 Second.mp3", 0.5, "Tag Artist");
+            FormMain form = OpenMusic();
+            AddAllSongs(form);
+            Label details = Get<Label>(form, "LabelSongDetails");
+            MyMP3Player player = Get<MyMP3Player>(form, "mpegplayer");
+
+            Get<ListView>(form, "ListNowPlaying").Items[0].Selected = true;
+            TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            Assert.StartsWith("Song: First", details.Text);
+            TestHost.Pump(200);
+            TestHost.Click(form, "PctPause");
+            long paused = player.GetCurrentPosition();
+            TestHost.Pump(300);
+            Assert.Equal(paused, player.GetCurrentPosition());
+            TestHost.Click(form, "PctPause");
+
+            Assert.True(TestHost.PumpUntil(() => details.Text.StartsWith("Song: Second"), 5000));
+        }
+
+        [Fact]
         public void VolumeIsSavedAndRestoredAndBalanceShowsOnItsSide()
         {
             Song("Artist A/Album One/01 First.mp3", 0.1, "Tag Artist");
