@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace DML
 {
     public partial class FormMain : Form
     {
+        //--------------------------------------------------------------------------------
         //MOVIE GRID
         //--------------------------------------------------------------------------------
         /// <summary>
@@ -22,10 +22,10 @@ namespace DML
         /// </summary>
         public void CreateGridArray(List<DML_Movie> movies, int rows)
         {
-            foreach (PictureBox pct in _imagePictureDisplay)
+            foreach (PictureBox _pct in _imagePictureDisplay)
             {
-                PanelMovies.Controls.Remove(pct);
-                pct.Dispose();
+                PanelMovies.Controls.Remove(_pct);
+                _pct.Dispose();
             }
             _imagePictureDisplay = new PictureBox[0];
             _imageDiskTypeDisplay = new PictureBox[0];
@@ -37,43 +37,43 @@ namespace DML
                 return;
             }
 
-            int top = PanelMovieHeader.Bottom + LabelHeadLine.Height;
+            int _top = PanelMovieHeader.Bottom + LabelHeadLine.Height;
             _movieTileSpacer = 16;
             _highlighterBorderSpaceW = 6;
             _highlighterBorderSpaceH = 6;
-            _loadImageSizeH = (PanelMovies.Height - top) / 2 - _movieTileSpacer;
+            _loadImageSizeH = (PanelMovies.Height - _top) / 2 - _movieTileSpacer;
             _loadImageSizeW = _loadImageSizeH * 2 / 3;
             _loadNumColumnsForWidth = Math.Max(1, PanelMovies.Width / (_loadImageSizeW + _movieTileSpacer));
             _totNumPics = _loadNumColumnsForWidth * rows;
             // The columns are centred across the panel.
-            int left = (PanelMovies.Width - _loadNumColumnsForWidth * (_loadImageSizeW + _movieTileSpacer) + _movieTileSpacer) / 2;
-            int rowsTop = PanelMovies.Height - rows * (_loadImageSizeH + _movieTileSpacer);
+            int _left = (PanelMovies.Width - _loadNumColumnsForWidth * (_loadImageSizeW + _movieTileSpacer) + _movieTileSpacer) / 2;
+            int _rowsTop = PanelMovies.Height - rows * (_loadImageSizeH + _movieTileSpacer);
 
             _imagePictureDisplay = new PictureBox[_totNumPics];
             _imageDiskTypeDisplay = new PictureBox[_totNumPics];
             _arrayTags = new int[_totNumPics];
-            for (int i = 0; i < _totNumPics; i++)
+            for (int _i = 0; _i < _totNumPics; _i++)
             {
-                PictureBox pct = new PictureBox();
-                PictureBox disk = new PictureBox();
-                pct.SetBounds(left + (i % _loadNumColumnsForWidth) * (_loadImageSizeW + _movieTileSpacer),
-                    rowsTop + _movieTileSpacer / 2 + (i / _loadNumColumnsForWidth) * (_loadImageSizeH + _movieTileSpacer),
+                PictureBox _pct = new PictureBox();
+                PictureBox _disk = new PictureBox();
+                _pct.SetBounds(_left + (_i % _loadNumColumnsForWidth) * (_loadImageSizeW + _movieTileSpacer),
+                    _rowsTop + _movieTileSpacer / 2 + (_i / _loadNumColumnsForWidth) * (_loadImageSizeH + _movieTileSpacer),
                     _loadImageSizeW, _loadImageSizeH);
-                pct.SizeMode = PictureBoxSizeMode.StretchImage;
-                pct.ContextMenuStrip = MenuMovieGrid;
+                _pct.SizeMode = PictureBoxSizeMode.StretchImage;
+                _pct.ContextMenuStrip = MenuMovieGrid;
                 // Cells that LoadGridWithMovies leaves untouched stand for the last movie, as its
                 // overflow cells do.
-                pct.Tag = movies.Count - 1;
-                pct.Click += GridPicture_Click;
-                pct.MouseDown += GridPicture_MouseDown;
-                disk.SetBounds(4, _loadImageSizeH - 44, 40, 40);
-                disk.SizeMode = PictureBoxSizeMode.Zoom;
-                disk.BackColor = Color.Transparent;
-                disk.Visible = false;
-                pct.Controls.Add(disk);
-                PanelMovies.Controls.Add(pct);
-                _imagePictureDisplay[i] = pct;
-                _imageDiskTypeDisplay[i] = disk;
+                _pct.Tag = movies.Count - 1;
+                _pct.Click += GridPicture_Click;
+                _pct.MouseDown += GridPicture_MouseDown;
+                _disk.SetBounds(4, _loadImageSizeH - 44, 40, 40);
+                _disk.SizeMode = PictureBoxSizeMode.Zoom;
+                _disk.BackColor = Color.Transparent;
+                _disk.Visible = false;
+                _pct.Controls.Add(_disk);
+                PanelMovies.Controls.Add(_pct);
+                _imagePictureDisplay[_i] = _pct;
+                _imageDiskTypeDisplay[_i] = _disk;
             }
 
             // The highlighter frames the selected cell and shows its cover in PctCurrentImage.
@@ -81,7 +81,7 @@ namespace DML
             _highlighterPanelHeight = _loadImageSizeH + 2 * _highlighterBorderSpaceH;
             PanelHighlighter.Size = new Size(_highlighterPanelWidth, _highlighterPanelHeight);
             PctCurrentImage.SetBounds(_highlighterBorderSpaceW, _highlighterBorderSpaceH, _loadImageSizeW, _loadImageSizeH);
-            PctArrowUp.Location = new Point(PanelMovies.Width - PctArrowUp.Width - 4, rowsTop + 4);
+            PctArrowUp.Location = new Point(PanelMovies.Width - PctArrowUp.Width - 4, _rowsTop + 4);
             PctArrowDown.Location = new Point(PanelMovies.Width - PctArrowDown.Width - 4, PanelMovies.Height - PctArrowDown.Height - 4);
             PanelMovieHeader.BackColor = Color.FromArgb((int)(255 * _opacityVal), Color.Black);
 
@@ -90,16 +90,16 @@ namespace DML
             GetAllMovies();
             SetHighlighter(0);
         }
-
+        //--------------------------------------------------------------------------------
         private void GridPicture_Click(object sender, EventArgs e)
         {
-            int cell = Array.IndexOf(_imagePictureDisplay, sender);
+            int _cell = Array.IndexOf(_imagePictureDisplay, sender);
             _currentSelectedMovieNum = (int)((PictureBox)sender).Tag;
-            _currentDisplayCol = cell % _loadNumColumnsForWidth;
-            SetHighlighter(cell);
+            _currentDisplayCol = _cell % _loadNumColumnsForWidth;
+            SetHighlighter(_cell);
             SetLabelText(false, true);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// A right click selects the cell first, so the cover menu acts on the movie under it.
         /// </summary>
@@ -111,7 +111,13 @@ namespace DML
             }
             PctCurrentImage_MouseDown(sender, e);
         }
-
+        //--------------------------------------------------------------------------------
+        /// <summary>
+        /// Used when SetLabelText is called from a thread other than the one that owns the
+        /// controls, so the update can be marshalled back to the UI thread.
+        /// </summary>
+        private delegate void SetLabelTextCallback(bool isFirstLoad, bool selectionChanged);
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Shows the selected movie in the header: title, tagline, "n of N", rating tick and disc
         /// types; the sort and filter text on a first load; the cover when the selection changed;
@@ -121,7 +127,8 @@ namespace DML
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new MethodInvoker(() => SetLabelText(isFirstLoad, selectionChanged)));
+                SetLabelTextCallback _d = new SetLabelTextCallback(SetLabelText);
+                BeginInvoke(_d, new object[] { isFirstLoad, selectionChanged });
                 return;
             }
             if (_movieList.Count == 0)
@@ -133,40 +140,70 @@ namespace DML
                 _currentSelectedMovieNum = 0;
             }
 
-            DML_Movie movie = _movieList[_currentSelectedMovieNum];
+            DML_Movie _movie = _movieList[_currentSelectedMovieNum];
             // With depth colours on, the backdrop's average depth (0-255) picks one of the 32
             // chosen colours.
-            Color textColor = _useColorDepthColors ? _depthColorArray[_textColorsToUse[Math.Min(31, movie.AvgColorDepth / 8)]] : Color.BurlyWood;
-            LabelTitle.ForeColor = textColor;
-            LabelTagline.ForeColor = textColor;
-            LabelMovieNumOfNum.ForeColor = textColor;
-            LabelSorted.ForeColor = textColor;
-            LabelTitle.Text = _showText ? movie.Title : "";
-            LabelTagline.Text = _showText ? movie.Tagline : "";
+            Color _textColor;
+            if (_useColorDepthColors)
+            {
+                _textColor = _depthColorArray[_textColorsToUse[Math.Min(31, _movie.AvgColorDepth / 8)]];
+            }
+            else
+            {
+                _textColor = Color.BurlyWood;
+            }
+            LabelTitle.ForeColor = _textColor;
+            LabelTagline.ForeColor = _textColor;
+            LabelMovieNumOfNum.ForeColor = _textColor;
+            LabelSorted.ForeColor = _textColor;
+            if (_showText)
+            {
+                LabelTitle.Text = _movie.Title;
+                LabelTagline.Text = _movie.Tagline;
+            }
+            else
+            {
+                LabelTitle.Text = "";
+                LabelTagline.Text = "";
+            }
             LabelMovieNumOfNum.Text = (_currentSelectedMovieNum + 1) + " of " + _movieList.Count;
             if (isFirstLoad)
             {
                 LabelSorted.Text = _sorted + _filteredText;
             }
-            PctMyRatingTick.Image = _MyRatings[movie.MRow];
+            PctMyRatingTick.Image = _MyRatings[_movie.MRow];
             SetCurrentDiskTypeImages();
 
             if (selectionChanged)
             {
                 // The new cover keeps its stream open; the previous stream is closed once its
                 // image is replaced.
-                FileStream oldCover = _fsCover;
-                string cover = _dvdCovers + GetLegalMovieTitle(movie.Title) + "_cover.jpg";
-                _fsCover = File.Exists(cover) ? new FileStream(cover, FileMode.Open, FileAccess.Read) : null;
-                PctCurrentImage.BackgroundImage = _fsCover == null ? global::DML.Properties.Resources.NewImageNotAvailable : Image.FromStream(_fsCover);
-                if (oldCover != null)
+                FileStream _oldCover = _fsCover;
+                string _cover = _dvdCovers + GetLegalMovieTitle(_movie.Title) + "_cover.jpg";
+                if (File.Exists(_cover))
                 {
-                    oldCover.Close();
+                    _fsCover = new FileStream(_cover, FileMode.Open, FileAccess.Read);
+                }
+                else
+                {
+                    _fsCover = null;
+                }
+                if (_fsCover == null)
+                {
+                    PctCurrentImage.BackgroundImage = global::DML.Properties.Resources.NewImageNotAvailable;
+                }
+                else
+                {
+                    PctCurrentImage.BackgroundImage = Image.FromStream(_fsCover);
+                }
+                if (_oldCover != null)
+                {
+                    _oldCover.Close();
                 }
             }
-            DrawBackdropAndText(movie, textColor);
+            DrawBackdropAndText(_movie, _textColor);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Draws the backdrop on a new panel-sized bitmap (_drawingArea, through gGraphics) that
         /// becomes PanelMovies' background, and, when the text is shown, writes the credits and
@@ -175,7 +212,7 @@ namespace DML
         /// </summary>
         private void DrawBackdropAndText(DML_Movie movie, Color textColor)
         {
-            Bitmap oldArea = _drawingArea;
+            Bitmap _oldArea = _drawingArea;
             if (gGraphics != null)
             {
                 gGraphics.Dispose();
@@ -183,47 +220,76 @@ namespace DML
             _drawingArea = new Bitmap(PanelMovies.Width, PanelMovies.Height);
             gGraphics = Graphics.FromImage(_drawingArea);
             gGraphics.Clear(PanelMovies.BackColor);
-            string backdrop = _dvdBackdrops + GetLegalMovieTitle(movie.Title) + "_backdrop.jpg";
-            if (File.Exists(backdrop))
+            string _backdrop = _dvdBackdrops + GetLegalMovieTitle(movie.Title) + "_backdrop.jpg";
+            if (File.Exists(_backdrop))
             {
-                using (FileStream fs = new FileStream(backdrop, FileMode.Open, FileAccess.Read))
-                using (Image img = Image.FromStream(fs))
+                using (FileStream _fs = new FileStream(_backdrop, FileMode.Open, FileAccess.Read))
+                using (Image _img = Image.FromStream(_fs))
                 {
-                    gGraphics.DrawImage(img, 0, 0, _drawingArea.Width, _drawingArea.Height);
+                    gGraphics.DrawImage(_img, 0, 0, _drawingArea.Width, _drawingArea.Height);
                 }
             }
 
-            int top = PanelMovieHeader.Bottom + LabelHeadLine.Height + 10;
-            int bottom = (_imagePictureDisplay.Length > 0 ? _imagePictureDisplay[0].Top : PanelMovies.Height) - 10;
-            if (_showText && bottom > top)
+            int _top = PanelMovieHeader.Bottom + LabelHeadLine.Height + 10;
+            int _bottom;
+            if (_imagePictureDisplay.Length > 0)
             {
-                int i = _currentSelectedMovieNum;
+                _bottom = _imagePictureDisplay[0].Top - 10;
+            }
+            else
+            {
+                _bottom = PanelMovies.Height - 10;
+            }
+            if (_showText && _bottom > _top)
+            {
+                int _i = _currentSelectedMovieNum;
                 _paramCreditLeft = _paramOverviewLeft = 10;
                 _paramCreditWidth = _paramOverviewWidth = PanelMovies.Width / 2 - 20;
-                _paramCreditTop = top;
-                _paramCreditHeight = DrawTextOnBacking(_movieCredits[i], _lblCreditFontSize, textColor, _paramCreditLeft, _paramCreditTop, _paramCreditWidth, bottom - top);
+                _paramCreditTop = _top;
+                _paramCreditHeight = DrawTextOnBacking(_movieCredits[_i], _lblCreditFontSize, textColor, _paramCreditLeft, _paramCreditTop, _paramCreditWidth, _bottom - _top);
                 _paramOverviewTop = _paramCreditTop + _paramCreditHeight + 10;
-                _paramOverviewHeight = DrawTextOnBacking(_movieOverviews[i], _lblOViewFontSize, textColor, _paramOverviewLeft, _paramOverviewTop, _paramOverviewWidth, bottom - _paramOverviewTop);
+                _paramOverviewHeight = DrawTextOnBacking(_movieOverviews[_i], _lblOViewFontSize, textColor, _paramOverviewLeft, _paramOverviewTop, _paramOverviewWidth, _bottom - _paramOverviewTop);
 
                 // The cast lines that do not fit the first column go on in the second.
-                string[] cast = _movieCasts[i].Split(new[] { "\r\n" }, StringSplitOptions.None);
-                int fit = Math.Max(1, (int)((bottom - top) / _lblCastFontSize.GetHeight(gGraphics)));
+                string[] _cast = _movieCasts[_i].Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                int _fit = Math.Max(1, (int)((_bottom - _top) / _lblCastFontSize.GetHeight(gGraphics)));
+                string _castFirstColumn = "";
+                string _castSecondColumn = "";
+                for (int _j = 0; _j < _cast.Length; _j++)
+                {
+                    if (_j < _fit)
+                    {
+                        if (_j > 0)
+                        {
+                            _castFirstColumn = _castFirstColumn + "\r\n";
+                        }
+                        _castFirstColumn = _castFirstColumn + _cast[_j];
+                    }
+                    else
+                    {
+                        if (_j > _fit)
+                        {
+                            _castSecondColumn = _castSecondColumn + "\r\n";
+                        }
+                        _castSecondColumn = _castSecondColumn + _cast[_j];
+                    }
+                }
                 _paramCastLeft = PanelMovies.Width / 2 + 10;
                 _paramCast2Left = PanelMovies.Width * 3 / 4 + 10;
-                _paramCastTop = _paramCast2Top = top;
+                _paramCastTop = _paramCast2Top = _top;
                 _paramCastWidth = _paramCast2Width = PanelMovies.Width / 4 - 20;
-                _paramCastHeight = DrawTextOnBacking(string.Join("\r\n", cast.Take(fit)), _lblCastFontSize, textColor, _paramCastLeft, _paramCastTop, _paramCastWidth, bottom - top);
-                _paramCast2Height = DrawTextOnBacking(string.Join("\r\n", cast.Skip(fit)), _lblCastFontSize, textColor, _paramCast2Left, _paramCast2Top, _paramCast2Width, bottom - top);
+                _paramCastHeight = DrawTextOnBacking(_castFirstColumn, _lblCastFontSize, textColor, _paramCastLeft, _paramCastTop, _paramCastWidth, _bottom - _top);
+                _paramCast2Height = DrawTextOnBacking(_castSecondColumn, _lblCastFontSize, textColor, _paramCast2Left, _paramCast2Top, _paramCast2Width, _bottom - _top);
             }
 
             PanelMovies.BackgroundImage = _drawingArea;
             // The backdrop view may still show the previous bitmap.
-            if (oldArea != null && oldArea != PanelMovieBackground.BackgroundImage)
+            if (_oldArea != null && _oldArea != PanelMovieBackground.BackgroundImage)
             {
-                oldArea.Dispose();
+                _oldArea.Dispose();
             }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Writes the text from (left, top), wrapped to the width and cut to whole lines within
         /// maxHeight, on a black backing of alpha 255*_opacityVal; returns the height used, 0 for
@@ -235,18 +301,18 @@ namespace DML
             {
                 return 0;
             }
-            SizeF size = CheckTextLineHeight(gGraphics, new RectangleF(left, top, width, maxHeight), text, font);
-            float height = Math.Min(size.Height, maxHeight);
-            using (SolidBrush backing = new SolidBrush(Color.FromArgb((int)(255 * _opacityVal), Color.Black)))
-            using (SolidBrush brush = new SolidBrush(color))
-            using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
+            SizeF _size = CheckTextLineHeight(gGraphics, new RectangleF(left, top, width, maxHeight), text, font);
+            float _height = Math.Min(_size.Height, maxHeight);
+            using (SolidBrush _backing = new SolidBrush(Color.FromArgb((int)(255 * _opacityVal), Color.Black)))
+            using (SolidBrush _brush = new SolidBrush(color))
+            using (StringFormat _format = new StringFormat(StringFormatFlags.LineLimit))
             {
-                gGraphics.FillRectangle(backing, left - 6, top - 4, size.Width + 12, height + 8);
-                gGraphics.DrawString(text, font, brush, new RectangleF(left, top, width, height), format);
+                gGraphics.FillRectangle(_backing, left - 6, top - 4, _size.Width + 12, _height + 8);
+                gGraphics.DrawString(text, font, _brush, new RectangleF(left, top, width, _height), _format);
             }
-            return (int)height;
+            return (int)_height;
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Last step of ResizeForm: centres a normal window on the screen, allows the header drag
         /// only then, and rebuilds a grid that exists for the new panel size.
@@ -255,39 +321,46 @@ namespace DML
         {
             if (WindowState != FormWindowState.Maximized)
             {
-                Rectangle area = Screen.PrimaryScreen.WorkingArea;
-                Location = new Point(area.Left + (area.Width - Width) / 2, area.Top + (area.Height - Height) / 2);
+                Rectangle _area = Screen.PrimaryScreen.WorkingArea;
+                Location = new Point(_area.Left + (_area.Width - Width) / 2, _area.Top + (_area.Height - Height) / 2);
             }
             _allowDrag = WindowState != FormWindowState.Maximized;
 
             if (_imagePictureDisplay.Length > 0)
             {
-                int selected = _currentSelectedMovieNum;
+                int _selected = _currentSelectedMovieNum;
                 CreateGridArray(_movieList, _numRowsToDisplay);
-                GotoRandomTitle(selected);
+                GotoRandomTitle(_selected);
             }
         }
-
+        //--------------------------------------------------------------------------------
         public void ChangeDisplayRows(int rows)
         {
-            int selected = _currentSelectedMovieNum;
+            int _selected = _currentSelectedMovieNum;
             DrawingControl.SuspendDrawing(this);
             CreateGridArray(_movieList, rows);
-            GotoRandomTitle(selected);
+            GotoRandomTitle(_selected);
             SetLabelText(true, false);
             DrawingControl.ResumeDrawing(this);
         }
-
+        //--------------------------------------------------------------------------------
         private void PanelMainMouseWheelEvent(object sender, MouseEventArgs e)
         {
-            ScrollGridRows(e.Delta < 0 ? 1 : -1);
+            if (e.Delta < 0)
+            {
+                ScrollGridRows(1);
+            }
+            else
+            {
+                ScrollGridRows(-1);
+            }
         }
-
+        //--------------------------------------------------------------------------------
         private void PctArrowDown_Click(object sender, EventArgs e)
         {
             ScrollGridRows(1);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Moves the grid one row down (1) or up (-1), never above the first row and never past
         /// the row that shows the last movie; the selection stays in the same column, or goes to
@@ -304,7 +377,7 @@ namespace DML
             LoadGridWithMovies(_currentDisplayRow, false, true);
             SetHighlighter(_currentSelectedMovieNum - _currentDisplayRow * _loadNumColumnsForWidth);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Returns the grid cell that will show movieIndex, moving the displayed rows when the
         /// movie is outside them. The two mouse-event indexes are set to the previous and the new
@@ -313,62 +386,82 @@ namespace DML
         /// </summary>
         public int GetSearchIndex(int movieIndex)
         {
-            int cols = Math.Max(1, _loadNumColumnsForWidth);
-            if (movieIndex < _currentDisplayRow * cols || movieIndex >= (_currentDisplayRow + _numRowsToDisplay) * cols)
+            int _cols = Math.Max(1, _loadNumColumnsForWidth);
+            if (movieIndex < _currentDisplayRow * _cols || movieIndex >= (_currentDisplayRow + _numRowsToDisplay) * _cols)
             {
-                int totalRows = (_movieTitles.Count + cols - 1) / cols;
-                _currentDisplayRow = Math.Min(movieIndex / cols, Math.Max(0, totalRows - _numRowsToDisplay));
+                int _totalRows = (_movieTitles.Count + _cols - 1) / _cols;
+                _currentDisplayRow = Math.Min(movieIndex / _cols, Math.Max(0, _totalRows - _numRowsToDisplay));
             }
-            int cell = movieIndex - _currentDisplayRow * cols;
-            _currentDisplayCol = cell % cols;
+            int _cell = movieIndex - _currentDisplayRow * _cols;
+            _currentDisplayCol = _cell % _cols;
             _mouseEventMovieIndex = movieIndex;
             _old_mouseEventPictureIndex = _currentSelectedMovieNum;
             _mouseEventPictureIndex = movieIndex;
-            return cell;
+            return _cell;
         }
-
+        //--------------------------------------------------------------------------------
         public void SetHighlighter(int cell)
         {
             if (cell < 0 || cell >= _imagePictureDisplay.Length)
             {
                 return;
             }
-            PictureBox pct = _imagePictureDisplay[cell];
+            PictureBox _pct = _imagePictureDisplay[cell];
             _selectedGridNum = cell;
-            _selectedPictureBoxLeft = pct.Left;
-            _selectedPictureBoxTop = pct.Top;
-            _selectedPictureBoxRight = pct.Right;
-            _selectedPictureBoxBottom = pct.Bottom;
-            PanelHighlighter.Location = new Point(pct.Left - _highlighterBorderSpaceW, pct.Top - _highlighterBorderSpaceH);
+            _selectedPictureBoxLeft = _pct.Left;
+            _selectedPictureBoxTop = _pct.Top;
+            _selectedPictureBoxRight = _pct.Right;
+            _selectedPictureBoxBottom = _pct.Bottom;
+            PanelHighlighter.Location = new Point(_pct.Left - _highlighterBorderSpaceW, _pct.Top - _highlighterBorderSpaceH);
             PanelHighlighter.Visible = true;
             PanelHighlighter.BringToFront();
         }
-
+        //--------------------------------------------------------------------------------
         public string GetStringFromArray(ArrayList list, bool oneItemPerLine)
         {
             if (list == null)
             {
                 return "";
             }
-            return string.Join(oneItemPerLine ? "\r\n" : ", ", list.Cast<object>().Select(item => Convert.ToString(item).Trim()));
+            string _separator;
+            if (oneItemPerLine)
+            {
+                _separator = "\r\n";
+            }
+            else
+            {
+                _separator = ", ";
+            }
+            string _result = "";
+            bool _isFirstItem = true;
+            foreach (object _item in list)
+            {
+                if (_isFirstItem == false)
+                {
+                    _result = _result + _separator;
+                }
+                _result = _result + Convert.ToString(_item).Trim();
+                _isFirstItem = false;
+            }
+            return _result;
         }
-
+        //--------------------------------------------------------------------------------
         public void ClearDiskImages()
         {
-            foreach (PictureBox pct in new PictureBox[] { PctCurrentDtype, PctCurrentDtype2, PctCurrentDtype3, PctCurrentDtype4 })
+            foreach (PictureBox _pct in new PictureBox[] { PctCurrentDtype, PctCurrentDtype2, PctCurrentDtype3, PctCurrentDtype4 })
             {
-                pct.Image = null;
-                pct.BackColor = Color.Transparent;
+                _pct.Image = null;
+                _pct.BackColor = Color.Transparent;
             }
         }
-
+        //--------------------------------------------------------------------------------
         public void SetImageDirectories()
         {
             _currentThumbDirectory = _dvdThumbnails;
             _currentCoverDirectory = _dvdCovers;
             _currentBackdropDirectory = _dvdBackdrops;
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// A movie is available when the file check found its file.
         /// </summary>
@@ -376,12 +469,12 @@ namespace DML
         {
             return GetMovieFilePath(_movieTitles[index]) != null;
         }
-
+        //--------------------------------------------------------------------------------
         public bool MovieIsAvailable()
         {
             return MovieIsAvailable(_currentSelectedMovieNum);
         }
-
+        //--------------------------------------------------------------------------------
         //SEARCH AND LISTS
         //--------------------------------------------------------------------------------
         /// <summary>
@@ -396,15 +489,23 @@ namespace DML
                 return;
             }
 
-            int index = _movieTitles.FindIndex(t => t.IndexOf(_searchKeys, StringComparison.CurrentCultureIgnoreCase) >= 0);
-            if (index < 0)
+            int _index = -1;
+            for (int _i = 0; _i < _movieTitles.Count; _i++)
+            {
+                if (_movieTitles[_i].IndexOf(_searchKeys, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                {
+                    _index = _i;
+                    break;
+                }
+            }
+            if (_index < 0)
             {
                 MessageBox.Show(this, "No movie title matches \"" + _searchKeys + "\"", "Search The Library");
                 return;
             }
-            GotoRandomTitle(index);
+            GotoRandomTitle(_index);
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Lists, in a text file the user chooses, the movies whose cover or backdrop file is
         /// missing or narrower than the sizes downloaded now (_cvWidth, _bdWidth).
@@ -413,35 +514,39 @@ namespace DML
         {
             SaveMovieTextFile(MenuListOldImages);
         }
-
+        //--------------------------------------------------------------------------------
         private static int GetImageFileWidth(string file)
         {
             if (!File.Exists(file))
             {
                 return 0;
             }
-            using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
-            using (Image img = Image.FromStream(fs, false, false))
+            using (FileStream _fs = new FileStream(file, FileMode.Open, FileAccess.Read))
+            using (Image _img = Image.FromStream(_fs, false, false))
             {
-                return img.Width;
+                return _img.Width;
             }
         }
-
+        //--------------------------------------------------------------------------------
         //DOWNLOAD WORKER
         //--------------------------------------------------------------------------------
         private void _backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             DownloadThread();
         }
-
+        //--------------------------------------------------------------------------------
         private void _backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Error != null)
+            {
                 MessageBox.Show("Error: " + e.Error.Message);
+            }
             else if (e.Cancelled)
+            {
                 MessageBox.Show("Adding of the movie titles was cancelled.");
+            }
         }
-
+        //--------------------------------------------------------------------------------
         //WINDOW DRAG
         //--------------------------------------------------------------------------------
         /// <summary>
