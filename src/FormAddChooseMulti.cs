@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -36,13 +35,13 @@ namespace DML
 
         private void ButtonLoadTitles_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Title = "Select The Text File Containing The Movie Titles";
-            if (ofd.ShowDialog() == DialogResult.OK)
+            OpenFileDialog _ofd = new OpenFileDialog();
+            _ofd.Title = "Select The Text File Containing The Movie Titles";
+            if (_ofd.ShowDialog() == DialogResult.OK)
             {
                 ListTitles.BeginUpdate();
                 ListTitles.Items.Clear();
-                foreach (string _line in File.ReadAllLines(ofd.FileName, Encoding.UTF8))
+                foreach (string _line in File.ReadAllLines(_ofd.FileName, Encoding.UTF8))
                 {
                     // blank lines and titles already in the library are left out
                     if (_line.Trim() != "" && !_mainForm._movieTitles.Contains(_line.Trim()))
@@ -56,7 +55,12 @@ namespace DML
 
         private void ButtonDownload_Click(object sender, EventArgs e)
         {
-            _parent._newMoviesForSelection = ListTitles.CheckedItems.Cast<string>().ToList();
+            List<string> _checkedTitles = new List<string>();
+            foreach (string _title in ListTitles.CheckedItems)
+            {
+                _checkedTitles.Add(_title);
+            }
+            _parent._newMoviesForSelection = _checkedTitles;
             _parent.SRListForSave.Clear();
             LabelStatus.Text = "Searching. The progress shows in the Add Multiple Movie Titles window; when it is complete, open the search list below.";
             new Thread(_parent.AddMoviesToSaveList) { IsBackground = true }.Start();
@@ -69,13 +73,13 @@ namespace DML
 
         private void ButtonOpenList_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Title = "Select The Search List File (..._SearchList.txt)";
-            ofd.InitialDirectory = FormMain._jsonDML_BackupFolder;
-            if (ofd.ShowDialog() == DialogResult.OK)
+            OpenFileDialog _ofd = new OpenFileDialog();
+            _ofd.Title = "Select The Search List File (..._SearchList.txt)";
+            _ofd.InitialDirectory = FormMain._jsonDML_BackupFolder;
+            if (_ofd.ShowDialog() == DialogResult.OK)
             {
                 // the reader returns null for a file it cannot read
-                _searchList = new JsonReadWrite().RetrieveJsonSpareResultsFromFile(ofd.FileName);
+                _searchList = new JsonReadWrite().RetrieveJsonSpareResultsFromFile(_ofd.FileName);
                 if (_searchList != null)
                 {
                     _picks = new MultiResult[_searchList.Count];
@@ -116,7 +120,14 @@ namespace DML
 
         private void ButtonSave_Click(object sender, EventArgs e)
         {
-            List<MultiResult> _chosen = _picks.Where(p => p != null).ToList();
+            List<MultiResult> _chosen = new List<MultiResult>();
+            foreach (MultiResult _pick in _picks)
+            {
+                if (_pick != null)
+                {
+                    _chosen.Add(_pick);
+                }
+            }
             if (_chosen.Count > 0)
             {
                 Directory.CreateDirectory(FormMain._databaseMultiCurrentFolder);

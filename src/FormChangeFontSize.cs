@@ -20,7 +20,14 @@ namespace DML
             _mainForm = mainForm;
             PanelLabelFonts.Visible = editLabelFonts;
             PanelMusicFont.Visible = editMusicFont;
-            Text = editMusicFont ? "Music List Font" : "Label Fonts";
+            if (editMusicFont)
+            {
+                Text = "Music List Font";
+            }
+            else
+            {
+                Text = "Label Fonts";
+            }
             // every value is loaded, so the group not edited is saved unchanged
             NumOverview.Value = FontSizeValue(mainForm._lblOViewFontSize);
             NumCast.Value = FontSizeValue(mainForm._lblCastFontSize);
@@ -41,16 +48,26 @@ namespace DML
         // current culture.
         private void ButtonOK_Click(object sender, EventArgs e)
         {
-            string[] arr = new string[]
+            string _labelsBold = "FALSE";
+            if (ChkLabelsBold.Checked)
+            {
+                _labelsBold = "TRUE";
+            }
+            string _musicBold = "FALSE";
+            if (ChkMusicBold.Checked)
+            {
+                _musicBold = "TRUE";
+            }
+            string[] _arr = new string[]
             {
                 ((int)NumOverview.Value).ToString(),
                 ((int)NumCast.Value).ToString(),
                 ((int)NumCredit.Value).ToString(),
-                ChkLabelsBold.Checked ? "TRUE" : "FALSE",
-                ChkMusicBold.Checked ? "TRUE" : "FALSE",
+                _labelsBold,
+                _musicBold,
                 ((int)NumMusic.Value).ToString()
             };
-            _mainForm.SetAndSaveAllParameters(true, new Parameters(FormMain._PARAMETER_LABEL_FONTSIZE, arr));
+            _mainForm.SetAndSaveAllParameters(true, new Parameters(FormMain._PARAMETER_LABEL_FONTSIZE, _arr));
             _mainForm.SetupLabelFonts();
             _mainForm.SetLabelText(false, false);
             Close();

@@ -25,7 +25,14 @@ namespace DML
             ChkOnLoan.Checked = onLoan;
             TextLoanedTo.Text = loanedTo;
             // an unset loan date is DateTime.MinValue, which the picker cannot show
-            DateLoan.Value = loanDate < DateTimePicker.MinimumDateTime ? DateTime.Today : loanDate;
+            if (loanDate < DateTimePicker.MinimumDateTime)
+            {
+                DateLoan.Value = DateTime.Today;
+            }
+            else
+            {
+                DateLoan.Value = loanDate;
+            }
             TextLoanedTo.Enabled = onLoan;
             DateLoan.Enabled = onLoan;
         }
@@ -40,8 +47,16 @@ namespace DML
         // location when the file is read back.
         private void ButtonSave_Click(object sender, EventArgs e)
         {
-            string loc = TextLocation.Text.Trim() == "" ? "N/A" : TextLocation.Text.Trim();
-            _mainForm.SetDiscLocationValues(loc, ChkOnLoan.Checked, DateLoan.Value, TextLoanedTo.Text, _movieIndex);
+            string _loc;
+            if (TextLocation.Text.Trim() == "")
+            {
+                _loc = "N/A";
+            }
+            else
+            {
+                _loc = TextLocation.Text.Trim();
+            }
+            _mainForm.SetDiscLocationValues(_loc, ChkOnLoan.Checked, DateLoan.Value, TextLoanedTo.Text, _movieIndex);
             _mainForm.SetMovieDisplay();
             Hide();
         }

@@ -29,8 +29,8 @@ namespace DML
 
         private void ButtonSave_Click(object sender, EventArgs e)
         {
-            string oldTitle = _movie.Title;
-            string oldOrigTitle = _movie.OriginalTitle;
+            string _oldTitle = _movie.Title;
+            string _oldOrigTitle = _movie.OriginalTitle;
             _movie.Title = TextTitle.Text.Trim();
             _movie.OriginalTitle = TextOrigTitle.Text.Trim();
             _movie.Tagline = TextTagline.Text;
@@ -41,17 +41,22 @@ namespace DML
             _mainForm.SetOverviewOneRow(_movie.Overview, _row);
 
             // the image files are named after the title, so they follow it
-            if (_movie.Title != oldTitle)
+            if (_movie.Title != _oldTitle)
             {
-                RenameImages(oldTitle, _movie.Title);
+                RenameImages(_oldTitle, _movie.Title);
             }
 
             _mainForm.SaveMovieListToFileDontReload();
 
-            if (_movie.Title != oldTitle || _movie.OriginalTitle != oldOrigTitle)
+            if (_movie.Title != _oldTitle || _movie.OriginalTitle != _oldOrigTitle)
             {
                 // the re-sort redraws the grid, so the edited movie is selected again afterwards
-                _mainForm.SortLibraryAfterChange(_mainForm._paramsLastSort?.DiskType, true);
+                string _lastSort = null;
+                if (_mainForm._paramsLastSort != null)
+                {
+                    _lastSort = _mainForm._paramsLastSort.DiskType;
+                }
+                _mainForm.SortLibraryAfterChange(_lastSort, true);
                 _mainForm.GotoRandomTitle(_mainForm._movieList.IndexOf(_movie));
                 _mainForm.SetLabelText(false, true);
             }
@@ -86,12 +91,12 @@ namespace DML
                 _mainForm._fsThumb.Close();
             }
 
-            string oldName = FormMain.GetLegalMovieTitle(oldTitle);
-            string newName = FormMain.GetLegalMovieTitle(newTitle);
-            MoveImage(FormMain._dvdThumbnails, oldName, newName, "_thumb.jpg");
-            MoveImage(FormMain._dvdCovers, oldName, newName, "_cover.jpg");
-            MoveImage(FormMain._dvdBackdrops, oldName, newName, "_backdrop.jpg");
-            _movie.ThumbLocation = FormMain._dvdThumbnails + newName + "_thumb.jpg";
+            string _oldName = FormMain.GetLegalMovieTitle(oldTitle);
+            string _newName = FormMain.GetLegalMovieTitle(newTitle);
+            MoveImage(FormMain._dvdThumbnails, _oldName, _newName, "_thumb.jpg");
+            MoveImage(FormMain._dvdCovers, _oldName, _newName, "_cover.jpg");
+            MoveImage(FormMain._dvdBackdrops, _oldName, _newName, "_backdrop.jpg");
+            _movie.ThumbLocation = FormMain._dvdThumbnails + _newName + "_thumb.jpg";
         }
 
         private void MoveImage(string folder, string oldName, string newName, string suffix)

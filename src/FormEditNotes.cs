@@ -16,7 +16,14 @@ namespace DML
         public void SetNotes(FormMain mainForm, string notes)
         {
             _mainForm = mainForm;
-            TextNotes.Text = notes ?? "";
+            if (notes == null)
+            {
+                TextNotes.Text = "";
+            }
+            else
+            {
+                TextNotes.Text = notes;
+            }
         }
 
         private void ButtonSave_Click(object sender, EventArgs e)

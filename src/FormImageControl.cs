@@ -31,39 +31,39 @@ namespace DML
             ButtonCheck.Enabled = false;
             ListMissing.Items.Clear();
             NumStart.Maximum = _mainForm._movieList.Count;
-            int i = (int)NumStart.Value;
-            for (; i < _mainForm._movieList.Count && !_stop; i++)
+            int _i = (int)NumStart.Value;
+            for (; _i < _mainForm._movieList.Count && !_stop; _i++)
             {
-                DML_Movie m = _mainForm._movieList[i];
-                string legal = FormMain.GetLegalMovieTitle(m.Title);
-                string missing = "";
-                if (!File.Exists(FormMain._dvdCovers + legal + "_cover.jpg"))
+                DML_Movie _m = _mainForm._movieList[_i];
+                string _legal = FormMain.GetLegalMovieTitle(_m.Title);
+                string _missing = "";
+                if (!File.Exists(FormMain._dvdCovers + _legal + "_cover.jpg"))
                 {
-                    missing += " cover";
+                    _missing += " cover";
                 }
-                if (!File.Exists(FormMain._dvdThumbnails + legal + "_thumb.jpg"))
+                if (!File.Exists(FormMain._dvdThumbnails + _legal + "_thumb.jpg"))
                 {
-                    missing += " thumb";
+                    _missing += " thumb";
                 }
-                if (!File.Exists(FormMain._dvdBackdrops + legal + "_backdrop.jpg"))
+                if (!File.Exists(FormMain._dvdBackdrops + _legal + "_backdrop.jpg"))
                 {
-                    missing += " backdrop";
+                    _missing += " backdrop";
                 }
-                if (missing != "")
+                if (_missing != "")
                 {
-                    ListMissing.Items.Add("#" + i + " " + m.Title + " - missing" + missing);
+                    ListMissing.Items.Add("#" + _i + " " + _m.Title + " - missing" + _missing);
                 }
-                LabelProgress.Text = "Checked " + (i + 1) + " of " + _mainForm._movieList.Count + ", " + ListMissing.Items.Count + " with missing images";
+                LabelProgress.Text = "Checked " + (_i + 1) + " of " + _mainForm._movieList.Count + ", " + ListMissing.Items.Count + " with missing images";
                 Application.DoEvents();
             }
 
-            _mainForm.SaveImageStartParam(i);
+            _mainForm.SaveImageStartParam(_i);
             // the form may have been closed while the check ran
             if (IsDisposed)
             {
                 return;
             }
-            NumStart.Value = i;
+            NumStart.Value = _i;
             ButtonCheck.Enabled = true;
         }
 

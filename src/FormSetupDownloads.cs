@@ -54,11 +54,11 @@ namespace DML
         private void FormSetupDownloads_FormClosing(object sender, FormClosingEventArgs e)
         {
             string[] _folders = new string[] { TextMyMovies.Text.Trim(), TextMyHDMovies.Text.Trim() };
-            for (int i = 0; i < 2; i++)
+            for (int _i = 0; _i < 2; _i++)
             {
-                if (_folders[i] == "")
+                if (_folders[_i] == "")
                 {
-                    _folders[i] = "Not Set";
+                    _folders[_i] = "Not Set";
                 }
             }
             _mainForm.SetAndSaveAllParameters(true, new Parameters(FormMain._PARAMETER_CREATE_FOLDERS, _folders));

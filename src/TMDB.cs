@@ -32,24 +32,32 @@ namespace DML
 
         static TMDB()
         {
-            _apiBaseUrl = Environment.GetEnvironmentVariable("DML_TMDB_API_URL") ?? _apiBaseUrl;
-            _imageBaseUrl = Environment.GetEnvironmentVariable("DML_TMDB_IMAGE_URL") ?? _imageBaseUrl;
+            string _apiUrl = Environment.GetEnvironmentVariable("DML_TMDB_API_URL");
+            if (_apiUrl != null)
+            {
+                _apiBaseUrl = _apiUrl;
+            }
+            string _imageUrl = Environment.GetEnvironmentVariable("DML_TMDB_IMAGE_URL");
+            if (_imageUrl != null)
+            {
+                _imageBaseUrl = _imageUrl;
+            }
             // The image loaders read through new WebClient().OpenRead(url) and never close the
             // stream. Under Mono each such stream keeps its connection, so the default limit of two
             // connections per host would stall the third image download.
             ServicePointManager.DefaultConnectionLimit = int.MaxValue;
         }
-
+        //--------------------------------------------------------------------------------
         public void SetAPIKey(string key)
         {
             _apiKey = key;
         }
-
+        //--------------------------------------------------------------------------------
         public void SetTMDB_ID(string id)
         {
             _tmdbID = id;
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// True when the details of one film are loaded, so the getters return that film.
         /// </summary>
@@ -57,7 +65,7 @@ namespace DML
         {
             return _searchOK;
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Loads the details of film id. Its callers have no try/catch, so a network failure is
         /// caught here and leaves empty values with SearchOK false.
@@ -72,7 +80,7 @@ namespace DML
             {
             }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Searches for title and loads one film's details. With userChooses false the first hit is
         /// loaded and true means found. With userChooses true a single hit is loaded and false is
@@ -81,22 +89,23 @@ namespace DML
         /// </summary>
         public bool SearchMultipleMovieFromTMDb(string title, string apiKey, FormMain form, bool withDetails, int index, bool userChooses)
         {
-            SearchResults found = Search(title, apiKey);
-            if (found == null)
+            SearchResults _found = Search(title, apiKey);
+            if (_found == null)
             {
                 return false;
             }
-            if (userChooses && found.results.Length > 1)
+            if (userChooses && _found.results.Length > 1)
             {
                 form.SetMultiBreak(true);
                 form.SetRestartIndex(index + 1);
-                form.BeginInvoke(new MethodInvoker(() => ChooseMovie(title, found, form)));
+                ChooseMovieCallback _callback = new ChooseMovieCallback(ChooseMovie);
+                form.BeginInvoke(_callback, new object[] { title, _found, form });
                 return true;
             }
-            LoadMovie(found.results[0].id);
+            LoadMovie(_found.results[0].id);
             return !userChooses;
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Returns every hit for title, or null when there is none.
         /// </summary>
@@ -104,55 +113,130 @@ namespace DML
         {
             return Search(title, apiKey);
         }
-
-        public string GetTitle() { return Text(_movie["title"]); }
-        public string GetOriginalTitle() { return Text(_movie["original_title"]); }
-        public string GetOverview() { return Text(_movie["overview"]); }
-        public string GetID() { return Text(_movie["id"]); }
-        public string GetIMDB_ID() { return Text(_movie["imdb_id"]); }
-        public string GetReleaseDate() { return Text(_movie["release_date"]); }
-        public string GetRuntime() { return Text(_movie["runtime"]); }
-        public string GetMovieUrl() { return Text(_movie["homepage"]); }
-        public string GetTagline() { return Text(_movie["tagline"]); }
-        public string GetBudget() { return Text(_movie["budget"]); }
-        public string GetRevenue() { return Text(_movie["revenue"]); }
-        public string GetMovieStudio() { return string.Join(", ", List(_movie["production_companies"], "name", "", "").ToArray()); }
-        public string GetProductionCountries() { return string.Join(", ", List(_movie["production_countries"], "name", "", "").ToArray()); }
-        public ArrayList GetGenre() { return List(_movie["genres"], "name", "", ""); }
-        public ArrayList GetCast() { return new ArrayList(_cast); }
-        public ArrayList GetCrew() { return new ArrayList(_crew); }
-        public ArrayList GetImageThumb() { return List(_movie.SelectToken("images.posters"), "file_path", _imageBaseUrl + "w185", ""); }
-        public ArrayList GetImageCovers() { return List(_movie.SelectToken("images.posters"), "file_path", _imageBaseUrl + "w500", ""); }
-        public ArrayList GetImageBackdrop() { return List(_movie.SelectToken("images.backdrops"), "file_path", _imageBaseUrl + "w1280", ""); }
-
+        //--------------------------------------------------------------------------------
+        public string GetTitle()
+        {
+            return Text(_movie["title"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetOriginalTitle()
+        {
+            return Text(_movie["original_title"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetOverview()
+        {
+            return Text(_movie["overview"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetID()
+        {
+            return Text(_movie["id"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetIMDB_ID()
+        {
+            return Text(_movie["imdb_id"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetReleaseDate()
+        {
+            return Text(_movie["release_date"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetRuntime()
+        {
+            return Text(_movie["runtime"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetMovieUrl()
+        {
+            return Text(_movie["homepage"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetTagline()
+        {
+            return Text(_movie["tagline"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetBudget()
+        {
+            return Text(_movie["budget"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetRevenue()
+        {
+            return Text(_movie["revenue"]);
+        }
+        //--------------------------------------------------------------------------------
+        public string GetMovieStudio()
+        {
+            return string.Join(", ", List(_movie["production_companies"], "name", "", "").ToArray());
+        }
+        //--------------------------------------------------------------------------------
+        public string GetProductionCountries()
+        {
+            return string.Join(", ", List(_movie["production_countries"], "name", "", "").ToArray());
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetGenre()
+        {
+            return List(_movie["genres"], "name", "", "");
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetCast()
+        {
+            return new ArrayList(_cast);
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetCrew()
+        {
+            return new ArrayList(_crew);
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetImageThumb()
+        {
+            return List(_movie.SelectToken("images.posters"), "file_path", _imageBaseUrl + "w185", "");
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetImageCovers()
+        {
+            return List(_movie.SelectToken("images.posters"), "file_path", _imageBaseUrl + "w500", "");
+        }
+        //--------------------------------------------------------------------------------
+        public ArrayList GetImageBackdrop()
+        {
+            return List(_movie.SelectToken("images.backdrops"), "file_path", _imageBaseUrl + "w1280", "");
+        }
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// The first US certification that is not empty, or "".
         /// </summary>
         public string GetCertification()
         {
-            foreach (string cert in List(_movie.SelectToken("release_dates.results[?(@.iso_3166_1 == 'US')].release_dates"), "certification", "", ""))
+            foreach (string _cert in List(_movie.SelectToken("release_dates.results[?(@.iso_3166_1 == 'US')].release_dates"), "certification", "", ""))
             {
-                if (cert.Length > 0)
+                if (_cert.Length > 0)
                 {
-                    return cert;
+                    return _cert;
                 }
             }
             return "";
         }
-
+        //--------------------------------------------------------------------------------
         private SearchResults Search(string title, string apiKey)
         {
             _apiKey = apiKey;
             Clear();
-            SearchResults found = JsonConvert.DeserializeObject<SearchResults>(Download("search/movie?query=" + Uri.EscapeDataString(title)));
-            if (found.results == null || found.results.Length == 0)
+            SearchResults _found = JsonConvert.DeserializeObject<SearchResults>(Download("search/movie?query=" + Uri.EscapeDataString(title)));
+            if (_found.results == null || _found.results.Length == 0)
             {
                 FormMain._moviesNotFound.Add(title);
                 return null;
             }
-            return found;
+            return _found;
         }
-
+        //--------------------------------------------------------------------------------
         private void LoadMovie(string id)
         {
             Clear();
@@ -161,7 +245,7 @@ namespace DML
             _crew = List(_movie.SelectToken("credits.crew"), "name", "", "job");
             _searchOK = true;
         }
-
+        //--------------------------------------------------------------------------------
         private void Clear()
         {
             _searchOK = false;
@@ -169,77 +253,101 @@ namespace DML
             _cast = new ArrayList();
             _crew = new ArrayList();
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Reads a reply of the API as UTF-8. A failed request throws WebException.
         /// </summary>
         private string Download(string path)
         {
-            using (WebClient client = new WebClient())
+            using (WebClient _client = new WebClient())
             {
-                client.Encoding = Encoding.UTF8;
-                return client.DownloadString(_apiBaseUrl + path + "&api_key=" + _apiKey);
+                _client.Encoding = Encoding.UTF8;
+                return _client.DownloadString(_apiBaseUrl + path + "&api_key=" + _apiKey);
             }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// One string per element of array: prefix + element[key], followed by "....." and
         /// element[extra] when extra is given and that value is not empty.
         /// </summary>
         private static ArrayList List(JToken array, string key, string prefix, string extra)
         {
-            ArrayList list = new ArrayList();
+            ArrayList _list = new ArrayList();
             if (array != null)
             {
-                foreach (JToken item in array)
+                foreach (JToken _item in array)
                 {
-                    string more = extra.Length > 0 ? Text(item[extra]) : "";
-                    list.Add(prefix + Text(item[key]) + (more.Length > 0 ? "....." + more : ""));
+                    string _more = "";
+                    if (extra.Length > 0)
+                    {
+                        _more = Text(_item[extra]);
+                    }
+                    if (_more.Length > 0)
+                    {
+                        _list.Add(prefix + Text(_item[key]) + "....." + _more);
+                    }
+                    else
+                    {
+                        _list.Add(prefix + Text(_item[key]));
+                    }
                 }
             }
-            return list;
+            return _list;
         }
-
+        //--------------------------------------------------------------------------------
         private static string Text(JToken value)
         {
-            return (string)value ?? "";
+            string _text = (string)value;
+            if (_text == null)
+            {
+                return "";
+            }
+            else
+            {
+                return _text;
+            }
         }
-
+        //--------------------------------------------------------------------------------
         /// <summary>
         /// Shows the hits of a search as "title (year)". OK loads the chosen film and saves it
         /// through GetTMDBMultiData; Cancel resumes the batch after this title.
         /// </summary>
         private void ChooseMovie(string title, SearchResults found, FormMain form)
         {
-            using (Form picker = new Form())
+            using (Form _picker = new Form())
             {
-                ListBox list = new ListBox();
-                Button ok = new Button();
-                Button cancel = new Button();
-                picker.Text = "Choose the movie for " + title;
-                picker.ClientSize = new Size(420, 270);
-                picker.FormBorderStyle = FormBorderStyle.FixedDialog;
-                picker.StartPosition = FormStartPosition.CenterParent;
-                list.SetBounds(10, 10, 400, 210);
-                foreach (Results r in found.results)
+                ListBox _list = new ListBox();
+                Button _ok = new Button();
+                Button _cancel = new Button();
+                _picker.Text = "Choose the movie for " + title;
+                _picker.ClientSize = new Size(420, 270);
+                _picker.FormBorderStyle = FormBorderStyle.FixedDialog;
+                _picker.StartPosition = FormStartPosition.CenterParent;
+                _list.SetBounds(10, 10, 400, 210);
+                foreach (Results _r in found.results)
                 {
-                    list.Items.Add(r.title + " (" + (r.release_date ?? "").Split('-')[0] + ")");
+                    string _releaseDate = _r.release_date;
+                    if (_releaseDate == null)
+                    {
+                        _releaseDate = "";
+                    }
+                    _list.Items.Add(_r.title + " (" + _releaseDate.Split('-')[0] + ")");
                 }
-                list.SelectedIndex = 0;
-                ok.Text = "OK";
-                ok.DialogResult = DialogResult.OK;
-                ok.SetBounds(250, 230, 75, 28);
-                cancel.Text = "Cancel";
-                cancel.DialogResult = DialogResult.Cancel;
-                cancel.SetBounds(335, 230, 75, 28);
-                picker.Controls.AddRange(new Control[] { list, ok, cancel });
-                picker.AcceptButton = ok;
-                picker.CancelButton = cancel;
-                if (picker.ShowDialog(form) == DialogResult.OK)
+                _list.SelectedIndex = 0;
+                _ok.Text = "OK";
+                _ok.DialogResult = DialogResult.OK;
+                _ok.SetBounds(250, 230, 75, 28);
+                _cancel.Text = "Cancel";
+                _cancel.DialogResult = DialogResult.Cancel;
+                _cancel.SetBounds(335, 230, 75, 28);
+                _picker.Controls.AddRange(new Control[] { _list, _ok, _cancel });
+                _picker.AcceptButton = _ok;
+                _picker.CancelButton = _cancel;
+                if (_picker.ShowDialog(form) == DialogResult.OK)
                 {
-                    string id = found.results[list.SelectedIndex].id;
-                    SetTMDB_ID(id);
-                    GetAllMovieData(id, true);
+                    string _id = found.results[_list.SelectedIndex].id;
+                    SetTMDB_ID(_id);
+                    GetAllMovieData(_id, true);
                     form.GetTMDBMultiData();
                 }
                 else
@@ -248,5 +356,10 @@ namespace DML
                 }
             }
         }
+        //--------------------------------------------------------------------------------
+        /// <summary>
+        /// Lets a search running on a worker thread queue ChooseMovie onto the UI thread.
+        /// </summary>
+        private delegate void ChooseMovieCallback(string title, SearchResults found, FormMain form);
     }
 }
