@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,14 +13,6 @@ namespace DML.Tests
     /// </summary>
     public class FormsTests
     {
-        private static void SaveImage(string file)
-        {
-            // through a FileStream, which Mono maps like the program's own backslash paths
-            using (FileStream stream = File.Create(file))
-            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(4, 4))
-                image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-        }
-
         private static Parameters SavedParameter(string file, string key)
         {
             return new JsonReadWrite().RetrieveJsonParameterFiles(file).Single(p => p.Key == key);
@@ -86,8 +79,9 @@ namespace DML.Tests
             try
             {
                 string[] images = { FormMain._dvdCovers + "{0}_cover.jpg", FormMain._dvdThumbnails + "{0}_thumb.jpg", FormMain._dvdBackdrops + "{0}_backdrop.jpg" };
-                foreach (string image in images)
-                    SaveImage(string.Format(image, "Alpha"));
+                TestHost.WriteImage("Covers", "Alpha_cover.jpg", 4, 4, Color.Black);
+                TestHost.WriteImage("Thumbs", "Alpha_thumb.jpg", 4, 4, Color.Black);
+                TestHost.WriteImage("Backdrops", "Alpha_backdrop.jpg", 4, 4, Color.Black);
 
                 TestHost.Click(form, "MenuEdit");
                 FormEditMovieDetails edit = TestHost.OpenForm<FormEditMovieDetails>();
@@ -110,43 +104,15 @@ namespace DML.Tests
         }
 
         [Fact]
-        public void TheLabelAndMusicFontSizesAreSavedAndApplied()
-        {
-            FormMain form = TestHost.Start();
-            try
-            {
-                TestHost.Click(form, "MenuIncreaseDecrease");
-                FormChangeFontSize labels = TestHost.OpenForm<FormChangeFontSize>();
-                TestHost.GetField<NumericUpDown>(labels, "NumOverview").Value = 15;
-                TestHost.GetField<CheckBox>(labels, "ChkLabelsBold").Checked = true;
-                TestHost.Click(labels, "ButtonOK");
-
-                TestHost.Click(form, "MenuChangeFont");
-                FormChangeFontSize music = TestHost.OpenForm<FormChangeFontSize>();
-                TestHost.GetField<NumericUpDown>(music, "NumMusic").Value = 16;
-                TestHost.Click(music, "ButtonOK");
-
-                Assert.Equal(new[] { "15", "12", "12", "TRUE", "FALSE", "16" }, SavedParameter(FormMain._jsonDML_ParameterFile, "LabelFontSize").Params);
-                Assert.Equal(15, form._lblOViewFontSize.Size);
-                Assert.True(form._lblOViewFontSize.Bold);
-                Assert.Equal(16, TestHost.GetField<ListView>(form, "ListSongs").Font.Size);
-            }
-            finally
-            {
-                TestHost.CloseAll();
-            }
-        }
-
-        [Fact]
         public void MissingImagesAreListedAndTheNextCheckStartsWhereThisOneEnded()
         {
             FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
             try
             {
-                SaveImage(FormMain._dvdCovers + "Alpha_cover.jpg");
-                SaveImage(FormMain._dvdThumbnails + "Alpha_thumb.jpg");
-                SaveImage(FormMain._dvdBackdrops + "Alpha_backdrop.jpg");
-                SaveImage(FormMain._dvdCovers + "Beta_cover.jpg");
+                TestHost.WriteImage("Covers", "Alpha_cover.jpg", 4, 4, Color.Black);
+                TestHost.WriteImage("Thumbs", "Alpha_thumb.jpg", 4, 4, Color.Black);
+                TestHost.WriteImage("Backdrops", "Alpha_backdrop.jpg", 4, 4, Color.Black);
+                TestHost.WriteImage("Covers", "Beta_cover.jpg", 4, 4, Color.Black);
 
                 TestHost.Click(form, "MenuCheckImages");
                 FormImageControl check = TestHost.OpenForm<FormImageControl>();

@@ -94,9 +94,20 @@ namespace DML.Tests
                 TestHost.Click(form, "MenuIncreaseDecrease");
                 Form fonts = Application.OpenForms.OfType<FormChangeFontSize>().Single();
                 TestHost.GetField<NumericUpDown>(fonts, "NumOverview").Value = 24;
+                TestHost.GetField<CheckBox>(fonts, "ChkLabelsBold").Checked = true;
                 TestHost.GetField<Button>(fonts, "ButtonOK").PerformClick();
                 TestHost.Call(form._imagePictureDisplay[0], "OnClick", EventArgs.Empty);
                 Assert.True(LowestTextRow(form) > textBottom);
+                Assert.True(form._lblOViewFontSize.Bold);
+
+                // the music list's font size is saved with the label sizes
+                TestHost.Click(form, "MenuChangeFont");
+                fonts = TestHost.OpenForm<FormChangeFontSize>();
+                TestHost.GetField<NumericUpDown>(fonts, "NumMusic").Value = 16;
+                TestHost.Click(fonts, "ButtonOK");
+                Assert.Equal(new[] { "24", "12", "12", "TRUE", "FALSE", "16" }, new JsonReadWrite().RetrieveJsonParameterFiles(FormMain._jsonDML_ParameterFile)
+                    .First(p => p.Key == "LabelFontSize").Params);
+                Assert.Equal(16, TestHost.GetField<ListView>(form, "ListSongs").Font.Size);
             }
             finally
             {
@@ -160,10 +171,10 @@ namespace DML.Tests
             string list = Path.Combine(TestHost.StartupDir, "DataFiles", "old.txt");
             try
             {
-                SaveImage("Covers", "Full_cover.jpg", 500, 750);
-                SaveImage("Backdrops", "Full_backdrop.jpg", 1280, 720);
-                SaveImage("Covers", "Small_cover.jpg", 185, 278);
-                SaveImage("Backdrops", "Small_backdrop.jpg", 1280, 720);
+                TestHost.WriteImage("Covers", "Full_cover.jpg", 500, 750, Color.Black);
+                TestHost.WriteImage("Backdrops", "Full_backdrop.jpg", 1280, 720, Color.Black);
+                TestHost.WriteImage("Covers", "Small_cover.jpg", 185, 278, Color.Black);
+                TestHost.WriteImage("Backdrops", "Small_backdrop.jpg", 1280, 720, Color.Black);
 
                 TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuListOldImages"), list);
                 Assert.Equal("None\r\nSmall\r\n", File.ReadAllText(list));
@@ -231,12 +242,6 @@ namespace DML.Tests
                 }
             }
             return 0;
-        }
-
-        private static void SaveImage(string folder, string file, int width, int height)
-        {
-            using (Bitmap bmp = new Bitmap(width, height))
-                bmp.Save(Path.Combine(TestHost.StartupDir, "MovieImages", folder, file));
         }
     }
 }

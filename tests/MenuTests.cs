@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -151,16 +150,15 @@ namespace DML.Tests
         public void TextListHasALineForEachMovieInTheChosenForm()
         {
             FormMain form = TestHost.Start(TestHost.Movie("Alpha", released: "1999-05-01", diskType: "DVD"), TestHost.Movie("Beta"));
-            string file = Path.GetTempFileName();
+            string file = ListFile("list.txt");
             try
             {
-                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "mnuPrintTitleDateAndType"));
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "mnuPrintTitleDateAndType"), file);
 
                 Assert.Equal(new[] { "Alpha\t\t\t\t\t\t\t\t1999-05-01\tDVD", "Beta\t\t\t\t\t\t\t\t2000-01-01\tBR" }, File.ReadAllLines(file));
             }
             finally
             {
-                File.Delete(file);
                 TestHost.CloseAll();
             }
         }
@@ -169,10 +167,10 @@ namespace DML.Tests
         public void TitlesGroupedByDiscTypeCountEachTypeAndPutUnknownTypesUnderTheDefault()
         {
             FormMain form = TestHost.Start(TestHost.Movie("Alpha", diskType: "DVD"), TestHost.Movie("Beta", diskType: "Laser"), TestHost.Movie("Gamma", diskType: "DVD"));
-            string file = Path.GetTempFileName();
+            string file = ListFile("types.txt");
             try
             {
-                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "mnuCreateFileSeparateFileType"));
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "mnuCreateFileSeparateFileType"), file);
 
                 string text = File.ReadAllText(file);
                 Assert.Contains("DVD (2)\r\nAlpha\r\nGamma\r\n", text);
@@ -181,7 +179,6 @@ namespace DML.Tests
             }
             finally
             {
-                File.Delete(file);
                 TestHost.CloseAll();
             }
         }
@@ -189,41 +186,25 @@ namespace DML.Tests
         [Fact]
         public void HtmlPageListsEveryMovieWithItsThumbnail()
         {
-            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
-            try
-            {
-                WriteThumb("Alpha");
-                WriteThumb("Beta");
-                TestHost.Click(form, "MenuCreateNewHTML");
-
-                string page = File.ReadAllText(FormMain._htmlLargeListLocation);
-                Assert.Contains("<b>All Movies</b>", page);
-                Assert.Contains("<b>Alpha</b><br>The tagline of Alpha", page);
-                Assert.Contains("<b>Beta</b><br>The tagline of Beta", page);
-                Assert.True(File.Exists(Path.Combine(TestHost.StartupDir, "DataFiles", "img", "DMLImages", "Beta_thumb.jpg")));
-            }
-            finally
-            {
-                TestHost.CloseAll();
-            }
-        }
-
-        [Fact]
-        public void HirePageAtAChosenPathHasTheFirstTenMoviesAndTheirThumbnailsBesideIt()
-        {
             FormMain form = TestHost.Start(Enumerable.Range(1, 11).Select(i => TestHost.Movie("Movie " + i.ToString("00"))).ToArray());
             string dir = Path.Combine(Path.GetTempPath(), "dml_hire_" + Guid.NewGuid().ToString("N"));
             try
             {
-                Directory.CreateDirectory(dir);
                 for (int i = 1; i <= 11; i++)
-                    WriteThumb("Movie " + i.ToString("00"));
-                // The save dialog hands its path, with '/' here, to CreateHTMLPage.
-                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.Call(form, "CreateHTMLPage", dir + "/hire.html", "Movies Available For Hire", 10));
+                    TestHost.WriteImage("Thumbs", "Movie " + i.ToString("00") + "_thumb.jpg", 4, 4, Color.Black);
+                TestHost.Click(form, "MenuCreateNewHTML");
 
+                string page = File.ReadAllText(FormMain._htmlLargeListLocation);
+                Assert.Contains("<b>All Movies</b>", page);
+                Assert.Contains("<b>Movie 01</b><br>The tagline of Movie 01", page);
+                Assert.Contains("<b>Movie 11</b><br>The tagline of Movie 11", page);
+                Assert.True(File.Exists(Path.Combine(TestHost.StartupDir, "DataFiles", "img", "DMLImages", "Movie 11_thumb.jpg")));
+
+                // the hire page, at the path chosen in its save dialog, has the first ten
+                Directory.CreateDirectory(dir);
+                List<string> boxes = TestHost.AnswerMessageBoxes(() => TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuTestLoadWebFile"), dir + "/hire.html"));
                 Assert.Empty(boxes);
-
-                string page = File.ReadAllText(Path.Combine(dir, "hire.html"));
+                page = File.ReadAllText(Path.Combine(dir, "hire.html"));
                 Assert.Contains("<b>Movies Available For Hire</b>", page);
                 Assert.Contains("<b>Movie 10</b>", page);
                 Assert.DoesNotContain("<b>Movie 11</b>", page);
@@ -242,37 +223,23 @@ namespace DML.Tests
             FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"), TestHost.Movie("Gamma"));
             try
             {
-                WriteBackdrop("Alpha", Color.White);
-                WriteBackdrop("Beta", Color.Black);
+                TestHost.WriteImage("Backdrops", "Alpha_backdrop.jpg", 8, 8, Color.White);
+                TestHost.WriteImage("Backdrops", "Beta_backdrop.jpg", 8, 8, Color.Black);
                 TestHost.Click(form, "MenuCheckAllImageDepths");
-
-                Assert.Equal(255, SavedMovie("Alpha").AvgColorDepth);
-                Assert.Equal(31, SavedMovie("Beta").AvgColorDepth);
                 // Gamma has no backdrop and keeps its value.
-                Assert.Equal(100, SavedMovie("Gamma").AvgColorDepth);
-            }
-            finally
-            {
-                TestHost.CloseAll();
-            }
-        }
+                Assert.Equal(new[] { 255, 31, 100 }, SavedDepths());
 
-        [Fact]
-        public void ImageDepthOfThisMovieOrFromHereOnLeavesTheOthers()
-        {
-            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"), TestHost.Movie("Gamma"));
-            try
-            {
-                WriteBackdrop("Alpha", Color.White);
-                WriteBackdrop("Beta", Color.White);
-                WriteBackdrop("Gamma", Color.White);
+                // this movie only, then this one and those after it
+                TestHost.WriteImage("Backdrops", "Alpha_backdrop.jpg", 8, 8, Color.Black);
+                TestHost.WriteImage("Backdrops", "Beta_backdrop.jpg", 8, 8, Color.White);
+                TestHost.WriteImage("Backdrops", "Gamma_backdrop.jpg", 8, 8, Color.White);
                 RightClickCell(form, 1);
                 TestHost.Click(form, "MenuCheckThisImageDepth");
-                Assert.Equal(new[] { 100, 255, 100 }, SavedDepths());
+                Assert.Equal(new[] { 255, 255, 100 }, SavedDepths());
 
-                WriteBackdrop("Beta", Color.Black);
+                TestHost.WriteImage("Backdrops", "Beta_backdrop.jpg", 8, 8, Color.Black);
                 TestHost.Click(form, "MenuCheckImageDepthsFromHere");
-                Assert.Equal(new[] { 100, 31, 255 }, SavedDepths());
+                Assert.Equal(new[] { 255, 31, 255 }, SavedDepths());
             }
             finally
             {
@@ -313,7 +280,6 @@ namespace DML.Tests
         public void DiscrepancyListsFollowTheFileCheck()
         {
             string root = UseTempMovieFolder();
-            string file = Path.GetTempFileName();
             try
             {
                 WriteFakeVideo(root, "Alpha", "x");
@@ -322,23 +288,22 @@ namespace DML.Tests
                 FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta: Two"), TestHost.Movie("Gamma"), TestHost.Movie("gamma"));
                 Assert.True(TestHost.PumpUntil(() => form._movieFilePaths.Count == 2 && !TestHost.GetField<System.ComponentModel.BackgroundWorker>(form, "_backgroundWorker1").IsBusy));
 
-                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuMovieNotAvailable"));
-                Assert.Equal(new[] { "Gamma", "gamma" }, File.ReadAllLines(file).OrderBy(t => t, StringComparer.Ordinal).ToArray());
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuMovieNotAvailable"), ListFile("missing.txt"));
+                Assert.Equal(new[] { "Gamma", "gamma" }, File.ReadAllLines(ListFile("missing.txt")).OrderBy(t => t, StringComparer.Ordinal).ToArray());
 
-                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuListAvailable"));
-                string[] found = File.ReadAllLines(file);
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuListAvailable"), ListFile("found.txt"));
+                string[] found = File.ReadAllLines(ListFile("found.txt"));
                 Assert.Equal(2, found.Length);
                 Assert.StartsWith("Alpha\t", found[0]);
                 Assert.EndsWith("Alpha.mkv", found[0]);
                 Assert.StartsWith("Beta: Two\t", found[1]);
                 Assert.EndsWith("VTS_01_0.IFO", found[1]);
 
-                TestHost.Call(form, "WriteMovieTextFile", file, TestHost.GetField<object>(form, "MenuMultipleMovies"));
-                Assert.Equal(new[] { "Gamma\t\t\t\t\t\t\t\t2" }, File.ReadAllLines(file));
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuMultipleMovies"), ListFile("multiple.txt"));
+                Assert.Equal(new[] { "Gamma\t\t\t\t\t\t\t\t2" }, File.ReadAllLines(ListFile("multiple.txt")));
             }
             finally
             {
-                File.Delete(file);
                 TestHost.CloseAll();
                 FormMain._movieHDFolder = "MyHDMovies\\";
                 Directory.Delete(root, true);
@@ -371,21 +336,12 @@ namespace DML.Tests
             File.WriteAllText(Path.Combine(root, title, title + ".mkv"), content);
         }
 
-        private static void WriteThumb(string title)
+        /// <summary>
+        /// Where a text list is saved: the data folder, which a clean start empties.
+        /// </summary>
+        private static string ListFile(string name)
         {
-            File.WriteAllText(Path.Combine(TestHost.StartupDir, "MovieImages", "Thumbs", title + "_thumb.jpg"), "thumb");
-        }
-
-        private static void WriteBackdrop(string title, Color color)
-        {
-            using (Bitmap bmp = new Bitmap(8, 8))
-            {
-                using (Graphics g = Graphics.FromImage(bmp))
-                {
-                    g.Clear(color);
-                }
-                bmp.Save(Path.Combine(TestHost.StartupDir, "MovieImages", "Backdrops", title + "_backdrop.jpg"), ImageFormat.Png);
-            }
+            return Path.Combine(TestHost.StartupDir, "DataFiles", name);
         }
 
         private static DML_Movie SavedMovie(string title)

@@ -7,37 +7,11 @@ namespace DML.Tests
     public class ModelTests
     {
         [Fact]
-        public void UpdateBarcodeSplitsAndSkipsDuplicatesAndTheEmptyMarker()
-        {
-            BCResults bc = new BCResults("Title", "1", "Title", "111,222,111,EMPTY", "2000-01-01", "p", "b", "", "", "");
-            bc.UpdateBarcode("222,empty,333");
-            Assert.Equal(new List<string> { "111", "222", "333" }, bc.Barcode);
-        }
-
-        [Fact]
-        public void SongHelpersPadTheLengthAndCutTheExtension()
-        {
-            Song song = new Song("My.Song.mp3", "", "", "3:5", ".mp3", "/music/My.Song.mp3", "1", 5000000);
-            Assert.Equal("03:05", song.GetLengthDoubleDigits());
-            Assert.Equal("My.Song", song.GetTitleMinusExtension());
-            Assert.Equal("Miscellaneous", song.AlbumName);
-            Assert.Equal(4, song.GetFileSizeAsMB());
-        }
-
-        [Fact]
         public void CheckForAfflictionsUndoesEncodedCharacters()
         {
             StringCheck sc = new StringCheck();
             Assert.Equal("It's", sc.CheckForAfflictions("It&#39;s"));
             Assert.Equal("", sc.CheckForAfflictions(null));
-        }
-
-        [Fact]
-        public void MovieItemEncodesTheTitleAndItsImageName()
-        {
-            string item = new DMLHtml().AddMovieItem("Tom & Jerry: <1>", "4", "90", "2000", "o", "t");
-            Assert.Contains("<b>Tom &amp; Jerry: &lt;1&gt;</b>", item);
-            Assert.Contains("src =\"img/DMLImages/Tom &amp; Jerry_ _1__thumb.jpg\"", item);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -199,6 +201,21 @@ namespace DML.Tests
                 return true;
             });
             Assert.Equal(paths.Length, next);
+        }
+
+        /// <summary>
+        /// Writes a JPEG image of one colour as MovieImages\folder\file, through a FileStream,
+        /// which Mono maps like the program's own paths.
+        /// </summary>
+        public static void WriteImage(string folder, string file, int width, int height, Color color)
+        {
+            using (FileStream stream = File.Create(Path.Combine(StartupDir, "MovieImages", folder, file)))
+            using (Bitmap image = new Bitmap(width, height))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                    g.Clear(color);
+                image.Save(stream, ImageFormat.Jpeg);
+            }
         }
 
         public static T OpenForm<T>() where T : Form

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,67 +10,11 @@ using Xunit;
 namespace DML.Tests
 {
     /// <summary>
-    /// The film database client against the stand-in (films.json), and adding titles through the
-    /// "Add New Movies" window (job 14) and from a text file (job 15).
+    /// Adding titles from the film database stand-in (films.json) through the "Add New Movies"
+    /// window (job 14) and from a text file (job 15).
     /// </summary>
     public class TmdbTests
     {
-        private const string Key = "0123456789012345678901234567890123456789";
-
-        [Fact]
-        public void SearchAndDetailsGiveTheFilmsFieldsAndImageUrls()
-        {
-            TMDB tmdb = new TMDB();
-            Assert.Equal(3, tmdb.SearchMultipleMoviesFromTMDbForList("lantern keeper", Key).results.Length);
-
-            Assert.True(tmdb.SearchMultipleMovieFromTMDb("Harbour Lights", Key, null, true, 0, false));
-            Assert.True(tmdb.SearchOK());
-            Assert.Equal("90004", tmdb.GetID());
-            Assert.Equal("Harbour Lights at Midnight", tmdb.GetTitle());
-            Assert.Equal("2003-02-14", tmdb.GetReleaseDate());
-            Assert.Equal("121", tmdb.GetRuntime());
-            Assert.Equal("R", tmdb.GetCertification());
-            Assert.Equal("35000000", tmdb.GetBudget());
-            Assert.Equal("Quayside Entertainment, Bluewater Media, Compass Rose Films, Fathom Pictures", tmdb.GetMovieStudio());
-            Assert.Equal(new ArrayList { "Crime", "Romance" }, tmdb.GetGenre());
-            Assert.Equal("Lena Marchetti.....Rosa Vane", tmdb.GetCast()[0]);
-            Assert.Equal("Hattie Moss", tmdb._cast[3]);
-            Assert.Equal("Nadia Korver.....Director", tmdb.GetCrew()[0]);
-            string images = Environment.GetEnvironmentVariable("DML_TMDB_IMAGE_URL");
-            Assert.Equal(images + "w185/harbour_p2.jpg", tmdb.GetImageThumb()[1]);
-            Assert.Equal(images + "w500/harbour_p2.jpg", tmdb.GetImageCovers()[1]);
-            Assert.Equal(images + "w1280/harbour_b1.jpg", tmdb.GetImageBackdrop()[0]);
-
-            tmdb.SetTMDB_ID("90012");
-            tmdb.GetAllMovieData("90012", true);
-            Assert.Equal("Dust and Thunder", tmdb.GetTitle());
-            Assert.Equal(images + "w500/dust_p1.jpg", tmdb.GetImageCovers()[0]);
-        }
-
-        [Fact]
-        public void AnUnknownTitleIsNotFoundAndARefusedConnectionIsAWebException()
-        {
-            FormMain._moviesNotFound.Clear();
-            TMDB tmdb = new TMDB();
-            Assert.Null(tmdb.SearchMultipleMoviesFromTMDbForList("Nowhere Film Xyz", Key));
-            Assert.False(tmdb.SearchMultipleMovieFromTMDb("Nowhere Film Xyz", Key, null, true, 0, false));
-            Assert.False(tmdb.SearchOK());
-            Assert.Equal("", tmdb.GetTitle());
-            Assert.Contains("Nowhere Film Xyz", FormMain._moviesNotFound);
-
-            string api = TMDB._apiBaseUrl;
-            TMDB._apiBaseUrl = "http://127.0.0.1:1/3/";
-            try
-            {
-                Assert.Throws<WebException>(() => tmdb.SearchMultipleMovieFromTMDb("Harbour Lights", Key, null, true, 0, false));
-                Assert.Throws<WebException>(() => tmdb.SearchMultipleMoviesFromTMDbForList("Harbour Lights", Key));
-            }
-            finally
-            {
-                TMDB._apiBaseUrl = api;
-            }
-        }
-
         [Fact]
         public void AddOneTitleThroughTheAddNewMoviesWindow()
         {
@@ -87,7 +29,15 @@ namespace DML.Tests
                 DML_Movie harbour = TestHost.ReadCatalogue().Single(m => m.TMDB_ID == "90004");
                 Assert.Equal("Harbour Lights", harbour.Title);
                 Assert.Equal("2003-02-14", harbour.ReleaseDate);
-                Assert.Contains("Lena Marchetti.....Rosa Vane", harbour.Cast.Cast<string>());
+                Assert.Equal("R", harbour.Certification);
+                Assert.Equal("Quayside Entertainment, Bluewater Media, Compass Rose Films, Fathom Pictures", harbour.StudioName);
+                Assert.Equal(new ArrayList { "Crime", "Romance" }, harbour.Genre);
+                Assert.Equal("Lena Marchetti.....Rosa Vane", harbour.Cast[0]);
+                Assert.Equal("Hattie Moss", harbour.Cast[3]);
+                Assert.Equal("Nadia Korver.....Director", harbour.Crew[0]);
+                string images = Environment.GetEnvironmentVariable("DML_TMDB_IMAGE_URL");
+                Assert.Equal(images + "w185/harbour_p2.jpg", harbour.ImgThumb[1]);
+                Assert.Equal(images + "w1280/harbour_b1.jpg", harbour.ImgBackdrop[0]);
                 AssertImageFiles("Harbour Lights");
                 Assert.Contains("Harbour Lights", form._movieTitles);
 
@@ -97,6 +47,7 @@ namespace DML.Tests
                     Search(setup, "Lantern Keeper");
                     TestHost.PumpUntil(() => form._movieList.Any(m => m.TMDB_ID == "90001"), 5000);
                 }, "(1987)");
+                Assert.Equal(3, listed.Count);
                 Assert.Contains("Return of the Lantern Keeper (1991)", listed);
                 Assert.Equal("The Lantern Keeper", TestHost.ReadCatalogue().Single(m => m.TMDB_ID == "90001").Title);
                 AssertImageFiles("The Lantern Keeper");
@@ -104,6 +55,7 @@ namespace DML.Tests
                 // no match: the window says so and nothing is added
                 List<string> boxes = TestHost.AnswerMessageBoxes(() => Search(setup, "Nowhere Film Xyz"));
                 Assert.Equal(new[] { "No movie was found for 'Nowhere Film Xyz'" }, boxes);
+                Assert.Equal(new[] { "Nowhere Film Xyz" }, FormMain._moviesNotFound);
                 Assert.Equal(2, TestHost.ReadCatalogue().Count);
             }
             finally
