@@ -86,19 +86,27 @@ namespace DML.Tests
         }
 
         [Fact]
-        public void MediaTypesWindowSavesAndTheHeaderIconsFollowWhenItCloses()
+        public void MediaTypesWindowKeepsItsSlotsInLineWithTheListAndTheHeaderIconsFollowWhenItCloses()
         {
-            FormMain form = TestHost.Start(TestHost.Movie("Alpha"));
+            DML_Movie movie = TestHost.Movie("Alpha");
+            movie.AddedItems.SpareStringList = new List<string> { "BR", "DVD", "4K", "Stream" };
+            FormMain form = TestHost.Start(movie);
             try
             {
                 TestHost.Click(form, "MenuAddMediaType");
-                FormMediaTypes types = Application.OpenForms.OfType<FormMediaTypes>().Single();
-                TestHost.Call(types, "LabelMType2_Click", types, EventArgs.Empty);
-                TestHost.Call(types, "LabelChange4K_Click", types, EventArgs.Empty);
+                FormMediaTypes types = TestHost.OpenForm<FormMediaTypes>();
+                // Two removals, then a pick on the first slot shown empty.
+                ChangeSlotShowing(types, "DVD", "LabelChangeRemove_Click");
+                ChangeSlotShowing(types, "Stream", "LabelChangeRemove_Click");
+                ChangeSlotShowing(types, "Media Type Empty", "LabelChangeVHS_Click");
+                Assert.Equal(new[] { "BR", "4K", "VHS", "Media Type Empty" }, SlotTexts(types));
                 types.Close();
 
-                Assert.Equal(new List<string> { "BR", "4K" }, SavedMovie("Alpha").AddedItems.SpareStringList);
+                Assert.Equal(new List<string> { "BR", "4K", "VHS" }, SavedMovie("Alpha").AddedItems.SpareStringList);
                 Assert.Same(FormMain._discType4KUltraImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype2").Image);
+                Assert.Same(FormMain._discTypeVHSImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype3").Image);
+                TestHost.Click(form, "MenuAddMediaType");
+                Assert.Equal(new[] { "BR", "4K", "VHS", "Media Type Empty" }, SlotTexts(TestHost.OpenForm<FormMediaTypes>()));
             }
             finally
             {
@@ -192,8 +200,11 @@ namespace DML.Tests
             {
                 for (int i = 1; i <= 11; i++)
                     TestHost.WriteImage("Thumbs", "Movie " + i.ToString("00") + "_thumb.jpg", 4, 4, Color.Black);
-                TestHost.Click(form, "MenuCreateNewHTML");
+                string opened = RecordXdgOpen();
+                TestHost.Click(form, "MenuCreateViewHTML");
 
+                Assert.True(TestHost.PumpUntil(() => File.Exists(opened), 5000));
+                Assert.Equal(FormMain._htmlLargeListLocation.Replace('\\', '/'), File.ReadAllText(opened).Trim());
                 string page = File.ReadAllText(FormMain._htmlLargeListLocation);
                 Assert.Contains("<b>All Movies</b>", page);
                 Assert.Contains("<b>Movie 01</b><br>The tagline of Movie 01", page);
@@ -251,11 +262,10 @@ namespace DML.Tests
         public void FileCheckFindsTheMoviesFilesAndPlayOpensTheFile()
         {
             string root = UseTempMovieFolder();
-            string played = Path.Combine(root, "played.txt");
+            string opened = RecordXdgOpen();
             try
             {
-                WriteFakeVideo(root, "Alpha", "#!/bin/sh\necho \"$0\" > '" + played + "'\n");
-                Process.Start("chmod", "+x '" + Path.Combine(root, "Alpha", "Alpha.mkv") + "'").WaitForExit();
+                WriteFakeVideo(root, "Alpha", "x");
                 FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta"));
 
                 Assert.True(TestHost.PumpUntil(() => TestHost.GetField<Label>(form, "LabelSorted").Text == "Finished checking file paths. 1 movies are available to play"));
@@ -264,15 +274,40 @@ namespace DML.Tests
                 RightClickCell(form, 0);
                 Assert.True(TestHost.GetField<ToolStripMenuItem>(form, "MenuPlayMovie").Enabled);
 
+                // The found file reaches the system's opener as a path with '/' separators.
                 TestHost.Click(form, "MenuPlayMovie");
-                Assert.True(TestHost.PumpUntil(() => File.Exists(played), 5000));
-                Assert.EndsWith("Alpha.mkv", File.ReadAllText(played).Trim());
+                Assert.True(TestHost.PumpUntil(() => File.Exists(opened), 5000));
+                Assert.Equal(Path.Combine(root, "Alpha", "Alpha.mkv"), Path.GetFullPath(File.ReadAllText(opened).Trim()));
             }
             finally
             {
                 TestHost.CloseAll();
                 FormMain._movieHDFolder = "MyHDMovies\\";
                 Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void TheFilmDatabasePageOfTheMovieOrASearchForItsTitleOpensInTheBrowser()
+        {
+            DML_Movie noId = TestHost.Movie("Beta & Co");
+            noId.TMDB_ID = "";
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha"), noId);
+            try
+            {
+                string opened = RecordXdgOpen();
+                RightClickCell(form, 0);
+                TestHost.Click(form, "MenuViewViaTMDB");
+                RightClickCell(form, 1);
+                TestHost.Click(form, "MenuViewViaTMDB");
+
+                Assert.True(TestHost.PumpUntil(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 2, 5000));
+                Assert.Equal(new[] { "https://www.themoviedb.org/movie/" + form._movieList[0].TMDB_ID,
+                    "https://www.themoviedb.org/search/movie?query=Beta%20%26%20Co" }, File.ReadAllLines(opened));
+            }
+            finally
+            {
+                TestHost.CloseAll();
             }
         }
 
@@ -328,6 +363,38 @@ namespace DML.Tests
             Directory.CreateDirectory(root);
             FormMain._movieHDFolder = root.TrimStart('/') + "\\";
             return root;
+        }
+
+        /// <summary>
+        /// Clicks the media type slot that shows the text, then the choice (a type or remove).
+        /// </summary>
+        private static void ChangeSlotShowing(FormMediaTypes types, string shown, string choice)
+        {
+            int slot = Array.IndexOf(SlotTexts(types), shown) + 1;
+            TestHost.Call(types, "LabelMType" + slot + "_Click", types, EventArgs.Empty);
+            TestHost.Call(types, choice, types, EventArgs.Empty);
+        }
+
+        private static string[] SlotTexts(FormMediaTypes types)
+        {
+            return Enumerable.Range(1, 4).Select(i => TestHost.GetField<Label>(types, "LabelMType" + i).Text).ToArray();
+        }
+
+        /// <summary>
+        /// Puts a recording xdg-open first on PATH, standing in for the desktop's opener of files
+        /// and web pages; returns the (new) file to which it writes each path or address.
+        /// </summary>
+        private static string RecordXdgOpen()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dml_xdg_open");
+            string opened = Path.Combine(dir, "opened.txt");
+            Directory.CreateDirectory(dir);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(dir, "xdg-open") + "'").WaitForExit();
+            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(dir + ":"))
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+            return opened;
         }
 
         private static void WriteFakeVideo(string root, string title, string content)
