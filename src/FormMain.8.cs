@@ -63,18 +63,10 @@ namespace DML
             {
                 if (_isFiltered)
                 {
-                    List<DML_Movie> _allMovies = new List<DML_Movie>();
-                    HashSet<DML_Movie> _added = new HashSet<DML_Movie>();
-                    foreach (DML_Movie _mov in _filterMovieList)
-                    {
-                        if (_added.Add(_mov))
-                        {
-                            _allMovies.Add(_mov);
-                        }
-                    }
+                    List<DML_Movie> _allMovies = new List<DML_Movie>(_filterMovieList);
                     foreach (DML_Movie _mov in _movieList)
                     {
-                        if (_added.Add(_mov))
+                        if (!_allMovies.Contains(_mov))
                         {
                             _allMovies.Add(_mov);
                         }
@@ -493,7 +485,7 @@ namespace DML
         /// </summary>
         private string AskForName(string caption)
         {
-            using (Form prompt = new Form())
+            using (Form _prompt = new Form())
             {
                 TextBox _text = new TextBox();
                 _text.Left = 10;
@@ -504,16 +496,16 @@ namespace DML
                 _ok.Left = 215;
                 _ok.Top = 40;
                 _ok.DialogResult = DialogResult.OK;
-                prompt.Text = caption;
-                prompt.ClientSize = new Size(300, 75);
-                prompt.FormBorderStyle = FormBorderStyle.FixedDialog;
-                prompt.StartPosition = FormStartPosition.CenterParent;
-                prompt.MinimizeBox = false;
-                prompt.MaximizeBox = false;
-                prompt.Controls.Add(_text);
-                prompt.Controls.Add(_ok);
-                prompt.AcceptButton = _ok;
-                if (prompt.ShowDialog(this) == DialogResult.OK)
+                _prompt.Text = caption;
+                _prompt.ClientSize = new Size(300, 75);
+                _prompt.FormBorderStyle = FormBorderStyle.FixedDialog;
+                _prompt.StartPosition = FormStartPosition.CenterParent;
+                _prompt.MinimizeBox = false;
+                _prompt.MaximizeBox = false;
+                _prompt.Controls.Add(_text);
+                _prompt.Controls.Add(_ok);
+                _prompt.AcceptButton = _ok;
+                if (_prompt.ShowDialog(this) == DialogResult.OK)
                 {
                     return _text.Text.Trim();
                 }
