@@ -441,7 +441,6 @@ namespace DML
             // 
             // PanelMovieHeader
             // 
-            this.PanelMovieHeader.Controls.Add(this.LabelNotes);
             this.PanelMovieHeader.Controls.Add(this.PanelTopButtons);
             this.PanelMovieHeader.Controls.Add(this.PctTMDBLogo);
             this.PanelMovieHeader.Controls.Add(this.PctMyRatingHead);
@@ -455,6 +454,7 @@ namespace DML
             this.PanelMovieHeader.Controls.Add(this.LabelSorted);
             this.PanelMovieHeader.Controls.Add(this.LabelTitle);
             this.PanelMovieHeader.Controls.Add(this.LabelTagline);
+            this.PanelMovieHeader.Controls.Add(this.LabelNotes);
             this.PanelMovieHeader.BackColor = System.Drawing.Color.Black;
             this.PanelMovieHeader.ContextMenuStrip = this.MenuTopLabel;
             this.PanelMovieHeader.Location = new System.Drawing.Point(0, 0);
