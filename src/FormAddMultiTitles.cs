@@ -1052,22 +1052,28 @@ namespace DML
                 }
                 // The images are written through FileStreams, which take the same paths as every
                 // other file access of the program.
-                using (FileStream fs = File.Create(this._thumbDir + fileName + "_thumb.jpg"))
-                    this._thumbImage.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (FileStream _fs = File.Create(this._thumbDir + fileName + "_thumb.jpg"))
+                {
+                    this._thumbImage.Save(_fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 this._thumbImage.Dispose();
                 if (File.Exists(this._covDir + fileName + "_cover.jpg"))
                 {
                     File.Delete(this._covDir + fileName + "_cover.jpg");
                 }
-                using (FileStream fs = File.Create(this._covDir + fileName + "_cover.jpg"))
-                    this._coverImage.Save(fs, this._coverImage.RawFormat);
+                using (FileStream _fs = File.Create(this._covDir + fileName + "_cover.jpg"))
+                {
+                    this._coverImage.Save(_fs, this._coverImage.RawFormat);
+                }
                 this._coverImage.Dispose();
                 if (File.Exists(this._backDir + fileName + "_backdrop.jpg"))
                 {
                     File.Delete(this._backDir + fileName + "_backdrop.jpg");
                 }
-                using (FileStream fs = File.Create(this._backDir + fileName + "_backdrop.jpg"))
-                    this._backdropImage.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (FileStream _fs = File.Create(this._backDir + fileName + "_backdrop.jpg"))
+                {
+                    this._backdropImage.Save(_fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 this._backdropImage.Dispose();
             }
             catch (IOException exception)

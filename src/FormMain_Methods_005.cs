@@ -263,8 +263,10 @@ See the error message below
                 }
                 // The images are written through FileStreams, which take the same paths as every
                 // other file access of the program.
-                using (FileStream fs = File.Create(_thumbDir + _legalMovieTitle + "_thumb.jpg"))
-                    _thumbImage.Save(fs, ImageFormat.Jpeg);
+                using (FileStream _fs = File.Create(_thumbDir + _legalMovieTitle + "_thumb.jpg"))
+                {
+                    _thumbImage.Save(_fs, ImageFormat.Jpeg);
+                }
                 _thumbImage.Dispose();
 
                 if (File.Exists(_covDir + _legalMovieTitle + "_cover.jpg"))
@@ -273,16 +275,20 @@ See the error message below
                 }
                 // Unlike the other two, the cover is encoded in the image's own format even though
                 // the name ends in .jpg.
-                using (FileStream fs = File.Create(_covDir + _legalMovieTitle + "_cover.jpg"))
-                    _coverImage.Save(fs, _coverImage.RawFormat);
+                using (FileStream _fs = File.Create(_covDir + _legalMovieTitle + "_cover.jpg"))
+                {
+                    _coverImage.Save(_fs, _coverImage.RawFormat);
+                }
                 _coverImage.Dispose();
 
                 if (File.Exists(_backDir + _legalMovieTitle + "_backdrop.jpg"))
                 {
                     File.Delete(_backDir + _legalMovieTitle + "_backdrop.jpg");
                 }
-                using (FileStream fs = File.Create(_backDir + _legalMovieTitle + "_backdrop.jpg"))
-                    _backdropImage.Save(fs, ImageFormat.Jpeg);
+                using (FileStream _fs = File.Create(_backDir + _legalMovieTitle + "_backdrop.jpg"))
+                {
+                    _backdropImage.Save(_fs, ImageFormat.Jpeg);
+                }
                 _backdropImage.Dispose();
 
             }

@@ -128,7 +128,7 @@ namespace DML.Tests
         }
 
         [Fact]
-        public void TheNextSongStartsWhenOneEndsAlsoAfterASeek()
+        public void TheNextSongStartsWhenOneEndsAlsoAfterASeekAndAfterAStartFromItsRow()
         {
             Song("Artist A/Album One/01 First.mp3", 2, "Tag Artist");
             Song("Artist A/Album One/02 Second.mp3", 0.5, "Tag Artist");
@@ -145,18 +145,10 @@ namespace DML.Tests
             Assert.True(TestHost.PumpUntil(() => details.Text.StartsWith("Song: Second"), 5000));
             Assert.True(TestHost.PumpUntil(() => details.Text == "", 3000));
             Assert.True(Get<bool>(form, "_isStopped"));
-        }
 
-        [Fact]
-        public void ASongDoubleClickedWhileStoppedPausesAndTheNextStartsWhenItEnds()
-        {
-            Song("Artist A/Album One/01 First.mp3", 1, "Tag Artist");
-            Song("Artist A/Album One/02 Second.mp3", 0.5, "Tag Artist");
-            FormMain form = OpenMusic();
-            AddAllSongs(form);
-            Label details = Get<Label>(form, "LabelSongDetails");
+            // A double click on a row of the stopped player starts its song, which pauses and is
+            // followed by the next one too.
             MyMP3Player player = Get<MyMP3Player>(form, "mpegplayer");
-
             Get<ListView>(form, "ListNowPlaying").Items[0].Selected = true;
             TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.StartsWith("Song: First", details.Text);
@@ -166,7 +158,6 @@ namespace DML.Tests
             TestHost.Pump(300);
             Assert.Equal(paused, player.GetCurrentPosition());
             TestHost.Click(form, "PctPause");
-
             Assert.True(TestHost.PumpUntil(() => details.Text.StartsWith("Song: Second"), 5000));
         }
 
