@@ -298,11 +298,12 @@ namespace DML
             }
             else if (menuItem == MenuListAvailable)
             {
-                if (GetMovieFilePath(mov.Title) == null)
+                string _path = GetMovieFilePath(mov.Title);
+                if (_path == null)
                 {
                     return null;
                 }
-                return Col(mov.Title, 64) + GetMovieFilePath(mov.Title);
+                return Col(mov.Title, 64) + _path;
             }
             else if (menuItem == MenuListOldImages)
             {

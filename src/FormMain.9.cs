@@ -183,18 +183,12 @@ namespace DML
                 if (File.Exists(_cover))
                 {
                     _fsCover = new FileStream(_cover, FileMode.Open, FileAccess.Read);
+                    PctCurrentImage.BackgroundImage = Image.FromStream(_fsCover);
                 }
                 else
                 {
                     _fsCover = null;
-                }
-                if (_fsCover == null)
-                {
                     PctCurrentImage.BackgroundImage = global::DML.Properties.Resources.NewImageNotAvailable;
-                }
-                else
-                {
-                    PctCurrentImage.BackgroundImage = Image.FromStream(_fsCover);
                 }
                 if (_oldCover != null)
                 {
@@ -253,33 +247,25 @@ namespace DML
                 // The cast lines that do not fit the first column go on in the second.
                 string[] _cast = _movieCasts[_i].Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 int _fit = Math.Max(1, (int)((_bottom - _top) / _lblCastFontSize.GetHeight(gGraphics)));
-                string _castFirstColumn = "";
-                string _castSecondColumn = "";
+                List<string> _castFirstColumn = new List<string>();
+                List<string> _castSecondColumn = new List<string>();
                 for (int _j = 0; _j < _cast.Length; _j++)
                 {
                     if (_j < _fit)
                     {
-                        if (_j > 0)
-                        {
-                            _castFirstColumn = _castFirstColumn + "\r\n";
-                        }
-                        _castFirstColumn = _castFirstColumn + _cast[_j];
+                        _castFirstColumn.Add(_cast[_j]);
                     }
                     else
                     {
-                        if (_j > _fit)
-                        {
-                            _castSecondColumn = _castSecondColumn + "\r\n";
-                        }
-                        _castSecondColumn = _castSecondColumn + _cast[_j];
+                        _castSecondColumn.Add(_cast[_j]);
                     }
                 }
                 _paramCastLeft = PanelMovies.Width / 2 + 10;
                 _paramCast2Left = PanelMovies.Width * 3 / 4 + 10;
                 _paramCastTop = _paramCast2Top = _top;
                 _paramCastWidth = _paramCast2Width = PanelMovies.Width / 4 - 20;
-                _paramCastHeight = DrawTextOnBacking(_castFirstColumn, _lblCastFontSize, textColor, _paramCastLeft, _paramCastTop, _paramCastWidth, _bottom - _top);
-                _paramCast2Height = DrawTextOnBacking(_castSecondColumn, _lblCastFontSize, textColor, _paramCast2Left, _paramCast2Top, _paramCast2Width, _bottom - _top);
+                _paramCastHeight = DrawTextOnBacking(string.Join("\r\n", _castFirstColumn), _lblCastFontSize, textColor, _paramCastLeft, _paramCastTop, _paramCastWidth, _bottom - _top);
+                _paramCast2Height = DrawTextOnBacking(string.Join("\r\n", _castSecondColumn), _lblCastFontSize, textColor, _paramCast2Left, _paramCast2Top, _paramCast2Width, _bottom - _top);
             }
 
             PanelMovies.BackgroundImage = _drawingArea;
