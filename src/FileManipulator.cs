@@ -71,13 +71,13 @@ namespace DML
         }
 
         /// <summary>
-        /// Replaces any existing file. Non-ASCII characters are written as '?'. The count is
-        /// val.Length, which matches the byte count only because ASCII uses one byte per character.
+        /// Replaces any existing file. The text is written as UTF-8, as the program reads it.
         /// </summary>
         public void CreateTextFile(string _fileLocation, string val)
         {
             FileStream fStream = new FileStream(_fileLocation, FileMode.Create);
-            fStream.Write(Encoding.ASCII.GetBytes(val), 0, val.Length);
+            byte[] _bytes = Encoding.UTF8.GetBytes(val);
+            fStream.Write(_bytes, 0, _bytes.Length);
             fStream.Close();
             fStream.Dispose();
         }

@@ -142,6 +142,8 @@ namespace DML
                 ListNowPlaying.FocusedItem = ListNowPlaying.Items[_currentPlayerIndex];
                 int _theIndex = _currentPlayerList.IndexOfKey(_songToPlay[1]);
                 _listSelectedSong = (Song)_currentPlayerList.GetByIndex(_theIndex);
+                // The song starts at once, so no row stays picked to follow the playing one.
+                _newSongFirstSong = false;
                 SetSongInfo(_songToPlay[1], _songToPlay[0], _listSelectedSong);
                 DrawingControl.SuspendDrawing(PanelGrpBoxControls);
                 DrawingControl.SuspendDrawing(pnlPlayerControl);
@@ -427,19 +429,20 @@ namespace DML
             // The count reports every line that was read, including the titles skipped as already
             // present.
             SetThreadUpdateText("Finished adding " + _titlesAndIDs.Length + " Movie Titles");
-            FinishReloading(false);
             if (this.InvokeRequired)
             {
-                // Timer1 and the file path scan touch form state, so they are queued onto the UI
-                // thread when this code is called from the worker.
+                // The reload, Timer1 and the file path scan touch form state, so they are queued
+                // onto the UI thread when this code is called from the worker.
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
+                    FinishReloading(false);
                     Timer1.Interval = 3000;
                     SetMovieFilePaths();
                 }));
             }
             else
             {
+                FinishReloading(false);
                 Timer1.Interval = 3000;
                 SetMovieFilePaths();
             }
@@ -934,6 +937,7 @@ namespace DML
         private void PctCurrentImage_MouseLeave(object sender, EventArgs e)
         {
             LabelNotes.Text = "";
+            SetWrappedLabelSize(LabelNotes);
         }
 
         private void PctCurrentImage_MouseEnter(object sender, EventArgs e)
@@ -942,6 +946,7 @@ namespace DML
             if (_currentSelectedMovieNum < _movieList.Count)
             {
                 LabelNotes.Text = _movieList[_currentSelectedMovieNum].GetNotes();
+                SetWrappedLabelSize(LabelNotes);
                 LabelNotes.BringToFront();
             }
         }

@@ -241,17 +241,26 @@ namespace DML
 				{
 					SetLabelTextSize(16);
 				}
-				// Mono does not wrap an AutoSize label at its MaximumSize, so each label with a
-				// wrap width gets the height of its wrapped text, and the rows are stacked again.
+				// Each label with a wrap width gets the height of its wrapped text, and the rows are
+				// stacked again.
 				foreach (Label _wrapped in new Label[] { LabelOverviewText, LabelStudioText, LabelProdCountryText,
 					LabelHomepageText, LabelGenreText, LabelDiscLoanText, LabelTaglineText })
 				{
-					_wrapped.AutoSize = false;
-					_wrapped.Size = _wrapped.GetPreferredSize(_wrapped.MaximumSize);
+					SetWrappedLabelSize(_wrapped);
 				}
 				SetLabelTop();
 			}
 			catch{}
+		}
+		
+		//Mono does not wrap an AutoSize label at its MaximumSize, so a label with a wrap width
+		//gets the size of its wrapped text. Mono leaves a line of the old size unpainted, so the
+		//parent is painted again
+		private void SetWrappedLabelSize(Label _wrapped)
+		{
+			_wrapped.AutoSize = false;
+			_wrapped.Size = _wrapped.GetPreferredSize(_wrapped.MaximumSize);
+			_wrapped.Parent.Invalidate();
 		}
 		
 		//reset the ordering after we change it

@@ -157,13 +157,13 @@ namespace DML.Tests
         [Fact]
         public void TextListHasALineForEachMovieInTheChosenForm()
         {
-            FormMain form = TestHost.Start(TestHost.Movie("Alpha", released: "1999-05-01", diskType: "DVD"), TestHost.Movie("Beta"));
+            FormMain form = TestHost.Start(TestHost.Movie("Alpha", released: "1999-05-01", diskType: "DVD"), TestHost.Movie("Café Mélancolie"));
             string file = ListFile("list.txt");
             try
             {
                 TestHost.AnswerDialogs(() => TestHost.Click(form, "mnuPrintTitleDateAndType"), file);
 
-                Assert.Equal(new[] { "Alpha\t\t\t\t\t\t\t\t1999-05-01\tDVD", "Beta\t\t\t\t\t\t\t\t2000-01-01\tBR" }, File.ReadAllLines(file));
+                Assert.Equal(new[] { "Alpha\t\t\t\t\t\t\t\t1999-05-01\tDVD", "Café Mélancolie\t\t\t\t\t\t\t2000-01-01\tBR" }, File.ReadAllLines(file));
             }
             finally
             {
