@@ -149,8 +149,9 @@ namespace DML
                 DrawingControl.SuspendDrawing(pnlPlayerControl);
                 DrawingControl.SuspendDrawing(PanelAudioControls);
                 // Only a song that was playing is cut off, and the player ignores the notice of
-                // that once.
-                PlaySong(!_isStopped);
+                // that once. A song started in the pause between two songs ends that pause.
+                PlaySong(!_isStopped && !TimerPause.Enabled);
+                TimerPause.Stop();
                 _isStopped = false;
                 DrawingControl.ResumeDrawing(PanelGrpBoxControls);
                 DrawingControl.ResumeDrawing(pnlPlayerControl);

@@ -130,35 +130,43 @@ namespace DML.Tests
         [Fact]
         public void TheNextSongStartsWhenOneEndsAlsoAfterASeekAndAfterAStartFromItsRow()
         {
-            Song("Artist A/Album One/01 First.mp3", 2, "Tag Artist");
+            Song("Artist A/Album One/01 First.mp3", 3, "Tag Artist");
             Song("Artist A/Album One/02 Second.mp3", 1, "Tag Artist");
             FormMain form = OpenMusic();
             AddAllSongs(form);
             Label details = Get<Label>(form, "LabelSongDetails");
+            MyMP3Player player = Get<MyMP3Player>(form, "mpegplayer");
 
             TestHost.Click(form, "PctPlay");
             Assert.StartsWith("Song: First", details.Text);
             TestHost.Pump(200);
-            Get<TrackBar>(form, "TrkPosition").Value = 1;
+            Get<TrackBar>(form, "TrkPosition").Value = 2;
             TestHost.Call(form, "TrkPosition_Scroll", form, EventArgs.Empty);
 
+            // Row 0 double clicked in the pause after a song ends plays to its end, and row 1 follows it.
+            Timer pause = Get<Timer>(form, "TimerPause");
+            ListView nowPlaying = Get<ListView>(form, "ListNowPlaying");
+            Assert.True(TestHost.PumpUntil(() => pause.Enabled, 5000));
+            nowPlaying.Items[0].Selected = true;
+            TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            TestHost.Pump(2500);
+            Assert.StartsWith("Song: First", details.Text);
+            Assert.True(player.GetCurrentPosition() >= 2000);
             Assert.True(TestHost.PumpUntil(() => details.Text.StartsWith("Song: Second"), 5000));
 
             // Row 0 double clicked while another song plays starts at once, and row 1 follows it.
-            ListView nowPlaying = Get<ListView>(form, "ListNowPlaying");
             nowPlaying.Items[0].Selected = true;
             TestHost.Call(form, "ListNowPlaying_Click", form, EventArgs.Empty);
             TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.StartsWith("Song: First", details.Text);
             Assert.True(TestHost.PumpUntil(() => Get<int>(form, "_currentPlayerIndex") == 1, 5000));
-            Assert.True(TestHost.PumpUntil(() => !Get<Timer>(form, "TimerPause").Enabled, 5000));
+            Assert.True(TestHost.PumpUntil(() => !pause.Enabled, 5000));
             Assert.StartsWith("Song: Second", details.Text);
             Assert.True(TestHost.PumpUntil(() => details.Text == "", 3000));
             Assert.True(Get<bool>(form, "_isStopped"));
 
             // A double click on a row of the stopped player starts its song, which pauses and is
             // followed by the next one too.
-            MyMP3Player player = Get<MyMP3Player>(form, "mpegplayer");
             nowPlaying.Items[0].Selected = true;
             TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.StartsWith("Song: First", details.Text);
