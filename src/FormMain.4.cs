@@ -678,6 +678,7 @@ namespace DML
 			}
 			SetPlayerStop_Pressed(true);
 			StopTheTimer();
+			TimerPause.Stop();
 
 		} //end of method
 
@@ -766,9 +767,9 @@ namespace DML
 			}
 			else
 			{
-				// Pause is ignored while stopped, so a stopped player cannot be put into the
-				// paused state.
-				if (!_isStopped)
+				// Pause is ignored while stopped and in the pause between two songs, so a stopped
+				// player cannot be put into the paused state.
+				if (!_isStopped && !TimerPause.Enabled)
 				{
 					mpegplayer.Pause();
 					_isPaused = true;

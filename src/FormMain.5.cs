@@ -916,6 +916,7 @@ namespace DML
                 _currentPlayerIndex = _currentPlayerIndex + 1;
                 if (_isStopped == false && _currentPlayerIndex < _loadedSongs.Count)
                 {
+                    firstPass = false;
                     TimerPause.Start();
                 }
                 else

@@ -166,7 +166,7 @@ namespace DML.Tests
             Assert.True(Get<bool>(form, "_isStopped"));
 
             // A double click on a row of the stopped player starts its song, which pauses and is
-            // followed by the next one too.
+            // followed by the next one too; Pause pressed in the pause between them is ignored.
             nowPlaying.Items[0].Selected = true;
             TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.StartsWith("Song: First", details.Text);
@@ -176,7 +176,30 @@ namespace DML.Tests
             TestHost.Pump(300);
             Assert.Equal(paused, player.GetCurrentPosition());
             TestHost.Click(form, "PctPause");
+            Assert.True(TestHost.PumpUntil(() => pause.Enabled, 5000));
+            TestHost.Click(form, "PctPause");
             Assert.True(TestHost.PumpUntil(() => details.Text.StartsWith("Song: Second"), 5000));
+
+            // Stop pressed in the pause between two songs, after its first tick, leaves the player
+            // stopped, and the next pause still lasts its two ticks.
+            for (int pass = 0; pass < 2; pass++)
+            {
+                nowPlaying.Items[0].Selected = true;
+                TestHost.Call(form, "ListNowPlaying_MouseDoubleClick", form, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                TestHost.Pump(200);
+                Get<TrackBar>(form, "TrkPosition").Value = 2;
+                TestHost.Call(form, "TrkPosition_Scroll", form, EventArgs.Empty);
+                Assert.True(TestHost.PumpUntil(() => pause.Enabled, 5000));
+                TestHost.Pump(1500);
+                Assert.True(pause.Enabled);
+                if (pass == 0)
+                {
+                    TestHost.Click(form, "PctStop");
+                    TestHost.Pump(1500);
+                    Assert.Equal("", details.Text);
+                    Assert.True(Get<bool>(form, "_isStopped"));
+                }
+            }
         }
 
         [Fact]
