@@ -210,8 +210,9 @@ namespace DML
 			_Albumlist.Clear();
 			ListAlbums.Items.Clear();
 			string _thisAlbum = "";
-			// _mp3Drive from an earlier successful scan is tried first. Every ready drive is
-			// scanned only if that path no longer exists.
+			// _mp3Drive from an earlier successful scan is tried first. The ready drives are
+			// scanned, up to the first that holds the music directory, only if that path no
+			// longer exists.
 			if (Directory.Exists(_mp3Drive + _AudioFileLocation))
 			{
 				DirectoryInfo _di = new DirectoryInfo(_mp3Drive + _AudioFileLocation);
@@ -264,6 +265,8 @@ namespace DML
 									LoadStartupList();
 								}
                             	_musicDirectoriesLoaded = true;
+								// Only the first drive that holds the music directory is loaded.
+								break;
 							}
 						} //end of if he drive is ready
 					} //end of foreach
@@ -355,6 +358,13 @@ namespace DML
 						break;
 					}
 				}
+			}
+			// A playing song with no cover of its own clears the previous song's cover and captions.
+			if (!_isOk && _isForNowPlaying)
+			{
+				pctSmallCover.Image = null;
+				lblAlbumPlayingTop.Visible = false;
+				lblAlbumPlayingBottom.Visible = false;
 			}
 		} //end of method
 
@@ -492,6 +502,7 @@ namespace DML
                                                             f.Extension, f.FullName, _stripCurrTrackNum, (int)f.Length);
 							_songList.Add(f.Directory.Name + "~" + _theSong.Track + "~" + f.Name, _theSong);
 						}
+						_transferArtistList.Add(_theSong);
 					}
 					else
 					{
@@ -585,12 +596,21 @@ namespace DML
 				{
 					if (_isFromPlaying) // then load the pctSmallCover.image
 					{
+						// The previous cover is disposed so its file is no longer held open.
+						if (pctSmallCover.Image != null)
+						{
+							pctSmallCover.Image.Dispose();
+						}
 						pctSmallCover.Image = Bitmap.FromFile(_location);
 						pctSmallCover.Visible = true;
 						StartTextScrolling(_albumName);
 					}
 					else
 					{
+						if (PctCoverArt.BackgroundImage != null)
+						{
+							PctCoverArt.BackgroundImage.Dispose();
+						}
 						PctCoverArt.BackgroundImage = Bitmap.FromFile(_location);
 						// Browsing albums while nothing is playing also clears the small
 						// now-playing cover and its captions.
@@ -1028,6 +1048,7 @@ namespace DML
 
 				Song _tsong = new Song();
 				Song _tsongNow = new Song();
+				List<Song> _songss = new List<Song>();
 				_tsong = (Song)_songList.GetByIndex(ListSongs.SelectedItems[0].Index);
 				foreach (ListViewItem _item in ListSongs.Items)
 				{
@@ -1037,8 +1058,10 @@ namespace DML
 					{
 						_currentPlayerList.Add(_tsongNow.FileLocation, _tsongNow);
 						_loadedSongs.Add(_tsongNow);
+						_songss.Add(_tsongNow);
 					}
 				} //end of foreach
+				ReloadPlayer(false, _songss);
 			}
 				
 		}
@@ -1171,8 +1194,12 @@ namespace DML
 
 		private void ListSongs_Click(object sender, EventArgs e)
 		{
-			_selectedSong = (Song)_songList.GetByIndex(ListSongs.SelectedItems[0].Index);
-			SetTheImageFileForThisSong(_selectedSong.FileLocation, false, _selectedSong.AlbumName);
+			// A click that deselects the only selected song leaves nothing to show.
+			if (ListSongs.SelectedItems.Count > 0)
+			{
+				_selectedSong = (Song)_songList.GetByIndex(ListSongs.SelectedItems[0].Index);
+				SetTheImageFileForThisSong(_selectedSong.FileLocation, false, _selectedSong.AlbumName);
+			}
 		}
 
 		private void ListSongs_ColumnClick(object sender, ColumnClickEventArgs e)

@@ -298,7 +298,7 @@ namespace DML
         /// Removes the selected row, its matching _loadedSongs entry and its path from the lookup
         /// (so the song can be added again), then re-selects the playing row with its index
         /// adjusted. A row with an empty second column is left alone. An empty selection throws,
-        /// and the exception is caught here.
+        /// and the exception is caught here and its message shown.
         /// </summary>
         private void MenuRemThisSong_Click(object sender, EventArgs e)
         {
@@ -348,6 +348,7 @@ namespace DML
             catch (Exception ex)
             {
                 _message = "This song could not be deleted, see the error below " + Environment.NewLine + Environment.NewLine + ex.Message;
+                MessageBox.Show(_message, "Remove Song", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -186,8 +186,8 @@ namespace DML
 
         /// <summary>
         /// Acts only while a file is open and playing. A paused file keeps its paused state at the
-        /// new position. Otherwise playback restarts from there, and _continuePlaying is set so the
-        /// notification from the interrupted play does not stop the form's timer.
+        /// new position. Otherwise playback restarts from there. Either way _continuePlaying is set
+        /// so the notification from the interrupted play does not stop the form's timer.
         /// </summary>
         public void Seek(Int64 Millisecs)
         {
@@ -199,6 +199,11 @@ namespace DML
                     {
                         _playerOpt = string.Format("seek MediaFile to {0}", Millisecs);
                         mciSendString(_playerOpt, null, 0, IntPtr.Zero);
+                        // The seek stops the device, so play is sent again and paused at once.
+                        _continuePlaying = true;
+                        _playerOpt = "play MediaFile notify";
+                        mciSendString(_playerOpt, null, 0, notifyForm.Handle);
+                        mciSendString("pause MediaFile", null, 0, IntPtr.Zero);
                     }
                     else
                     {
@@ -264,11 +269,13 @@ namespace DML
         public void Pause()
         {
             mciSendString("pause MediaFile", null, 0, IntPtr.Zero);
+            _isPaused = true;
         }
 
         public void Resume()
         {
             mciSendString("resume MediaFile", null, 0, IntPtr.Zero);
+            _isPaused = false;
         }
     }
 }

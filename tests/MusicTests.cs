@@ -92,6 +92,8 @@ namespace DML.Tests
                     .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
             Assert.Equal("Tag Artist", ((Song)Get<SortedList>(form, "_songList").GetByIndex(0)).Artist);
             Assert.Equal(7, Get<Panel>(form, "PctCoverArt").BackgroundImage.Width);
+            Get<ListView>(form, "ListSongs").SelectedItems.Clear();
+            TestHost.Call(form, "ListSongs_Click", form, EventArgs.Empty);
 
             TestHost.Call(form, "Label1_MouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Panel movies = Get<Panel>(form, "PanelMovies");
@@ -117,9 +119,15 @@ namespace DML.Tests
             long paused = player.GetCurrentPosition();
             TestHost.Pump(300);
             Assert.Equal(paused, player.GetCurrentPosition());
+            // A seek while paused stays paused at the new place.
+            position.Value = 2;
+            TestHost.Call(form, "TrkPosition_Scroll", form, EventArgs.Empty);
+            TestHost.Pump(300);
+            Assert.InRange(player.GetCurrentPosition(), 2000, 2050);
+            Assert.False(Get<bool>(form, "_isStopped"));
             TestHost.Click(form, "PctPause");
             TestHost.Pump(200);
-            Assert.True(player.GetCurrentPosition() > paused);
+            Assert.True(player.GetCurrentPosition() > 2100);
 
             TestHost.Click(form, "PctStop");
             Assert.True(Get<bool>(form, "_isStopped"));
@@ -241,6 +249,10 @@ namespace DML.Tests
             TestHost.Click(form, "MenuClearList");
             Assert.Empty(nowPlaying.Items);
             Assert.Empty(Get<List<Song>>(form, "_loadedSongs"));
+
+            // Songs dropped onto the album list get their rows too.
+            TestHost.Call(form, "ListAlbums_DragDrop", form, new DragEventArgs(null, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+            Assert.Equal(new[] { "First.mp3", "Second.mp3" }, nowPlaying.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
         }
 
         [Fact]
