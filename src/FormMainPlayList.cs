@@ -339,7 +339,11 @@ namespace DML
                             _currentPlayerIndex = 0;
                         }
 
-                        ListNowPlaying.Items[_currentPlayerIndex].Selected = true;
+                        // Removing the only row leaves no row to re-select.
+                        if (ListNowPlaying.Items.Count > 0)
+                        {
+                            ListNowPlaying.Items[_currentPlayerIndex].Selected = true;
+                        }
                     }
 
                     SetSongNowPlayingIndex();
