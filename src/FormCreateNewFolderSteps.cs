@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -334,9 +335,18 @@ namespace DML
 
                 try
                 {
-                    // All lines are read up front. Each line, trimmed, is one folder name, and
-                    // blank lines still take a slot.
-                    string[]    _text           = File.ReadAllLines(_txtFilePath);         
+                    // All lines are read up front. Each line, trimmed, is one folder name. A blank
+                    // line would name the base folder itself, which always exists, so it is left
+                    // out.
+                    List<string> _lines         = new List<string>();
+                    foreach ( string _line in File.ReadAllLines(_txtFilePath) )
+                    {
+                        if ( _line.Trim() != "" )
+                        {
+                            _lines.Add ( _line );
+                        }
+                    }
+                    string[]    _text           = _lines.ToArray();
 
                     Cursor.Current              = Cursors.WaitCursor;
 

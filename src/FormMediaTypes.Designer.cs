@@ -242,6 +242,7 @@ namespace DML
             this.PctRemove.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.PctRemove.TabIndex = 27;
             this.PctRemove.TabStop = false;
+            this.PctRemove.Click += new System.EventHandler(this.LabelChangeRemove_Click);
             // 
             // LabelChangeRemove
             // 

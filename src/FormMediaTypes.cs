@@ -101,8 +101,9 @@ namespace DML
             // if there are no exisiting types show the main display type
             else if (_editMovie.AddedItems.SpareStringList.Count == 0)
             {
-                // An existing but empty list gets the current DiskType as its only entry.
-                _editMovie.AddedItems.SpareStringList.Add(_editMovie.DiskType);
+                // An existing but empty list gets the current DiskType as its only entry, or the
+                // default disc type when the movie has none.
+                _editMovie.AddedItems.SpareStringList.Add(_editMovie.GetDiskTypeString());
 
                 LabelMType1.Text = _editMovie.AddedItems.SpareStringList[0];
                 PCT1.Image = _editMovie.GetDiskTypeImage(_editMovie.AddedItems.SpareStringList[0]);
@@ -323,7 +324,7 @@ namespace DML
                     // RemoveAt moves every later entry down one index.
                     _editMovie.AddedItems.SpareStringList.RemoveAt(0);
                     // Unchecking raises Rad1_CheckedChanged, which ignores an unchecked radio, so
-                    // DiskType still holds the removed type until another radio is checked.
+                    // DiskType still holds the removed type until a radio is checked below.
                     Rad1.Checked = false;
                 }
             }
@@ -362,8 +363,13 @@ namespace DML
             }
 
             // The later types have moved up one slot, and the primary type's radio moves with its
-            // slot.
+            // slot. A removed primary type gives way to the first type left.
             ShowMediaTypes();
+            if (!_editMovie.AddedItems.SpareStringList.Contains(_editMovie.DiskType) &&
+                _editMovie.AddedItems.SpareStringList.Count > 0)
+            {
+                _editMovie.DiskType = _editMovie.AddedItems.SpareStringList[0];
+            }
             SetRadioButtons();
             _form.SaveMovieListToFileDontReload();
         }

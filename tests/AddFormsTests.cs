@@ -22,7 +22,7 @@ namespace DML.Tests
             File.WriteAllText(Path.Combine(src, "Brazil.AVI"), "x");
             File.WriteAllText(Path.Combine(src, "notes.txt"), "x");
             string names = Path.Combine(TempDir("names"), "names.txt");
-            File.WriteAllLines(names, new[] { "First Name", "Second Name" });
+            File.WriteAllLines(names, new[] { "First Name", " ", "Second Name" });
             FormMain form = TestHost.Start();
             try
             {
