@@ -66,8 +66,6 @@ namespace DML
             _networkDrives = netDrives;
             _fileExts = filExt;
             _movieTitles = titles;
-            // _extensions is appended to and never reset, so each call to SetDVDFolders adds the
-            // same extensions again.
             SetFileExtsAsString();
         }
 
@@ -78,6 +76,7 @@ namespace DML
         /// </summary>
         public void SetFileExtsAsString()
         {
+            _extensions = "";
             for (int i = 2; i < _fileExts.Count; i++)
             {
                 _extensions += (string)_fileExts[i] + " ";
@@ -142,10 +141,7 @@ namespace DML
                                     {
                                         for (int j = 0; j < _movieTitles.Count; j++)
                                         {
-                                            // The search uses the cleaned name, but the first
-                                            // match below keys on the raw title. A title with
-                                            // illegal characters can therefore be stored under two
-                                            // different keys.
+                                            // Every match below keys on the cleaned name.
                                             string title = illegalInFileName.Replace(_movieTitles[j], "_");
                                             // This MOVIE is in the root of the drive  eg L:\ 
                                             fil_tmp = NextDrive.Name + title + _dvdFileName;
@@ -156,10 +152,10 @@ namespace DML
                                             {
                                                 // Keys are unique, so the first drive and layout to
                                                 // match a title wins and later matches are ignored.
-                                                if (_filePaths.ContainsKey(_movieTitles[j]) == false)
+                                                if (_filePaths.ContainsKey(title) == false)
                                                 {
-                                                    _filePaths.Add(_movieTitles[j], fil_tmp);
-                                                    _paramAvailableFiles[j] = _movieTitles[j]+"~"+ fil_tmp;
+                                                    _filePaths.Add(title, fil_tmp);
+                                                    _paramAvailableFiles[j] = title + "~" + fil_tmp;
                                                 }
                                             }
                                             else if (File.Exists(fil_tmp0) && _showVideoOnly == false)
@@ -373,10 +369,8 @@ namespace DML
                                             {
                                                 foreach (string xfil in filelist)
                                                 {
-                                                    // A plain substring test, so ".avi" also matches a
-                                                    // name like "x.avi.txt" or a folder path that
-                                                    // contains that text.
-                                                    if (xfil.Contains((string)_fileExts[k]))
+                                                    // The name must end with the extension, in any case.
+                                                    if (xfil.EndsWith((string)_fileExts[k], StringComparison.OrdinalIgnoreCase))
                                                     {
                                                         dvdname = xfil;
                                                         // This is a dvd!!
@@ -445,7 +439,7 @@ namespace DML
                                             {
                                                 foreach (string xfil in filelist)
                                                 {
-                                                    if (xfil.Contains((string)_fileExts[k]))
+                                                    if (xfil.EndsWith((string)_fileExts[k], StringComparison.OrdinalIgnoreCase))
                                                     {
                                                         dvdmovie = xfil;
                                                         // This is a dvd!!

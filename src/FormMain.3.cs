@@ -320,6 +320,10 @@ namespace DML
         {
             int sp = 0;
             int pct = 0;
+            // The fonts this method gave the labels last time, disposed once replaced. Before the
+            // first call the labels have the form's font, which stays.
+            Font[] _oldFonts = new Font[] { LabelReleaseDateText.Font, LabelReleaseDateHead.Font, LabelTaglineText.Font,
+                LabelOverviewText.Font, LabelActorsText.Font, LabelActorsHead.Font, LabelCrewText.Font, LabelCrewHead.Font };
             // Any size other than 12 or 13 gets the largest spacing.
             if (sze == 12)
             {
@@ -428,6 +432,14 @@ namespace DML
             LabelCrewText.Font = new Font(_defaultFontFamily, sze, FontStyle.Bold, GraphicsUnit.Pixel);
             LabelCrewHead.Font = new Font(_defaultFontFamily, sze, FontStyle.Bold, GraphicsUnit.Pixel);
             LabelCrewText.MaximumSize = new Size(PanelCrew.Width - 20, 0);
+
+            foreach (Font _oldFont in _oldFonts)
+            {
+                if (_oldFont != Font)
+                {
+                    _oldFont.Dispose();
+                }
+            }
         }
 
         public void SetLabelTop()
@@ -664,6 +676,8 @@ namespace DML
             for (int loopI = 0, loopCount = _loadNumColumnsForWidth * _numRowsToDisplay; loopI < loopCount; loopI++)
             {
                 _movieIndex++;
+                // The cell's previous image is disposed once a new one has replaced it.
+                Image _oldImage = _imagePictureDisplay[loopI].Image;
 
                 // Only indices inside the title list get cover art. The lower bound covers
                 // rowStart 0, where the index starts at -1 and becomes 0 on the first pass.
@@ -677,8 +691,12 @@ namespace DML
                     if (File.Exists(imageFile))
                     {
                         //  image exists, so load it up to the array and set the tag to 1
+                        // The cell gets a copy, since an image read from a stream needs that
+                        // stream open for as long as it is drawn.
                         FileStream fs = new FileStream(imageFile, FileMode.Open, FileAccess.Read);
-                        _imagePictureDisplay[loopI].Image = Image.FromStream(fs);
+                        Image _cover = Image.FromStream(fs);
+                        _imagePictureDisplay[loopI].Image = new Bitmap(_cover);
+                        _cover.Dispose();
                         // The image tag records whether a real cover was loaded (1) or the
                         // placeholder (0).
                         _imagePictureDisplay[loopI].Image.Tag = 1;
@@ -734,6 +752,10 @@ namespace DML
                     // An overflow cell never shows a disc-type icon.
                     _imageDiskTypeDisplay[loopI].Visible = false;
                     doDelayLabels = true;
+                }
+                if (_oldImage != null && _oldImage != _imagePictureDisplay[loopI].Image)
+                {
+                    _oldImage.Dispose();
                 }
             }
 

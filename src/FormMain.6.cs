@@ -112,6 +112,7 @@ namespace DML
 				// when the folder already exists, so this path gives no "already exists" message.
 				Directory.CreateDirectory(moviePath);
 			}
+			f.Dispose();
 		}
 		
 		//similar to the above, this creates a movie folder, but it reads from the two "MyMoviesFolderPathString", and "MyHDMoviesFolderPathString"
@@ -156,7 +157,12 @@ namespace DML
 								MessageBoxIcon.Exclamation);
 						}
 					}
-					catch{}
+					catch(Exception _ex)
+					{
+						MessageBox.Show(this, "The folder could not be created - " + _ex.Message, "Folder not created",
+							MessageBoxButtons.OK,
+							MessageBoxIcon.Exclamation);
+					}
 				}
 				
 				if(memberStrings[1].Length > 1 && memberStrings[1] != "Not Set")
@@ -187,7 +193,12 @@ namespace DML
 								MessageBoxIcon.Exclamation);
 						}
 					}
-					catch{}
+					catch(Exception _ex)
+					{
+						MessageBox.Show(this, "The folder could not be created - " + _ex.Message, "Folder not created",
+							MessageBoxButtons.OK,
+							MessageBoxIcon.Exclamation);
+					}
 				}
 			}
 			else
