@@ -27,9 +27,9 @@ namespace DML
 			// leaves every slot cleared.
 			if(_movieList[_currentSelectedMovieNum].AddedItems.SpareStringList.Count == 0)
 			{
-				// An empty list is seeded with the film's DiskType, so a film with no format
-				// entries still shows one image.
-				_movieList[_currentSelectedMovieNum].AddedItems.SpareStringList.Add(_movieList[_currentSelectedMovieNum].DiskType);
+				// An empty list is seeded with the film's DiskType, or the default disc type when
+				// it has none, so a film with no format entries still shows one image.
+				_movieList[_currentSelectedMovieNum].AddedItems.SpareStringList.Add(_movieList[_currentSelectedMovieNum].GetDiskTypeString());
 				// Saving here writes the seeded entry to file, so the next display of this film
 				// takes the single-entry branch instead of seeding again.
 				SaveMovieListToFileDontReload();

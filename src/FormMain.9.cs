@@ -25,6 +25,11 @@ namespace DML
             foreach (PictureBox _pct in _imagePictureDisplay)
             {
                 PanelMovies.Controls.Remove(_pct);
+                // A picture box leaves its image undisposed, so the cover goes first.
+                if (_pct.Image != null)
+                {
+                    _pct.Image.Dispose();
+                }
                 _pct.Dispose();
             }
             _imagePictureDisplay = new PictureBox[0];
