@@ -383,6 +383,11 @@ namespace DML
             foreach (string _entry in _titlesAndIDs)
             {
                 _split = _entry.Split(_splitter, StringSplitOptions.RemoveEmptyEntries);
+                // A blank line, or one without a title and an id, is skipped.
+                if (_split.Length < 2)
+                {
+                    continue;
+                }
                 _tmdbMovieTitle = _split[0];
                 _tmdbID = _split[1];
                 if (_tmdbID.Length > 0)
@@ -399,7 +404,7 @@ namespace DML
 
                             if (this.InvokeRequired)
                             {
-                                this.BeginInvoke(new MethodInvoker(() => { SaveMovieData(false); }));
+                                this.Invoke(new MethodInvoker(() => { SaveMovieData(false); }));
                             }
                             else
                             {
@@ -417,7 +422,7 @@ namespace DML
 
                         if (this.InvokeRequired)
                         {
-                            this.BeginInvoke(new MethodInvoker(() => { SaveThisMovieData(false); }));
+                            this.Invoke(new MethodInvoker(() => { SaveThisMovieData(false); }));
                         }
                         else
                         {
@@ -667,11 +672,11 @@ namespace DML
             int _bracket = -1;
             if (val.Length > 0 && val.Contains("("))
             {
-                _temp = val.Substring(0, val.IndexOf("(") - 1);
+                _temp = val.Substring(0, val.IndexOf("("));
                 _bracket = _temp.IndexOf("[");
                 if (_bracket >= 0)
                 {
-                    _temp = _temp.Substring(0, _temp.IndexOf("[") - 1);
+                    _temp = _temp.Substring(0, _temp.IndexOf("["));
                 }
                 if (_temp.Length > 0)
                 {
@@ -737,7 +742,8 @@ namespace DML
                     // A new array is made for each line because the lists keep references to these
                     // arrays.
                     _split = new string[10];
-                    for (int _z = 0; _z < _fname.Length; _z++)
+                    // Fields past the tenth are dropped, as slot 9 is kept for the bracket text.
+                    for (int _z = 0; _z < _fname.Length && _z < _split.Length; _z++)
                     {
                         _split[_z] = _fname[_z];
                     }
@@ -845,13 +851,13 @@ namespace DML
         //--------------------------------------------------------------------------------
         public string[] GetDecentFilename(string[] fname)
         {
-            if (fname.Contains(":"))
+            if (fname[0].Contains(":"))
             {
                 string _result = fname[0].Substring(0, fname[0].IndexOf(":"));
                 string _temp = fname[0].Substring(fname[0].IndexOf(":") + 1);
                 if (_temp.Contains(":"))
                 {
-                    _result += _temp.Substring(0, _temp.IndexOf(":") - 1);
+                    _result += _temp.Substring(0, _temp.IndexOf(":"));
                     fname[0] = _result;
                 }
 

@@ -243,8 +243,8 @@ See the error message below
 
         /// <summary>
         /// Writes the thumb, cover and backdrop as &lt;legal title&gt;_thumb/_cover/_backdrop.jpg
-        /// in their folders and disposes each image after saving. It returns true whether or not
-        /// the writes succeeded.
+        /// in their folders and disposes each image after saving. A failed write is shown, the
+        /// images after it are not written, and it returns false.
         /// </summary>
         private bool SaveCurrentImages()
         {
@@ -297,17 +297,23 @@ See the error message below
                 MessageBox.Show(@"The movie images cannot be replaced as the application is using them.
 See the error message below
 " + ioex.Message);
+                return false;
             }
             catch (Exception ex)
             {
-                // Other failures keep the message in _errorMessage and start Timer1. _num is local
-                // and starts at 0 on every call, so this branch always starts the timer.
+                // Other failures are shown too, keep the message in _errorMessage and start
+                // Timer1. _num is local and starts at 0 on every call, so this branch always starts
+                // the timer.
+                MessageBox.Show(@"The movie images could not be saved.
+See the error message below
+" + ex.Message);
                 _errorMessage = ex.Message;
                 if (_num < 2)
                 {
                     Timer1.Start();
                     _num = _num + 1;
                 }
+                return false;
             }
             return true;
         }
@@ -371,7 +377,7 @@ See the error message below
         }
         /// <summary>
         /// Downloads the selected thumb, cover and backdrop synchronously on the calling thread. An
-        /// empty or null URL list gives the grey placeholder instead.
+        /// empty or null URL list, or a failed download, gives the grey placeholder instead.
         /// </summary>
         private void SetAllImages()
         {
@@ -403,16 +409,12 @@ See the error message below
                 {
                     if (_msCoverIndex < _ImgCover.Count)
                     {
-                        // The blank bitmap is replaced on the next line by the downloaded one. The
-                        // size fields only matter for this allocation.
-                        Bitmap bmapCover = new Bitmap(_cvHeight, _cvWidth, PixelFormat.Format24bppRgb); ;
-                        bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[_msCoverIndex]));
+                        Bitmap bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[_msCoverIndex]));
                         _coverImage = bmapCover;
                     }
                     else
                     {
-                        Bitmap bmapCover = new Bitmap(_cvHeight, _cvWidth, PixelFormat.Format24bppRgb); ;
-                        bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[0]));
+                        Bitmap bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[0]));
                         _coverImage = bmapCover;
                     }
                 }
@@ -425,8 +427,7 @@ See the error message below
                 {
                     if (_msBackIndex < _ImgBackdrop.Count)
                     {
-                        Bitmap bmapBackdrop = new Bitmap(_bdWidth, _bdHeight, PixelFormat.Format24bppRgb);
-                        bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[_msBackIndex]));
+                        Bitmap bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[_msBackIndex]));
                         _backdropImage = bmapBackdrop;
                         // The colour depth is measured only from a downloaded backdrop. With the
                         // placeholder, _colorAverageDepth keeps the previous movie's value.
@@ -434,8 +435,7 @@ See the error message below
                     }
                     else
                     {
-                        Bitmap bmapBackdrop = new Bitmap(_bdWidth, _bdHeight, PixelFormat.Format24bppRgb);
-                        bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[0]));
+                        Bitmap bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[0]));
                         _backdropImage = bmapBackdrop;
                         _colorAverageDepth = FormAddMultiTitles.CheckIsDarkImage(bmapBackdrop);
                     }
@@ -449,10 +449,18 @@ See the error message below
             catch (WebException webex)
             {
                 MessageBox.Show("There was a problem connecting to the server.\r\rSee the error below\r\n\r\n" + webex.Message, "Internet Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // After a failed download the images are the placeholders, so none of the previous
+                // movie's images, disposed when they were saved, is kept.
+                _thumbImage = Properties.Resources.Blackground_Grey;
+                _coverImage = Properties.Resources.Blackground_Grey;
+                _backdropImage = Properties.Resources.Blackground_Grey;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("An error occurred while connecting to the website.\r\rSee the error below\r\n\r\n" + ex.Message, "Internet Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _thumbImage = Properties.Resources.Blackground_Grey;
+                _coverImage = Properties.Resources.Blackground_Grey;
+                _backdropImage = Properties.Resources.Blackground_Grey;
             }
         }
 
@@ -632,7 +640,9 @@ See the error message below
                     }
                     else if (_allParamList[index].Key == _newParam.Key && _num > 0)
                     {
+                        // The next entry moves into this place, so it is checked next.
                         _allParamList.RemoveAt(index);
+                        index--;
                     }
                 }
 

@@ -95,7 +95,8 @@ namespace DML.Tests
         public void ADMLMobileFileAddsTheTickedEntriesByTheirId()
         {
             string file = Path.Combine(TempDir("mobile"), "mobile.txt");
-            File.WriteAllLines(file, new[] { "Harbour Lights at Midnight~90004", "North Wind~90006", "Dust and Thunder~90012" });
+            // a blank line between the entries is listed, ticked, and skipped
+            File.WriteAllLines(file, new[] { "Harbour Lights at Midnight~90004", "North Wind~90006", "", "Dust and Thunder~90012" });
             FormMain form = TestHost.Start(TestHost.Movie("Harbour Lights at Midnight"));
             try
             {
@@ -136,14 +137,15 @@ namespace DML.Tests
         {
             string file = Path.Combine(TempDir("shelves"), "shelves.txt");
             File.WriteAllLines(file, new[] { ShelvesRow("Title", "Date"), ShelvesRow("Dust and Thunder (Special Edition)", "09/15/1972"),
-                ShelvesRow("Harbour Lights at Midnight", "02/14/2003") });
+                ShelvesRow("Harbour Lights at Midnight", "02/14/2003"), ShelvesRow("(1984) Paper Moons", "03/03/1984") });
             FormMain form = TestHost.Start(TestHost.Movie("Harbour Lights at Midnight"));
             try
             {
                 TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuShelvesOutput"), file);
                 FormAddMobileMovies shelves = TestHost.OpenForm<FormAddMobileMovies>();
                 CheckedListBox entries = TestHost.GetField<CheckedListBox>(shelves, "ListEntries");
-                Assert.Equal(new object[] { "Dust and Thunder (1972)", "Harbour Lights at Midnight (2003)" }, entries.Items.Cast<object>().ToArray());
+                Assert.Equal(new object[] { "Dust and Thunder (1972)", "Harbour Lights at Midnight (2003)", "(1984) Paper Moons (1984)" }, entries.Items.Cast<object>().ToArray());
+                entries.SetItemChecked(2, false);
                 Assert.Equal(new object[] { "Dust and Thunder (1972)" }, entries.CheckedItems.Cast<object>().ToArray());
 
                 Assert.Empty(TestHost.AnswerMessageBoxes(() => TestHost.Click(shelves, "ButtonAdd")));

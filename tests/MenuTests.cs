@@ -192,6 +192,25 @@ namespace DML.Tests
         }
 
         [Fact]
+        public void BarcodeCsvIsCleanedIntoTheChosenFile()
+        {
+            FormMain form = TestHost.Start();
+            string csv = ListFile("barcodes.csv"), file = ListFile("cleaned.txt");
+            File.WriteAllLines(csv, new[] { "Alien [Blu-ray],5039036,Fox,2010,a,b,c,d,e,f,g", "Brazil (1985),123,x" });
+            try
+            {
+                TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuSortOutBarcodeDB"), csv, file);
+
+                Assert.True(TestHost.PumpUntil(() => File.Exists(file) && File.ReadAllLines(file).Length == 2, 5000));
+                Assert.Equal(new[] { "Alien,5039036,Fox,2010,a,b,c,d,e,Blu-ray", "Brazil ,123,x,,,,,,," }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                TestHost.CloseAll();
+            }
+        }
+
+        [Fact]
         public void HtmlPageListsEveryMovieWithItsThumbnail()
         {
             FormMain form = TestHost.Start(Enumerable.Range(1, 11).Select(i => TestHost.Movie("Movie " + i.ToString("00"))).ToArray());
