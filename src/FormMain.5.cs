@@ -742,7 +742,8 @@ namespace DML
                     // A new array is made for each line because the lists keep references to these
                     // arrays.
                     _split = new string[10];
-                    // Fields past the tenth are dropped, as slot 9 is kept for the bracket text.
+                    // A line with more fields keeps its first ten, and slot 9 is then cleared for
+                    // the bracket text.
                     for (int _z = 0; _z < _fname.Length && _z < _split.Length; _z++)
                     {
                         _split[_z] = _fname[_z];
