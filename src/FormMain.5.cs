@@ -685,7 +685,7 @@ namespace DML
             }
             else if (val.Length > 0 && val.Contains("["))
             {
-                _temp = val.Substring(0, val.IndexOf("[") - 1);
+                _temp = val.Substring(0, val.IndexOf("["));
 
                 return _temp.Trim();
             }
