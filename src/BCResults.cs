@@ -74,19 +74,18 @@ namespace DML
                     string[] b = bc.Split(',');
                     if (Barcode != null)
                     {
+                         // A list holding only the "EMPTY" marker is emptied first, so the
+                         // given codes take its place.
                          if(Barcode.Count == 1 && Barcode[0].ToUpper() == "EMPTY")
                          {
                               Barcode = new List<string>();
-                         } else
+                         }
+                         foreach (string c in b)
                          {
-                              foreach (string c in b)
-                              {
-                                   // Duplicates and the "EMPTY" marker, in any letter case, are
-                                   // never added, so each code appears at most once.
-                                   if(!Barcode.Contains(c) && c.ToUpper() != "EMPTY")
-                                   Barcode.Add(c);
-                              }
-                              
+                              // Duplicates and the "EMPTY" marker, in any letter case, are
+                              // never added, so each code appears at most once.
+                              if(!Barcode.Contains(c) && c.ToUpper() != "EMPTY")
+                              Barcode.Add(c);
                          }
                     }
                     else

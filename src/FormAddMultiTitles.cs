@@ -126,7 +126,8 @@ namespace DML
         {
             // "Connection Issue" is the value GetApiString returns when it cannot supply a key;
             // nothing is read or downloaded in that case.
-            if (_mainForm.GetApiString() != "Connection Issue")
+            // A run already in progress is left to finish; a second click starts nothing.
+            if (_mainForm.GetApiString() != "Connection Issue" && (this.dlThread == null || !this.dlThread.IsAlive))
             {
                 int num = 0;
                 string filenameToLoad = this.GetFilenameToLoad();
@@ -147,8 +148,12 @@ namespace DML
                     {
                         // Titles already in the main library are skipped by exact, case-sensitive
                         // match on the trimmed line. When the library list is null or empty, every
-                        // line is queued.
-                        if ((_mainForm._movieTitles != null) && (_mainForm._movieTitles.Count > 0))
+                        // line is queued. A blank or whitespace-only line is no title and is
+                        // skipped.
+                        if (str2.Trim() == "")
+                        {
+                        }
+                        else if ((_mainForm._movieTitles != null) && (_mainForm._movieTitles.Count > 0))
                         {
                             if (!_mainForm._movieTitles.Contains(str2.Trim()))
                             {
@@ -157,8 +162,6 @@ namespace DML
                         }
                         else
                         {
-                            // A blank or whitespace-only line trims to "". AddMultipleMovies ends
-                            // the whole batch when it reaches that entry.
                             this._newMovies.Add(str2.Trim());
                         }
                         // Counts every line read, including skipped and blank ones, so the
@@ -1090,13 +1093,22 @@ namespace DML
 
         private void SetAllImages()
         {
+            // A download that fails leaves the grey placeholder, not the previous movie's image,
+            // which SaveCurrentImages has already disposed.
+            this._thumbImage = DML.Properties.Resources.Blackground_Grey;
+            this._coverImage = DML.Properties.Resources.Blackground_Grey;
+            this._backdropImage = DML.Properties.Resources.Blackground_Grey;
             try
             {
                 if ((this._ImgThumb != null) && (this._ImgThumb.Count > 0))
                 {
                     // Only the first URL of each list is used. An empty or null list falls back to
-                    // the grey placeholder image.
-                    this._thumbImage = Image.FromStream(new WebClient().OpenRead((string)this._ImgThumb[0]));
+                    // the grey placeholder image. The picture is read whole, so the web client and
+                    // its response are closed at once.
+                    using (WebClient _webClient = new WebClient())
+                    {
+                        this._thumbImage = Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgThumb[0])));
+                    }
                 }
                 else
                 {
@@ -1105,8 +1117,12 @@ namespace DML
                 if ((this._ImgCover != null) && (this._ImgCover.Count > 0))
                 {
                     Bitmap bitmap = new Bitmap(_cvHeight, _cvWidth, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                    Bitmap bitmap2 = (Bitmap)Image.FromStream(new WebClient().OpenRead((string)this._ImgCover[0]));
-                    this._coverImage = bitmap2;
+                    bitmap.Dispose();
+                    using (WebClient _webClient = new WebClient())
+                    {
+                        Bitmap bitmap2 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgCover[0])));
+                        this._coverImage = bitmap2;
+                    }
                 }
                 else
                 {
@@ -1116,10 +1132,14 @@ namespace DML
                 if ((this._ImgBackdrop != null) && (this._ImgBackdrop.Count > 0))
                 {
                     Bitmap bitmap3 = new Bitmap(_bdWidth, _bdHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                    Bitmap bitmap4 = (Bitmap)Image.FromStream(new WebClient().OpenRead((string)this._ImgBackdrop[0]));
-                    this._backdropImage = bitmap4;
-                    // The brightness score is set only when a backdrop was downloaded.
-                    this._colorAverageDepth = CheckIsDarkImage(bitmap4);
+                    bitmap3.Dispose();
+                    using (WebClient _webClient = new WebClient())
+                    {
+                        Bitmap bitmap4 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgBackdrop[0])));
+                        this._backdropImage = bitmap4;
+                        // The brightness score is set only when a backdrop was downloaded.
+                        this._colorAverageDepth = CheckIsDarkImage(bitmap4);
+                    }
                 }
                 else
                 {
@@ -1139,6 +1159,8 @@ namespace DML
 
         private bool GetMovieData(string val, int _index)
         {
+            // A title that fails here is not taken for the previous title's result.
+            this._movieFound = false;
             try
             {
                 // The key is fetched again only when the cached one is shorter than 30 characters.
@@ -1159,6 +1181,7 @@ namespace DML
             catch (WebException exception)
             {
                 MessageBox.Show("An error occurred trying to connect to TheMovieDatabase website\r\nSee the error message below\r\n\r\n" + exception.Message, "Check your internet connection");
+                FormMain._moviesNotFound.Add(val);
             }
             // Always returns false. Callers read _movieFound and _numMoviesFound instead.
             return false;

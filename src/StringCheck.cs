@@ -26,7 +26,7 @@ namespace DML
                 {
                     return RemoveThisFormat(val, "&#39;", "'", 5);
                 }
-                else if (val.Contains("&#x27;;"))
+                else if (val.Contains("&#x27;"))
                 {
                     return RemoveThisFormat(val, "&#x27;", "'", 6);
                 }
@@ -134,7 +134,7 @@ namespace DML
                 }
                 else if (val.Contains("â€“"))
                 {
-                    return RemoveThisFormat(val, "â€“", "'", 3);
+                    return RemoveThisFormat(val, "â€“", "-", 3);
                 }
                 else if (val.Contains("â€”"))
                 {
@@ -146,11 +146,11 @@ namespace DML
                 }
                 else if (val.Contains("Ã©"))
                 {
-                    return RemoveThisFormat(val, "Ã©", "ĕ", 2);
+                    return RemoveThisFormat(val, "Ã©", "é", 2);
                 }
                 else if (val.Contains("Ã±"))
                 {
-                    return RemoveThisFormat(val, "Ã±", "ń", 2);
+                    return RemoveThisFormat(val, "Ã±", "ñ", 2);
                 }
                 else if (val.Contains("Ã\u00AD-"))
                 {
@@ -219,8 +219,8 @@ namespace DML
 
         /// <summary>
         /// Keeps the letter that comes just after the "&amp;" of each "...cute;" entity and drops
-        /// the rest of it. For example, "Caf&amp;eacute;" becomes "Cafe". At least three characters
-        /// must come before "cute;", or Substring throws.
+        /// the rest of it. For example, "Caf&amp;eacute;" becomes "Cafe". A "cute;" without the
+        /// "&amp;" three characters before it is plain text and stays as it is.
         /// </summary>
         private string RemoveCute(string val)
         {
@@ -229,20 +229,26 @@ namespace DML
 
             int _quoteStart = 0;
             int _quoteEnd = 0;
+            int _searchFrom = 0;
 
-            while (_oldStr.Contains("cute;"))
+            while (_oldStr.IndexOf("cute;", _searchFrom) >= 0)
             {
-                _quoteStart = _oldStr.IndexOf("cute;") - 3;
-                _quoteEnd = _oldStr.IndexOf("cute;") - 1;
-                _newStr = _oldStr.Substring(0, _quoteStart) + _oldStr.Substring(_quoteEnd - 1, 1) + _oldStr.Substring(_quoteEnd + 6);
-                _oldStr = _newStr;
+                _quoteStart = _oldStr.IndexOf("cute;", _searchFrom) - 3;
+                _quoteEnd = _oldStr.IndexOf("cute;", _searchFrom) - 1;
+                _searchFrom = _quoteEnd + 2;
+                if (_quoteStart >= 0 && _oldStr[_quoteStart] == '&')
+                {
+                    _newStr = _oldStr.Substring(0, _quoteStart) + _oldStr.Substring(_quoteEnd - 1, 1) + _oldStr.Substring(_quoteEnd + 6);
+                    _oldStr = _newStr;
+                    _searchFrom = _quoteStart + 1;
+                }
             }
 
             return _oldStr;
         }
 
         /// <summary>
-        /// Every "&amp;#x22;" is written out as an apostrophe, not a double quote.
+        /// Every "&amp;#x22;" is written out as a double quote.
         /// </summary>
         private string RemoveQuote(string val)
         {
@@ -256,7 +262,7 @@ namespace DML
             {
                 _quoteStart = _oldStr.IndexOf("&#x22;");
                 _quoteEnd = _quoteStart + 6;
-                _newStr = _oldStr.Substring(0, _quoteStart) + "'" + _oldStr.Substring(_quoteEnd);
+                _newStr = _oldStr.Substring(0, _quoteStart) + "\"" + _oldStr.Substring(_quoteEnd);
                 _oldStr = _newStr;
             }
 

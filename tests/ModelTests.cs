@@ -12,6 +12,16 @@ namespace DML.Tests
             StringCheck sc = new StringCheck();
             Assert.Equal("It's", sc.CheckForAfflictions("It&#39;s"));
             Assert.Equal("", sc.CheckForAfflictions(null));
+            // the hex apostrophe is decoded and the text scanned again for the other patterns
+            Assert.Equal("It's Zo\u00EB", sc.CheckForAfflictions("It&#x27;s Zo\u00C3\u00AB"));
+        }
+
+        [Fact]
+        public void UpdateBarcodeAddsTheCodesInPlaceOfTheEmptyMarker()
+        {
+            BCResults bc = new BCResults("T", "1", "T", new List<string> { "EMPTY" }, "", "", "", "", "", "");
+            bc.UpdateBarcode("111,222");
+            Assert.Equal(new[] { "111", "222" }, bc.Barcode);
         }
 
         [Fact]

@@ -91,7 +91,8 @@ namespace DML.Tests
         public void AddTitlesFromATextFileAcceptingTheFirstMatch()
         {
             FormMain form = TestHost.Start();
-            string file = TitlesFile("Dust and Thunder", "Nowhere Film Xyz", "Lantern Keeper");
+            // a blank line between titles is skipped, not the end of the run
+            string file = TitlesFile("Dust and Thunder", "", "Nowhere Film Xyz", "Lantern Keeper");
             try
             {
                 FormAddMultiTitles multi = StartAcceptFirst(form, file);
