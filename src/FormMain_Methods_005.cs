@@ -381,6 +381,14 @@ See the error message below
         /// </summary>
         private void SetAllImages()
         {
+            // A download that fails leaves the grey placeholder, not the previous movie's image,
+            // which SaveCurrentImages has already disposed. One web client serves the three
+            // downloads and is closed at the end; each picture is read whole, so its response
+            // is closed at once.
+            _thumbImage = Properties.Resources.Blackground_Grey;
+            _coverImage = Properties.Resources.Blackground_Grey;
+            _backdropImage = Properties.Resources.Blackground_Grey;
+            WebClient _webClient = new WebClient();
             try
             {
 
@@ -392,11 +400,11 @@ See the error message below
                     {
                         // Each image is a separate blocking web request, so the UI is unresponsive
                         // while three downloads run.
-                        _thumbImage = Bitmap.FromStream(new WebClient().OpenRead((string)_ImgThumb[_msCoverIndex]));
+                        _thumbImage = Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgThumb[_msCoverIndex])));
                     }
                     else
                     {
-                        _thumbImage = Bitmap.FromStream(new WebClient().OpenRead((string)_ImgThumb[0]));
+                        _thumbImage = Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgThumb[0])));
                     }
                 }
                 else
@@ -409,12 +417,18 @@ See the error message below
                 {
                     if (_msCoverIndex < _ImgCover.Count)
                     {
-                        Bitmap bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[_msCoverIndex]));
+                        // The blank bitmap is disposed and replaced by the downloaded one. The
+                        // size fields only matter for this allocation.
+                        Bitmap bmapCover = new Bitmap(_cvHeight, _cvWidth, PixelFormat.Format24bppRgb); ;
+                        bmapCover.Dispose();
+                        bmapCover = (Bitmap)Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgCover[_msCoverIndex])));
                         _coverImage = bmapCover;
                     }
                     else
                     {
-                        Bitmap bmapCover = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgCover[0]));
+                        Bitmap bmapCover = new Bitmap(_cvHeight, _cvWidth, PixelFormat.Format24bppRgb); ;
+                        bmapCover.Dispose();
+                        bmapCover = (Bitmap)Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgCover[0])));
                         _coverImage = bmapCover;
                     }
                 }
@@ -427,7 +441,9 @@ See the error message below
                 {
                     if (_msBackIndex < _ImgBackdrop.Count)
                     {
-                        Bitmap bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[_msBackIndex]));
+                        Bitmap bmapBackdrop = new Bitmap(_bdWidth, _bdHeight, PixelFormat.Format24bppRgb);
+                        bmapBackdrop.Dispose();
+                        bmapBackdrop = (Bitmap)Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgBackdrop[_msBackIndex])));
                         _backdropImage = bmapBackdrop;
                         // The colour depth is measured only from a downloaded backdrop. With the
                         // placeholder, _colorAverageDepth keeps the previous movie's value.
@@ -435,7 +451,9 @@ See the error message below
                     }
                     else
                     {
-                        Bitmap bmapBackdrop = (Bitmap)Bitmap.FromStream(new WebClient().OpenRead((string)_ImgBackdrop[0]));
+                        Bitmap bmapBackdrop = new Bitmap(_bdWidth, _bdHeight, PixelFormat.Format24bppRgb);
+                        bmapBackdrop.Dispose();
+                        bmapBackdrop = (Bitmap)Bitmap.FromStream(new MemoryStream(_webClient.DownloadData((string)_ImgBackdrop[0])));
                         _backdropImage = bmapBackdrop;
                         _colorAverageDepth = FormAddMultiTitles.CheckIsDarkImage(bmapBackdrop);
                     }
@@ -449,18 +467,14 @@ See the error message below
             catch (WebException webex)
             {
                 MessageBox.Show("There was a problem connecting to the server.\r\rSee the error below\r\n\r\n" + webex.Message, "Internet Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // After a failed download the images are the placeholders, so none of the previous
-                // movie's images, disposed when they were saved, is kept.
-                _thumbImage = Properties.Resources.Blackground_Grey;
-                _coverImage = Properties.Resources.Blackground_Grey;
-                _backdropImage = Properties.Resources.Blackground_Grey;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("An error occurred while connecting to the website.\r\rSee the error below\r\n\r\n" + ex.Message, "Internet Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                _thumbImage = Properties.Resources.Blackground_Grey;
-                _coverImage = Properties.Resources.Blackground_Grey;
-                _backdropImage = Properties.Resources.Blackground_Grey;
+            }
+            finally
+            {
+                _webClient.Dispose();
             }
         }
 
