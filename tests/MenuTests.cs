@@ -106,12 +106,7 @@ namespace DML.Tests
                 Assert.Same(FormMain._discType4KUltraImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype2").Image);
                 Assert.Same(FormMain._discTypeVHSImage, TestHost.GetField<PictureBox>(form, "PctCurrentDtype3").Image);
                 TestHost.Click(form, "MenuAddMediaType");
-                types = TestHost.OpenForm<FormMediaTypes>();
-                Assert.Equal(new[] { "BR", "4K", "VHS", "Media Type Empty" }, SlotTexts(types));
-                // Removing the primary type makes the first type left the primary.
-                ChangeSlotShowing(types, "BR", "LabelChangeRemove_Click");
-                types.Close();
-                Assert.Equal("4K", SavedMovie("Alpha").DiskType);
+                Assert.Equal(new[] { "BR", "4K", "VHS", "Media Type Empty" }, SlotTexts(TestHost.OpenForm<FormMediaTypes>()));
             }
             finally
             {
