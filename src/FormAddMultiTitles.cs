@@ -1094,21 +1094,20 @@ namespace DML
         private void SetAllImages()
         {
             // A download that fails leaves the grey placeholder, not the previous movie's image,
-            // which SaveCurrentImages has already disposed.
+            // which SaveCurrentImages has already disposed. One web client serves the three
+            // downloads and is closed at the end; each picture is read whole, so its response is
+            // closed at once.
             this._thumbImage = DML.Properties.Resources.Blackground_Grey;
             this._coverImage = DML.Properties.Resources.Blackground_Grey;
             this._backdropImage = DML.Properties.Resources.Blackground_Grey;
+            WebClient _webClient = new WebClient();
             try
             {
                 if ((this._ImgThumb != null) && (this._ImgThumb.Count > 0))
                 {
                     // Only the first URL of each list is used. An empty or null list falls back to
-                    // the grey placeholder image. The picture is read whole, so the web client and
-                    // its response are closed at once.
-                    using (WebClient _webClient = new WebClient())
-                    {
-                        this._thumbImage = Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgThumb[0])));
-                    }
+                    // the grey placeholder image.
+                    this._thumbImage = Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgThumb[0])));
                 }
                 else
                 {
@@ -1118,11 +1117,8 @@ namespace DML
                 {
                     Bitmap bitmap = new Bitmap(_cvHeight, _cvWidth, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                     bitmap.Dispose();
-                    using (WebClient _webClient = new WebClient())
-                    {
-                        Bitmap bitmap2 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgCover[0])));
-                        this._coverImage = bitmap2;
-                    }
+                    Bitmap bitmap2 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgCover[0])));
+                    this._coverImage = bitmap2;
                 }
                 else
                 {
@@ -1133,13 +1129,10 @@ namespace DML
                 {
                     Bitmap bitmap3 = new Bitmap(_bdWidth, _bdHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                     bitmap3.Dispose();
-                    using (WebClient _webClient = new WebClient())
-                    {
-                        Bitmap bitmap4 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgBackdrop[0])));
-                        this._backdropImage = bitmap4;
-                        // The brightness score is set only when a backdrop was downloaded.
-                        this._colorAverageDepth = CheckIsDarkImage(bitmap4);
-                    }
+                    Bitmap bitmap4 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgBackdrop[0])));
+                    this._backdropImage = bitmap4;
+                    // The brightness score is set only when a backdrop was downloaded.
+                    this._colorAverageDepth = CheckIsDarkImage(bitmap4);
                 }
                 else
                 {
@@ -1154,6 +1147,10 @@ namespace DML
             catch (Exception exception2)
             {
                 MessageBox.Show("An error occurred while connecting to the website.\r\rSee the error below\r\n\r\n" + exception2.Message, "Internet Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                _webClient.Dispose();
             }
         }
 
