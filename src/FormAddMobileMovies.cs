@@ -69,7 +69,7 @@ namespace DML
                     _ticked.Add(_entries[_i]);
                 }
                 _mainForm._titlesAndIDs = _ticked.ToArray();
-                _mainForm._backgroundWorker2.RunWorkerAsync();
+                _mainForm._downloadWorker.RunWorkerAsync();
             }
         }
 

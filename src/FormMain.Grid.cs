@@ -521,12 +521,12 @@ namespace DML
         //--------------------------------------------------------------------------------
         //DOWNLOAD WORKER
         //--------------------------------------------------------------------------------
-        private void _backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
+        private void _downloadWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             DownloadThread();
         }
         //--------------------------------------------------------------------------------
-        private void _backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void _downloadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Error != null)
             {

@@ -377,21 +377,21 @@ namespace DML
 
             // Both workers allow cancellation and progress reports. Their work and completion
             // handlers are attached once here.
-            _backgroundWorker1 = new BackgroundWorker();
-            _backgroundWorker1.DoWork +=
-                new DoWorkEventHandler(_backgroundWorker1_DoWork);
-            _backgroundWorker1.RunWorkerCompleted +=
-                new RunWorkerCompletedEventHandler(_backgroundWorker1_RunWorkerCompleted);
-            _backgroundWorker1.WorkerReportsProgress = true;
-            _backgroundWorker1.WorkerSupportsCancellation = true;
+            _fileCheckWorker = new BackgroundWorker();
+            _fileCheckWorker.DoWork +=
+                new DoWorkEventHandler(_fileCheckWorker_DoWork);
+            _fileCheckWorker.RunWorkerCompleted +=
+                new RunWorkerCompletedEventHandler(_fileCheckWorker_RunWorkerCompleted);
+            _fileCheckWorker.WorkerReportsProgress = true;
+            _fileCheckWorker.WorkerSupportsCancellation = true;
 
-            _backgroundWorker2 = new BackgroundWorker();
-            _backgroundWorker2.DoWork +=
-                new DoWorkEventHandler(_backgroundWorker2_DoWork);
-            _backgroundWorker2.RunWorkerCompleted +=
-                new RunWorkerCompletedEventHandler(_backgroundWorker2_RunWorkerCompleted);
-            _backgroundWorker2.WorkerReportsProgress = true;
-            _backgroundWorker2.WorkerSupportsCancellation = true;
+            _downloadWorker = new BackgroundWorker();
+            _downloadWorker.DoWork +=
+                new DoWorkEventHandler(_downloadWorker_DoWork);
+            _downloadWorker.RunWorkerCompleted +=
+                new RunWorkerCompletedEventHandler(_downloadWorker_RunWorkerCompleted);
+            _downloadWorker.WorkerReportsProgress = true;
+            _downloadWorker.WorkerSupportsCancellation = true;
 
             // Stores this form as the shared main form for code that has no direct reference to
             // it.

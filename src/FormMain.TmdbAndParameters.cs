@@ -502,7 +502,7 @@ See the error message below
             {
                 if (_movieFilePaths.Count > 0)
                 {
-                    _backgroundWorker1.CancelAsync();
+                    _fileCheckWorker.CancelAsync();
                     Timer1.Stop();
                 }
             }
@@ -554,7 +554,7 @@ See the error message below
         /// Runs on the UI thread after the file check. It reports the result and reloads the list
         /// when no movie is selected.
         /// </summary>
-        private void _backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void _fileCheckWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             string _strLabelSorted = "";
             int _missingVideos = 0;
@@ -607,7 +607,7 @@ See the error message below
         /// Runs on the worker thread. It must not touch controls, and it replaces the shared
         /// _movieFilePaths that the UI thread reads when the worker completes.
         /// </summary>
-        private void _backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void _fileCheckWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker bw = (BackgroundWorker)sender;
 
@@ -618,18 +618,18 @@ See the error message below
             _movieFilePaths = fc.CheckMoviesAvailable(bw, e, this);
             // A cancel reports progress 0 and a finished run reports 100. Setting e.Cancel makes
             // RunWorkerCompleted see Cancelled.
-            if (_backgroundWorker1.CancellationPending)
+            if (_fileCheckWorker.CancellationPending)
             {
                 e.Cancel = true;
-                _backgroundWorker1.ReportProgress(0);
+                _fileCheckWorker.ReportProgress(0);
             }
             else
-                _backgroundWorker1.ReportProgress(100);
+                _fileCheckWorker.ReportProgress(100);
         }
 
         private void StartThread()
         {
-            _backgroundWorker1.RunWorkerAsync(_fc);
+            _fileCheckWorker.RunWorkerAsync(_fc);
         }
 
         /// <summary>

@@ -72,8 +72,8 @@ namespace DML{
         /// be passed back to controls through their completed or progress events, not set directly
         /// from DoWork.
         /// </summary>
-        private BackgroundWorker _backgroundWorker1 = new BackgroundWorker();
-        public BackgroundWorker _backgroundWorker2 = new BackgroundWorker();
+        private BackgroundWorker _fileCheckWorker = new BackgroundWorker();
+        public BackgroundWorker _downloadWorker = new BackgroundWorker();
 
         /// <summary>
         /// Grid panels and pictures are held in arrays that start empty; an index into them has to

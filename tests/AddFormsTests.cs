@@ -107,7 +107,7 @@ namespace DML.Tests
                 Assert.True(entries.GetItemChecked(1));
 
                 // The ticked entries are added by FormMain's DownloadThread on its second worker.
-                BackgroundWorker worker = TestHost.GetField<BackgroundWorker>(form, "_backgroundWorker2");
+                BackgroundWorker worker = TestHost.GetField<BackgroundWorker>(form, "_downloadWorker");
                 Assert.Empty(TestHost.AnswerMessageBoxes(() =>
                 {
                     TestHost.Click(mobile, "ButtonAdd");

@@ -126,7 +126,7 @@ namespace DML.Tests
                 Assert.Equal("Alpha,Gamma", string.Join(",", form._movieTitles));
 
                 // Available: the titles whose file the file check found.
-                TestHost.PumpUntil(() => !TestHost.GetField<BackgroundWorker>(form, "_backgroundWorker1").IsBusy);
+                TestHost.PumpUntil(() => !TestHost.GetField<BackgroundWorker>(form, "_fileCheckWorker").IsBusy);
                 form._movieFilePaths = new SortedList { { "Beta", "/films/Beta.mkv" } };
                 Assert.Empty(ClickMenu(form, "mnuAvailableMovies"));
                 Assert.Equal("Beta", string.Join(",", form._movieTitles));

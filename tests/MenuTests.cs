@@ -340,7 +340,7 @@ namespace DML.Tests
                 Directory.CreateDirectory(Path.Combine(root, "Beta_ Two", "VIDEO_TS"));
                 File.WriteAllText(Path.Combine(root, "Beta_ Two", "VIDEO_TS", "VTS_01_0.IFO"), "x");
                 FormMain form = TestHost.Start(TestHost.Movie("Alpha"), TestHost.Movie("Beta: Two"), TestHost.Movie("Gamma"), TestHost.Movie("gamma"));
-                Assert.True(TestHost.PumpUntil(() => form._movieFilePaths.Count == 2 && !TestHost.GetField<System.ComponentModel.BackgroundWorker>(form, "_backgroundWorker1").IsBusy));
+                Assert.True(TestHost.PumpUntil(() => form._movieFilePaths.Count == 2 && !TestHost.GetField<System.ComponentModel.BackgroundWorker>(form, "_fileCheckWorker").IsBusy));
 
                 TestHost.AnswerDialogs(() => TestHost.Click(form, "MenuMovieNotAvailable"), ListFile("missing.txt"));
                 Assert.Equal(new[] { "Gamma", "gamma" }, File.ReadAllLines(ListFile("missing.txt")).OrderBy(t => t, StringComparer.Ordinal).ToArray());
