@@ -227,7 +227,7 @@ namespace DML
             // Always true in a fresh instance, so this overload always starts with the default
             // extra-field object.
             if(_addedItems == null)
-            GetNewDefaultMobMovNewObject();
+            SetNewDefaultMobMovNewObject();
         }
 
         // PULLING FROM JSON WITH MOBMOVNEW
@@ -272,7 +272,7 @@ namespace DML
             if (_addedItems == null && _newItems != null)
                 _addedItems = _newItems;
             else if (_addedItems == null)
-                GetNewDefaultMobMovNewObject();
+                SetNewDefaultMobMovNewObject();
             else if (_newItems != null && _addedItems != null)
                 UpdateMobMovNewObject(_newItems);
         }
@@ -292,7 +292,7 @@ namespace DML
         }
 
         // Create Default Empty MobMovNew Object
-        public void GetNewDefaultMobMovNewObject()
+        public void SetNewDefaultMobMovNewObject()
         {
             // The casts fix the types of the two null arguments for overload resolution. The -1
             // values and "Not Available" are what a record without extra fields starts with.

@@ -79,7 +79,7 @@ namespace DML
             if (_ofd.ShowDialog() == DialogResult.OK)
             {
                 // the reader returns null for a file it cannot read
-                _searchList = new JsonReadWrite().RetrieveJsonSpareResultsFromFile(_ofd.FileName);
+                _searchList = new JsonReadWrite().RetrieveJsonSearchResultsFromFile(_ofd.FileName);
                 if (_searchList != null)
                 {
                     _picks = new MultiResult[_searchList.Count];

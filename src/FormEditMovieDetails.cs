@@ -57,7 +57,7 @@ namespace DML
                     _lastSort = _mainForm._paramsLastSort.DiskType;
                 }
                 _mainForm.SortLibraryAfterChange(_lastSort, true);
-                _mainForm.GotoRandomTitle(_mainForm._movieList.IndexOf(_movie));
+                _mainForm.GotoTitle(_mainForm._movieList.IndexOf(_movie));
                 _mainForm.SetLabelText(false, true);
             }
             else

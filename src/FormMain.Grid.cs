@@ -321,7 +321,7 @@ namespace DML
             {
                 int _selected = _currentSelectedMovieNum;
                 CreateGridArray(_movieList, _numRowsToDisplay);
-                GotoRandomTitle(_selected);
+                GotoTitle(_selected);
             }
         }
         //--------------------------------------------------------------------------------
@@ -330,7 +330,7 @@ namespace DML
             int _selected = _currentSelectedMovieNum;
             DrawingControl.SuspendDrawing(this);
             CreateGridArray(_movieList, rows);
-            GotoRandomTitle(_selected);
+            GotoTitle(_selected);
             SetLabelText(true, false);
             DrawingControl.ResumeDrawing(this);
         }
@@ -372,7 +372,7 @@ namespace DML
         /// <summary>
         /// Returns the grid cell that will show movieIndex, moving the displayed rows when the
         /// movie is outside them. The two mouse-event indexes are set to the previous and the new
-        /// selected movie, so GotoRandomTitle reloads the grid and header whenever the selection
+        /// selected movie, so GotoTitle reloads the grid and header whenever the selection
         /// changes.
         /// </summary>
         public int GetSearchIndex(int movieIndex)
@@ -494,7 +494,7 @@ namespace DML
                 MessageBox.Show(this, "No movie title matches \"" + _searchKeys + "\"", "Search The Library");
                 return;
             }
-            GotoRandomTitle(_index);
+            GotoTitle(_index);
         }
         //--------------------------------------------------------------------------------
         /// <summary>

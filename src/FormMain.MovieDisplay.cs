@@ -306,7 +306,7 @@ namespace DML
 			// Next(Count) returns 0 to Count-1, and returns 0 for an empty list. A new Random is
 			// created on each click and is seeded from the clock.
 			int val = r.Next(_movieList.Count);
-			GotoRandomTitle(val);
+			GotoTitle(val);
 
 		}
 		
@@ -316,8 +316,8 @@ namespace DML
 			PctRandom.Image = global::DML.Properties.Resources.randomWhite42;
 		}
 		
-		//select and highlight a random movie
-		public void GotoRandomTitle(int index)
+		//select and highlight the movie at this index
+		public void GotoTitle(int index)
 		{
 			//highlight. Requires index be converted to true movie index in extended list.
 			SetHighlighter(GetSearchIndex(index));

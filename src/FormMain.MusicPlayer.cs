@@ -909,7 +909,7 @@ namespace DML
 					mpegplayer.SetFileToPlay(_songToPlay[1], this);
 					// Nothing below runs unless the player reports the file as available, so a
 					// missing file leaves the labels and cover unchanged.
-					if (mpegplayer._fileAvailable())
+					if (mpegplayer.IsFileAvailable())
 					{
 						// _currentPlayerIndex must stay below _loadedSongs.Count, because
 						// _nowPlaying is read from it.
@@ -917,7 +917,7 @@ namespace DML
 						{
 							mpegplayer.Play(this, _continueSelection);
 							_nowPlaying = _loadedSongs[_currentPlayerIndex];
-							_changedPlayerIndex = _currentPlayerIndex;
+							_playingIndex = _currentPlayerIndex;
 							SetTheImageFileForThisSong(_nowPlaying.FileLocation, true, _nowPlaying.AlbumName);
 							SetSongLengthImages(_nowPlaying.FileSize);
 							this.Text = _nowPlaying.ToString();

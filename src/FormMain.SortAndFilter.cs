@@ -352,7 +352,7 @@ namespace DML
             LoadMovieListAfterAdding(true, null);
             if (_movieList.Count > 0)
             {
-                GotoRandomTitle(Math.Max(0, _movieTitles.IndexOf(_title)));
+                GotoTitle(Math.Max(0, _movieTitles.IndexOf(_title)));
                 SetLabelText(false, true);
             }
         }

@@ -203,7 +203,7 @@ namespace DML
         string[] _songToPlay = new string[2];
 
         int _currentPlayerIndex = 0;
-        int _changedPlayerIndex = 0;
+        int _playingIndex = 0;
 
         string _currentSavePlaylistName = "";
 

@@ -313,13 +313,13 @@ namespace DML
 
                     // If the removed row comes after the playing row, the playing index is still
                     // correct.
-                    if (_changedPlayerIndex < _removeIndex)
+                    if (_playingIndex < _removeIndex)
                     {
                         ListNowPlaying.Items.RemoveAt(_removeIndex);
                         _loadedSongs.RemoveAt(_removeIndex);
 
-                        ListNowPlaying.Items[_changedPlayerIndex].Selected = true;
-                        _currentPlayerIndex = _changedPlayerIndex;
+                        ListNowPlaying.Items[_playingIndex].Selected = true;
+                        _currentPlayerIndex = _playingIndex;
                     }
                     else
                     {
@@ -328,14 +328,14 @@ namespace DML
 
                         // If the removed row is at or before the playing row, the playing index
                         // moves back by one, but never below 0.
-                        if (_changedPlayerIndex > 0)
+                        if (_playingIndex > 0)
                         {
-                            _changedPlayerIndex--;
-                            _currentPlayerIndex = _changedPlayerIndex;
+                            _playingIndex--;
+                            _currentPlayerIndex = _playingIndex;
                         }
                         else
                         {
-                            _changedPlayerIndex = 0;
+                            _playingIndex = 0;
                             _currentPlayerIndex = 0;
                         }
 
@@ -381,7 +381,7 @@ namespace DML
         /// music folder is the working folder's) leaves the paths as saved. The saved Song objects
         /// are not changed.
         /// </summary>
-        public void FillSortedListWithSelectedPlayList(List<Song> lst)
+        public void FillLoadedSongsWithSelectedPlayList(List<Song> lst)
         {
             string _fileLocation = "";
 
@@ -413,7 +413,7 @@ namespace DML
                 _loadedSongs.Clear();
                 ListNowPlaying.Items.Clear();
 
-                FillSortedListWithSelectedPlayList(_params_MusicPL1.ParamArray);
+                FillLoadedSongsWithSelectedPlayList(_params_MusicPL1.ParamArray);
 
                 if (_loadedSongs.Count > 0)
                 {
@@ -438,7 +438,7 @@ namespace DML
                 _loadedSongs.Clear();
                 ListNowPlaying.Items.Clear();
 
-                FillSortedListWithSelectedPlayList(_params_MusicPL2.ParamArray);
+                FillLoadedSongsWithSelectedPlayList(_params_MusicPL2.ParamArray);
 
                 if (_loadedSongs.Count > 0)
                 {
@@ -463,7 +463,7 @@ namespace DML
                 _loadedSongs.Clear();
                 ListNowPlaying.Items.Clear();
 
-                FillSortedListWithSelectedPlayList(_params_MusicPL3.ParamArray);
+                FillLoadedSongsWithSelectedPlayList(_params_MusicPL3.ParamArray);
 
                 if (_loadedSongs.Count > 0)
                 {
@@ -488,7 +488,7 @@ namespace DML
                 _loadedSongs.Clear();
                 ListNowPlaying.Items.Clear();
 
-                FillSortedListWithSelectedPlayList(_params_MusicPL4.ParamArray);
+                FillLoadedSongsWithSelectedPlayList(_params_MusicPL4.ParamArray);
 
                 if (_loadedSongs.Count > 0)
                 {
@@ -513,7 +513,7 @@ namespace DML
                 _loadedSongs.Clear();
                 ListNowPlaying.Items.Clear();
 
-                FillSortedListWithSelectedPlayList(_params_MusicPL5.ParamArray);
+                FillLoadedSongsWithSelectedPlayList(_params_MusicPL5.ParamArray);
 
                 if (_loadedSongs.Count > 0)
                 {
@@ -790,7 +790,7 @@ namespace DML
             _movieCredits[rowNum] = val;
         }
 
-        public void SetSmallCreditOneRow(string val, int rowNum)
+        public void SetGenreOneRow(string val, int rowNum)
         {
             _movieGenre[rowNum] = val;
         }

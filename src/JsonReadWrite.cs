@@ -224,7 +224,7 @@ namespace DML
             
         }
 
-        public List<SearchResults> RetrieveJsonSpareResultsFromFile(string _location)
+        public List<SearchResults> RetrieveJsonSearchResultsFromFile(string _location)
         {
             string readText = "";
 

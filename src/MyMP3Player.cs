@@ -41,7 +41,7 @@ namespace DML
 
         }
 
-        public bool _fileAvailable()
+        public bool IsFileAvailable()
         {
             return _fileToPlay != "";
         }
@@ -112,7 +112,7 @@ namespace DML
         /// </summary>
         public Int64 GetCurrentPosition()
         {
-            if (_fileAvailable())
+            if (IsFileAvailable())
             {
                 StringBuilder returnBuffer = new StringBuilder(128);
                 _playerOpt = "status MediaFile position";

@@ -56,7 +56,7 @@ namespace DML.Tests
 
                 // closed with its title bar's X, the form only hides, so FormMain can show it again
                 disc.Close();
-                form.GotoRandomTitle(1);
+                form.GotoTitle(1);
                 TestHost.Click(form, "MenuDiscLocation");
                 Assert.Same(disc, TestHost.OpenForm<FormDiscLocation>());
                 TestHost.Click(disc, "ButtonSave");
