@@ -28,14 +28,14 @@ namespace DML
         /// <summary>
         /// 1280 * 0.5625 = 720, a 16:9 backdrop height.
         /// </summary>
-        public static int _bdHeight = Convert.ToInt16((double) (_bdWidth * 0.5625));
+        public static int _bdHeight = Convert.ToInt16(_bdWidth * 0.5625);
         private StringCheck _sc;
         private ArrayList _crew = new ArrayList();
         public static int _cvWidth = 500;
         /// <summary>
         /// 500 * 1.5 = 750, a 2:3 cover height.
         /// </summary>
-        public static int _cvHeight = Convert.ToInt16((double) (_cvWidth * 1.5));
+        public static int _cvHeight = Convert.ToInt16(_cvWidth * 1.5);
         private ArrayList _fileExts = new ArrayList();
         private ArrayList _genres = new ArrayList();
         private ArrayList _ImgBackdrop = new ArrayList();
@@ -129,7 +129,7 @@ namespace DML
             // A run already in progress is left to finish; a second click starts nothing.
             if (_mainForm.GetApiString() != "Connection Issue" && (this.dlThread == null || !this.dlThread.IsAlive))
             {
-                int num = 0;
+                int _lineCount = 0;
                 string filenameToLoad = this.GetFilenameToLoad();
                 if (filenameToLoad == "")
                 {
@@ -143,30 +143,29 @@ namespace DML
                     this.ButtonCancelMultiTextFile.Visible = true;
                     // Each line is one search title. UTF-8 is read explicitly so accented titles
                     // come through.
-                    string[] strArray = File.ReadAllLines(filenameToLoad, Encoding.UTF8);
-                    foreach (string str2 in strArray)
+                    foreach (string _line in File.ReadAllLines(filenameToLoad, Encoding.UTF8))
                     {
                         // Titles already in the main library are skipped by exact, case-sensitive
                         // match on the trimmed line. When the library list is null or empty, every
                         // line is queued. A blank or whitespace-only line is no title and is
                         // skipped.
-                        if (str2.Trim() == "")
+                        if (_line.Trim() == "")
                         {
                         }
                         else if ((_mainForm._movieTitles != null) && (_mainForm._movieTitles.Count > 0))
                         {
-                            if (!_mainForm._movieTitles.Contains(str2.Trim()))
+                            if (!_mainForm._movieTitles.Contains(_line.Trim()))
                             {
-                                this._newMovies.Add(str2.Trim());
+                                this._newMovies.Add(_line.Trim());
                             }
                         }
                         else
                         {
-                            this._newMovies.Add(str2.Trim());
+                            this._newMovies.Add(_line.Trim());
                         }
                         // Counts every line read, including skipped and blank ones, so the
                         // "already exist" message reports the line count.
-                        num++;
+                        _lineCount++;
                     }
                     if (this._newMovies.Count > 0)
                     {
@@ -178,9 +177,9 @@ namespace DML
                     }
                     else
                     {
-                        if (num > 0)
+                        if (_lineCount > 0)
                         {
-                            this.SetText(num.ToString() + " movie titles were specified in the text file but they already exist in this library and were not downloaded.\r\nIf you want to replace these entries, either download them individually, or delete them and run this operation again.");
+                            this.SetText(_lineCount.ToString() + " movie titles were specified in the text file but they already exist in this library and were not downloaded.\r\nIf you want to replace these entries, either download them individually, or delete them and run this operation again.");
                         }
                         this.ButtonCancelMultiTextFile.Visible = false;
                     }
@@ -198,15 +197,13 @@ namespace DML
 
         private void ButtonCreateTextFileDirs_Click(object sender, EventArgs e)
         {
-            string str = "";
             string fileName = "MyMovieTitlesFromFolderNames.txt";
             FolderBrowserDialog dialog = new FolderBrowserDialog {
                 Description = "Select the folder that contains your movie folders"
             };
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                str = dialog.SelectedPath;
-                string[] directories = Directory.GetDirectories(str);
+                string[] directories = Directory.GetDirectories(dialog.SelectedPath);
                 string[] contents = new string[directories.Length];
                 for (int i = 0; i < directories.Length; i++)
                 {
@@ -221,24 +218,24 @@ namespace DML
 
         private void ButtonCreateTextFileFiles_Click(object sender, EventArgs e)
         {
-            string[] strArray;
+            string[] _titles;
             string[] fileNames;
-            string path = "MyMovieTitlesFromFilenames.txt";
+            string _fileName = "MyMovieTitlesFromFilenames.txt";
             FolderBrowserDialog dialog = new FolderBrowserDialog {
                 Description = "Select the folder that contains your movie files"
             };
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 fileNames = Directory.GetFiles(dialog.SelectedPath);
-                strArray = new string[fileNames.Length];
+                _titles = new string[fileNames.Length];
                 for (int i = 0; i < fileNames.Length; i++)
                 {
                     // Every file in the folder is listed, whatever its type. Only the last
                     // extension is removed, so "Alien.1979.mkv" gives "Alien.1979".
-                    strArray[i] = System.IO.Path.GetFileNameWithoutExtension(fileNames[i]);
+                    _titles[i] = System.IO.Path.GetFileNameWithoutExtension(fileNames[i]);
                 }
-                File.WriteAllLines(FormMain._jsonDML_BackupFolder + path, strArray);
-                MessageBox.Show("File " + FormMain._jsonDML_BackupFolder + path + " created");
+                File.WriteAllLines(FormMain._jsonDML_BackupFolder + _fileName, _titles);
+                MessageBox.Show("File " + FormMain._jsonDML_BackupFolder + _fileName + " created");
             }
         }
 
@@ -251,7 +248,7 @@ namespace DML
 
         public void AddMoviesToSaveList()
         {
-            string str = "";
+            string _cancelMessage = "";
             this._sc = new StringCheck();
             this._cancelOp = false;
             this._thumbDir = _mainForm.GetThumbDirectory();
@@ -266,25 +263,25 @@ namespace DML
                     {
                         // Same estimate as in AddMultipleMovies: index reached minus the not-found
                         // count.
-                        int num2 = i - FormMain._moviesNotFound.Count;
+                        int _savedCount = i - FormMain._moviesNotFound.Count;
                         this._loadHeader = "Download Cancelled";
-                        if (num2 == 0)
+                        if (_savedCount == 0)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie titles were successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie titles were successfully downloaded.";
                         }
-                        else if (num2 == 1)
+                        else if (_savedCount == 1)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie title was successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie title was successfully downloaded.";
                         }
-                        else if (num2 > 0)
+                        else if (_savedCount > 0)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie titles were successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie titles were successfully downloaded.";
                         }
                         else
                         {
-                            str = this._loadHeader;
+                            _cancelMessage = this._loadHeader;
                         }
-                        this.SetText(str);
+                        this.SetText(_cancelMessage);
                         break;
                     }
                     if ((this._searchTitle != "") && !this._cancelOp)
@@ -303,8 +300,8 @@ namespace DML
                 {
                     // The name has only the date, so every run on the same day targets the same
                     // file.
-                    string path = DateTime.Now.ToString("yyyy_MMM_dd");
-                    string filename = FormMain._jsonDML_BackupFolder + path + "_SearchList.txt";
+                    string _date = DateTime.Now.ToString("yyyy_MMM_dd");
+                    string filename = FormMain._jsonDML_BackupFolder + _date + "_SearchList.txt";
                     this._jsonRW.WriteSearchResultObjectsToJSON(this.SRListForSave, filename);
                     this.SetText("Operation Complete: " + this.SRListForSave.Count.ToString() + " titles saved to " + filename);
                 }
@@ -317,14 +314,14 @@ namespace DML
                 }
                 else if (this._loadHeader == "Download Cancelled")
                 {
-                    this._loadHeader = "Download Cancelled. " + str;
+                    this._loadHeader = "Download Cancelled. " + _cancelMessage;
                 }
             }
         }
 
         public void AddMultipleMovies(ArrayList lst, int _startIndex, bool displayNotAvailable)
         {
-            string str = "";
+            string _cancelMessage = "";
             this._sc = new StringCheck();
             this._cancelOp = false;
             this._thumbDir = _mainForm.GetThumbDirectory();
@@ -342,25 +339,25 @@ namespace DML
                         // Estimates the number saved as the index reached minus the not-found
                         // count. Cancelling at i=10 with 3 titles not found reports 7. When the
                         // loop starts past 0, the earlier indexes are counted too.
-                        int num2 = i - FormMain._moviesNotFound.Count;
+                        int _savedCount = i - FormMain._moviesNotFound.Count;
                         this._loadHeader = "Download Cancelled";
-                        if (num2 == 0)
+                        if (_savedCount == 0)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie titles were successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie titles were successfully downloaded.";
                         }
-                        else if (num2 == 1)
+                        else if (_savedCount == 1)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie title was successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie title was successfully downloaded.";
                         }
-                        else if (num2 > 0)
+                        else if (_savedCount > 0)
                         {
-                            str = "Download Cancelled.  " + num2.ToString() + " movie titles were successfully downloaded.";
+                            _cancelMessage = "Download Cancelled.  " + _savedCount.ToString() + " movie titles were successfully downloaded.";
                         }
                         else
                         {
-                            str = this._loadHeader;
+                            _cancelMessage = this._loadHeader;
                         }
-                        this.SetText(str);
+                        this.SetText(_cancelMessage);
                         break;
                     }
                     if ((this._searchTitle != "") && !this._cancelOp)
@@ -384,7 +381,7 @@ namespace DML
                 }
                 else if (this._loadHeader == "Download Cancelled")
                 {
-                    this._loadHeader = "Download Cancelled. " + str;
+                    this._loadHeader = "Download Cancelled. " + _cancelMessage;
                 }
             }
         }
@@ -402,15 +399,14 @@ namespace DML
             // Averages Intensity over every pixel read with GetPixel, so the cost grows with the
             // downloaded image size. The (int) cast truncates, so 31.875 becomes 31. A bitmap with
             // zero width or height gives an empty sequence, and Average throws on that.
-            decimal num = Pixels(_bmp).Average(new Func<Color, decimal>(Intensity));
-            return (int) num;
+            return (int) Pixels(_bmp).Average(new Func<Color, decimal>(Intensity));
         }
 
         public static decimal ComponentAverage(decimal a, decimal b)
         {
             // Midpoint of a and b, written as the smaller value plus half the gap. For a=200 and
             // b=100 this is 100 + 50 = 150, the same as (a+b)/2.
-            return (Math.Min(a, b) + (Math.Abs((decimal) (a - b)) / 2M));
+            return (Math.Min(a, b) + (Math.Abs(a - b) / 2M));
         }
 
         private void FillImageLists()
@@ -428,17 +424,17 @@ namespace DML
         {
             if (FormMain._moviesNotFound.Count > 0)
             {
-                string str = "";
-                string str2 = "";
+                string _messageText = "";
+                string _caption = "";
                 if (FormMain._moviesNotFound.Count == 1)
                 {
-                    str = " movie title was not found.\r\nA file containing this title has been saved at\r\n ";
-                    str2 = " Movie Title Not Found";
+                    _messageText = " movie title was not found.\r\nA file containing this title has been saved at\r\n ";
+                    _caption = " Movie Title Not Found";
                 }
                 else
                 {
-                    str = " movie titles were not found.\r\nA file containing these titles has been saved at\r\n ";
-                    str2 = " Movie Titles Not Found";
+                    _messageText = " movie titles were not found.\r\nA file containing these titles has been saved at\r\n ";
+                    _caption = " Movie Titles Not Found";
                 }
                 FileManipulator manipulator = new FileManipulator();
                 string path = FormMain._jsonDML_BackupFolder + this.GetDateAndTimeFileName("TitlesNotFound") + ".txt";
@@ -448,8 +444,8 @@ namespace DML
                     content = content + FormMain._moviesNotFound[i] + "\r\n";
                 }
                 manipulator.CreateTextFile(path, content);
-                this._notFoundMsg = FormMain._moviesNotFound.Count.ToString() + str + path;
-                this._notFoundTitle = str2;
+                this._notFoundMsg = FormMain._moviesNotFound.Count.ToString() + _messageText + path;
+                this._notFoundTitle = _caption;
             }
         }
 
@@ -501,10 +497,10 @@ namespace DML
 
         private void FormAddMultiTitles_Resize(object sender, EventArgs e)
         {
-            // Pixel margins between the form's outer size and the panel: 0x16 = 22 and 0x67 = 103.
-            // They keep the panel filling the form below the header while resizing.
-            this.panel1.Width = base.Width - 0x16;
-            this.panel1.Height = base.Height - 0x67;
+            // Pixel margins between the form's outer size and the panel. They keep the panel
+            // filling the form below the header while resizing.
+            this.panel1.Width = base.Width - 22;
+            this.panel1.Height = base.Height - 103;
         }
 
         public string GetDateAndTimeFileName(string val)
@@ -513,8 +509,8 @@ namespace DML
             // Index 0 is filler because DateTime.Month runs from 1 to 12. A call with
             // "TitlesNotFound" at 09:07 on 5 March gives "TitlesNotFoundMar05_0907". There is no
             // year or seconds, so runs in the same minute share one name.
-            string[] strArray = new string[] { "Jan", "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
-            return (val + strArray[now.Month] + this.GetTwoDigitNumberAsString(now.Day) + "_" + this.GetTwoDigitNumberAsString(now.Hour) + this.GetTwoDigitNumberAsString(now.Minute));
+            string[] _monthNames = new string[] { "Jan", "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
+            return (val + _monthNames[now.Month] + this.GetTwoDigitNumberAsString(now.Day) + "_" + this.GetTwoDigitNumberAsString(now.Hour) + this.GetTwoDigitNumberAsString(now.Minute));
         }
 
         public string GetTwoDigitNumberAsString(int val)
@@ -932,10 +928,10 @@ namespace DML
                 this.SaveCurrentImages();
                 this.SetGenreForSave();
                 string barcode = "";
-                string str5 = "";
-                string str6 = this._tmdb.GetOriginalTitle();
-                DML_Movie movie2 = new DML_Movie(this._msTitle, this._colorAverageDepth, 1, this._msTMDBID, this._msIMDBID, this._msProdCountry, this._msCertification, this._msReleaseDate, this._msRuntime, this._msOverview, this._msTagline, this._msBudget, this._msRevenue, this._msMovieURL, this._msStudioName, str6, str5, barcode, this._genres, this._crew, this._actors, this._ImgThumb, this._ImgCover, this._ImgBackdrop);
-                FormAddMultiTitles._mainForm._movieList.Add(movie2);
+                string edition = "";
+                string originalTitle = this._tmdb.GetOriginalTitle();
+                DML_Movie item = new DML_Movie(this._msTitle, this._colorAverageDepth, 1, this._msTMDBID, this._msIMDBID, this._msProdCountry, this._msCertification, this._msReleaseDate, this._msRuntime, this._msOverview, this._msTagline, this._msBudget, this._msRevenue, this._msMovieURL, this._msStudioName, originalTitle, edition, barcode, this._genres, this._crew, this._actors, this._ImgThumb, this._ImgCover, this._ImgBackdrop);
+                FormAddMultiTitles._mainForm._movieList.Add(item);
                 FormAddMultiTitles._mainForm._movieTitles.Add(this._msTitle);
                 // With no list supplied, a new one is started holding this title. Later calls then
                 // take the duplicate check above.
@@ -966,15 +962,15 @@ namespace DML
             // contains two spaces is split too.
             string[] separator = new string[] { "  ", "   ", "     ", "      " };
             this._genres.Clear();
-            string[] strArray2 = this._msGenre.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < strArray2.Length; i++)
+            string[] _genreNames = this._msGenre.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < _genreNames.Length; i++)
             {
                 // Any genre containing "GAME", in any case, is stored as "Game".
-                if (strArray2[i].ToUpper().Contains("GAME"))
+                if (_genreNames[i].ToUpper().Contains("GAME"))
                 {
-                    strArray2[i] = "Game";
+                    _genreNames[i] = "Game";
                 }
-                this._genres.Add(strArray2[i]);
+                this._genres.Add(_genreNames[i]);
             }
         }
 
@@ -1115,10 +1111,9 @@ namespace DML
                 }
                 if ((this._ImgCover != null) && (this._ImgCover.Count > 0))
                 {
-                    Bitmap bitmap = new Bitmap(_cvHeight, _cvWidth, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                    bitmap.Dispose();
-                    Bitmap bitmap2 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgCover[0])));
-                    this._coverImage = bitmap2;
+                    Bitmap _blankCover = new Bitmap(_cvHeight, _cvWidth, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                    _blankCover.Dispose();
+                    this._coverImage = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgCover[0])));
                 }
                 else
                 {
@@ -1127,12 +1122,12 @@ namespace DML
                 }
                 if ((this._ImgBackdrop != null) && (this._ImgBackdrop.Count > 0))
                 {
-                    Bitmap bitmap3 = new Bitmap(_bdWidth, _bdHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                    bitmap3.Dispose();
-                    Bitmap bitmap4 = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgBackdrop[0])));
-                    this._backdropImage = bitmap4;
+                    Bitmap _blankBackdrop = new Bitmap(_bdWidth, _bdHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                    _blankBackdrop.Dispose();
+                    Bitmap _backdropBitmap = (Bitmap)Image.FromStream(new MemoryStream(_webClient.DownloadData((string)this._ImgBackdrop[0])));
+                    this._backdropImage = _backdropBitmap;
                     // The brightness score is set only when a backdrop was downloaded.
-                    this._colorAverageDepth = CheckIsDarkImage(bitmap4);
+                    this._colorAverageDepth = CheckIsDarkImage(_backdropBitmap);
                 }
                 else
                 {
