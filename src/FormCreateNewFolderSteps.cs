@@ -20,8 +20,8 @@ namespace DML
         private FormMain    _mainForm;
         private string []   _fileExtensions;
         private                     bool    _copyFiles      = false;
-        private                     bool    _fromFolders    = true;
-        private                    string   _thisText       = "Move The Movie Files To The New Folders";
+        private                     bool    _fromFileNames  = true;
+        private                    string   _copyOrMoveText = "Move The Movie Files To The New Folders";
 
         /// <summary>
         /// Source and destination folders. Each always ends with a backslash, because paths are
@@ -42,31 +42,31 @@ namespace DML
             /// Must be called before the form is used. It supplies the extension list that both
             /// create methods read, and it chooses copy or move and which set of steps is shown.
             /// </summary>
-            public void SetupForm ( FormMain _frm, bool _copy, string [] _exts, bool _folders)
+            public void SetupForm ( FormMain _frm, bool _copy, string [] _exts, bool _fromFiles)
             {
                 _mainForm       = _frm;
                 _copyFiles      = _copy;
                 _fileExtensions = _exts;
-                _fromFolders    = _folders;
+                _fromFileNames  = _fromFiles;
 
                 if ( _copy )
                 {
-                    _thisText                   = "Copy The Movie Files To The New Folders";
+                    _copyOrMoveText             = "Copy The Movie Files To The New Folders";
                     btnStep3.Text               = "Create the new folders and copy the movie files to the new folders";
                     ButtonTextStep4.Text        = "Create the new folders and copy the movie files to the new folders";
                 }
                 else
                 {
-                    _thisText                   = "Move The Movie Files To The New Folders";
+                    _copyOrMoveText             = "Move The Movie Files To The New Folders";
                     btnStep3.Text               = "Create the new folders and move the movie files to the new folders";
                     ButtonTextStep4.Text        = "Create the new folders and move the movie files to the new folders";
                 }
 
-                Text                        = "Create New Folders And " + _thisText;
+                Text                        = "Create New Folders And " + _copyOrMoveText;
 
-                // _folders true names the folders after the files; false names them from the lines
-                // of a text file.
-                if ( _fromFolders )
+                // _fromFiles true names the folders after the files; false names them from the
+                // lines of a text file.
+                if ( _fromFileNames )
                 {
                     pnlFromFolderName.BringToFront   ();
                     pnlFromFolderName.Visible        = true;
@@ -96,9 +96,9 @@ namespace DML
                     Cursor.Current              = Cursors.WaitCursor;
 
                     DirectoryInfo   dirInfo     = new DirectoryInfo ( _ExistBaseDir );
-                    FileInfo[]      DestDirInfo = dirInfo.GetFiles();
+                    FileInfo[]      _sourceFiles = dirInfo.GetFiles();
 
-                    foreach (FileInfo oFile in DestDirInfo)
+                    foreach (FileInfo oFile in _sourceFiles)
                     {
                         string      _name           = oFile.Name;
                         string      _ext            = oFile.Extension;
@@ -120,7 +120,7 @@ namespace DML
                                 // Maximum counts every file in the folder, not only matching ones,
                                 // so Value (at most the number of matches) always stays within
                                 // range.
-                                pgbCreateFromText.Maximum   = DestDirInfo.Length;    
+                                pgbCreateFromText.Maximum   = _sourceFiles.Length;    
                 
 
                                 // A file is copied or moved only when its folder is new. If the
@@ -351,9 +351,9 @@ namespace DML
                     Cursor.Current              = Cursors.WaitCursor;
 
                     DirectoryInfo   dirInfo     = new DirectoryInfo ( _ExistBaseDir );
-                    FileInfo[]      DestDirInfo = dirInfo.GetFiles();
+                    FileInfo[]      _sourceFiles = dirInfo.GetFiles();
 
-                    foreach (FileInfo oFile in DestDirInfo)
+                    foreach (FileInfo oFile in _sourceFiles)
                     {
                         string      _name           = oFile.Name;
                         string      _ext            = oFile.Extension;
