@@ -128,7 +128,7 @@ namespace DML
             }
             else
             {
-                Width = Convert.ToInt32((Screen.PrimaryScreen.WorkingArea.Width / 5) * 4);
+                Width = (Screen.PrimaryScreen.WorkingArea.Width / 5) * 4;
                 // The form gets 5 pixels more height than the panel, plus the panel top, which is
                 // 0.
                 Height = Convert.ToInt32(Width / 1.777) + PanelMain.Top + 5;
@@ -264,35 +264,35 @@ namespace DML
         {
             // The detail area is split into four equal columns. For example, a width of 1600 gives
             // 400 per column, and the cover is 300 wide by 450 high.
-            int col2W = PanelMovieDetail.Width / 4;
+            int _columnWidth = PanelMovieDetail.Width / 4;
 
             PanelMovieDetails.Left = 3;
             PanelMovieDetails.Top = LabelMovieTitle.Bottom + 28;
-            PanelMovieDetails.Width = col2W - 20;
+            PanelMovieDetails.Width = _columnWidth - 20;
             PanelMovieDetails.Height = PanelMovieDetail.Height - (LabelMovieTitle.Height + 60);
 
             LabelActorsHead.Top = 38;
             PCTMovieCover.Top = PanelMovieDetails.Top + 6;
-            PCTMovieCover.Width = col2W - col2W / 4;
+            PCTMovieCover.Width = _columnWidth - _columnWidth / 4;
             // A cover keeps a 2:3 width-to-height ratio.
             PCTMovieCover.Height = Convert.ToInt32(PCTMovieCover.Width * 1.5);
-            PCTMovieCover.Left = col2W;
+            PCTMovieCover.Left = _columnWidth;
 
             // set the tagline and overview
-            PanelTaglineOview.Width = col2W - 10;
-            PanelTaglineOview.Left = col2W;
+            PanelTaglineOview.Width = _columnWidth - 10;
+            PanelTaglineOview.Left = _columnWidth;
             PanelTaglineOview.Top = PCTMovieCover.Bottom + 10;
             PanelTaglineOview.Height = PanelMovieDetail.Height - (PanelTaglineOview.Top + 30);
 
-            PanelActors.Left = col2W * 2 + 10;
+            PanelActors.Left = _columnWidth * 2 + 10;
             PanelActors.Top = LabelActorsHead.Bottom + 5;
             LabelActorsHead.Left = PanelActors.Left;
             PanelActors.Height = PanelMovieDetail.Height - (PanelActors.Top + 45);
-            PanelActors.Width = col2W - 20;
+            PanelActors.Width = _columnWidth - 20;
             PanelCrew.Width = PanelActors.Width;
             LabelCrewHead.Top = LabelActorsHead.Top;
-            LabelCrewHead.Left = col2W * 3 + 20;
-            PanelCrew.Left = col2W * 3 + 10;
+            LabelCrewHead.Left = _columnWidth * 3 + 20;
+            PanelCrew.Left = _columnWidth * 3 + 10;
             PanelCrew.Top = LabelCrewHead.Bottom + 3;
             PanelCrew.Height = PanelMovieDetail.Height - (PanelCrew.Top + 45);
 
@@ -319,7 +319,7 @@ namespace DML
         public void SetLabelTextSize(int sze)
         {
             int sp = 0;
-            int pct = 0;
+            int _valueIndent = 0;
             // The fonts this method gave the labels last time, disposed once replaced. Before the
             // first call the labels have the form's font, which stays.
             Font[] _oldFonts = new Font[] { LabelReleaseDateText.Font, LabelReleaseDateHead.Font, LabelTaglineText.Font,
@@ -328,17 +328,17 @@ namespace DML
             if (sze == 12)
             {
                 sp = 12;
-                pct = 1;
+                _valueIndent = 1;
             }
             else if (sze == 13)
             {
                 sp = 16;
-                pct = 4;
+                _valueIndent = 4;
             }
             else
             {
                 sp = 20;
-                pct = 8;
+                _valueIndent = 8;
             }
 
             // The spacer must be set before SetLabelTop, which stacks every row with it.
@@ -384,9 +384,9 @@ namespace DML
             LabelHomepageText.MaximumSize = new Size(PanelMovieDetails.Width - 30, 0);
             // A MaximumSize height of 0 means no height limit, so the text wraps at this width and
             // grows downward.
-            LabelGenreText.MaximumSize = new Size(PanelMovieDetails.Width - (LabelDiscTypeHead.Right + pct + 30), 0);
+            LabelGenreText.MaximumSize = new Size(PanelMovieDetails.Width - (LabelDiscTypeHead.Right + _valueIndent + 30), 0);
             LabelDiscLoanText.MaximumSize = new Size(PanelMovieDetails.Width - (LabelDiscLoanText.Left + 20), 0);
-            LabelTaglineText.MaximumSize = new Size(PanelMovieDetails.Width - (pct + 20), 0);
+            LabelTaglineText.MaximumSize = new Size(PanelMovieDetails.Width - (_valueIndent + 20), 0);
 
             // Rows are stacked after the fonts and wrap widths are set, because each Top reads the
             // Bottom of the label above it.
@@ -396,7 +396,7 @@ namespace DML
             LabelReleaseDateHead.Left = 2;
             // All values line up just right of the disc-type heading, which is the widest label in
             // the column, plus the size-based offset.
-            LabelRuntimeText.Left = (LabelDiscTypeHead.Right + pct);
+            LabelRuntimeText.Left = (LabelDiscTypeHead.Right + _valueIndent);
             LabelReleaseDateText.Left = LabelRuntimeText.Left;
 
             // align the certification, budget and revenue values
@@ -797,8 +797,7 @@ namespace DML
         public SizeF CheckTextLineHeight(Graphics g, RectangleF _thisRect, string _thisText, Font _thisFont)
         {
             // measure the text for the width of the rectangle
-            SizeF _sz = g.MeasureString(_thisText, _thisFont, (int)_thisRect.Width);
-            return _sz;
+            return g.MeasureString(_thisText, _thisFont, (int)_thisRect.Width);
         }
     }
 }

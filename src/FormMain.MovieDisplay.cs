@@ -275,19 +275,19 @@ namespace DML
 		}
 		
 		//reset the ordering after we change it
-		public void SortLibraryAfterChange(string _sortType, bool _reload)
+		public void SortLibraryAfterChange(string _sortDesc, bool _reload)
 		{
 			// A null value, or one not starting with "Sorted", falls back to title ascending.
-			if(_sortType != null && _sortType.StartsWith("Sorted"))
+			if(_sortDesc != null && _sortDesc.StartsWith("Sorted"))
 			{
-				if(_sortType.Contains("Genre"))
+				if(_sortDesc.Contains("Genre"))
 				{
 					// Everything from "Genre" onward is dropped and the rest is trimmed, so
 					// "Sorted A Genre B" becomes "Sorted A".
-					_sortType = _sortType.Substring(0,_sortType.IndexOf("Genre")).Trim();
+					_sortDesc = _sortDesc.Substring(0,_sortDesc.IndexOf("Genre")).Trim();
 				}
 				
-				SortLibrary(_sortType, _reload);
+				SortLibrary(_sortDesc, _reload);
 			}
 			else
 				SortLibrary("Sorted By Title - Ascending", _reload);
@@ -305,8 +305,7 @@ namespace DML
 			Random r = new Random();
 			// Next(Count) returns 0 to Count-1, and returns 0 for an empty list. A new Random is
 			// created on each click and is seeded from the clock.
-			int val = r.Next(_movieList.Count);
-			GotoTitle(val);
+			GotoTitle(r.Next(_movieList.Count));
 
 		}
 		

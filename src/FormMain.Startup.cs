@@ -645,8 +645,8 @@ namespace DML
 
         public void SetupLabelFonts()
         {
-            FontStyle fontStyle1 = FontStyle.Regular;
-            FontStyle fontStyle2 = FontStyle.Regular;
+            FontStyle _labelFontStyle = FontStyle.Regular;
+            FontStyle _musicListFontStyle = FontStyle.Regular;
             string[] _fsize = new string[6];
 
             if (_params_LabelFont != null)
@@ -660,21 +660,21 @@ namespace DML
                     _fontsize = _params_LabelFont.Params;
                     if (_fontsize.Length < 4)
                     {
-                        int _for = 0;
+                        int _copiedCount = 0;
                         // Any label font array with fewer than four entries ends with all six
-                        // entries set to the defaults. With exactly three entries, _for becomes 3
-                        // but Length is not greater than 3, so the else branch runs and overwrites
-                        // the copied values.
+                        // entries set to the defaults. With exactly three entries, _copiedCount
+                        // becomes 3 but Length is not greater than 3, so the else branch runs and
+                        // overwrites the copied values.
                         for (int _i = 0; _i < _fontsize.Length; _i++)
                         {
                             _fsize[_i] = _fontsize[_i];
-                            _for++;
+                            _copiedCount++;
                         }
                         // This condition only holds when the array has exactly three entries and
                         // more than three, which cannot both be true.
-                        if (_for == 3 && _fontsize.Length > _for)
+                        if (_copiedCount == 3 && _fontsize.Length > _copiedCount)
                         {
-                            _fsize[_for] = _fontsize[_for];
+                            _fsize[_copiedCount] = _fontsize[_copiedCount];
                         }
                         else
                         {
@@ -689,11 +689,11 @@ namespace DML
                     }
                     else if (_fontsize.Length < 6)
                     {
-                        int _for = 0;
+                        int _copiedCount = 0;
                         for (int _i = 0; _i < _fontsize.Length; _i++)
                         {
                             _fsize[_i] = _fontsize[_i];
-                            _for++;
+                            _copiedCount++;
                         }
                         _fsize[4] = "FALSE";
                         _fsize[5] = "12";
@@ -706,37 +706,33 @@ namespace DML
                         // else, including an empty string, gives regular.
                         if (_fontsize[3].ToUpper() == "TRUE")
                         {
-                            fontStyle1 = FontStyle.Bold;
+                            _labelFontStyle = FontStyle.Bold;
                         }
                         else
                         {
-                            fontStyle1 = FontStyle.Regular;
+                            _labelFontStyle = FontStyle.Regular;
                         }
 
                         if (_fontsize[4].ToUpper() == "TRUE")
                         {
-                            fontStyle2 = FontStyle.Bold;
+                            _musicListFontStyle = FontStyle.Bold;
                         }
                         else
                         {
-                            fontStyle2 = FontStyle.Regular;
+                            _musicListFontStyle = FontStyle.Regular;
                         }
 
                         // float.Parse uses the current culture, so a size saved as "10.5" may fail
                         // under a comma-decimal culture. A failure shows the message. Fonts
                         // assigned before the failing entry keep their new values, and the later
                         // ones keep their previous values.
-                        float _fs = float.Parse(_fontsize[0], System.Globalization.NumberStyles.Float);
-                        _lblOViewFontSize = new Font("Tahoma", _fs, fontStyle1);
+                        _lblOViewFontSize = new Font("Tahoma", float.Parse(_fontsize[0], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                        float _fs1 = float.Parse(_fontsize[1], System.Globalization.NumberStyles.Float);
-                        _lblCastFontSize = new Font("Tahoma", _fs1, fontStyle1);
+                        _lblCastFontSize = new Font("Tahoma", float.Parse(_fontsize[1], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                        float _fs2 = float.Parse(_fontsize[2], System.Globalization.NumberStyles.Float);
-                        _lblCreditFontSize = new Font("Tahoma", _fs2, fontStyle1);
+                        _lblCreditFontSize = new Font("Tahoma", float.Parse(_fontsize[2], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                        float _fs3 = float.Parse(_fontsize[5], System.Globalization.NumberStyles.Float);
-                        _musicListFontSize = new Font("Tahoma", _fs3, fontStyle2);
+                        _musicListFontSize = new Font("Tahoma", float.Parse(_fontsize[5], System.Globalization.NumberStyles.Float), _musicListFontStyle);
                     }
                     catch (Exception ex)
                     {
@@ -763,33 +759,29 @@ namespace DML
                 {
                     if (_fontsize[3].ToUpper() == "TRUE")
                     {
-                        fontStyle1 = FontStyle.Bold;
+                        _labelFontStyle = FontStyle.Bold;
                     }
                     else
                     {
-                        fontStyle1 = FontStyle.Regular;
+                        _labelFontStyle = FontStyle.Regular;
                     }
 
                     if (_fontsize[4].ToUpper() == "TRUE")
                     {
-                        fontStyle2 = FontStyle.Bold;
+                        _musicListFontStyle = FontStyle.Bold;
                     }
                     else
                     {
-                        fontStyle2 = FontStyle.Regular;
+                        _musicListFontStyle = FontStyle.Regular;
                     }
 
-                    float _fs = float.Parse(_fontsize[0], System.Globalization.NumberStyles.Float);
-                    _lblOViewFontSize = new Font("Tahoma", _fs, fontStyle1);
+                    _lblOViewFontSize = new Font("Tahoma", float.Parse(_fontsize[0], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                    float _fs1 = float.Parse(_fontsize[1], System.Globalization.NumberStyles.Float);
-                    _lblCastFontSize = new Font("Tahoma", _fs1, fontStyle1);
+                    _lblCastFontSize = new Font("Tahoma", float.Parse(_fontsize[1], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                    float _fs2 = float.Parse(_fontsize[2], System.Globalization.NumberStyles.Float);
-                    _lblCreditFontSize = new Font("Tahoma", _fs2, fontStyle1);
+                    _lblCreditFontSize = new Font("Tahoma", float.Parse(_fontsize[2], System.Globalization.NumberStyles.Float), _labelFontStyle);
 
-                    float _fs3 = float.Parse(_fontsize[5], System.Globalization.NumberStyles.Float);
-                    _musicListFontSize = new Font("Tahoma", _fs3, fontStyle2);
+                    _musicListFontSize = new Font("Tahoma", float.Parse(_fontsize[5], System.Globalization.NumberStyles.Float), _musicListFontStyle);
                 }
                 catch (Exception ex)
                 {
@@ -962,8 +954,7 @@ namespace DML
             // previous title never carry over into a title that lacks them.
             ClearAllFieldsForNewLoad();
             ClearAllArrays();
-            bool cancelOp = GetMovieData(val, _index);
-            return cancelOp;
+            return GetMovieData(val, _index);
         }
 
         private void ClearAllFieldsForNewLoad()
