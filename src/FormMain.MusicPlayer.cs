@@ -412,7 +412,7 @@ namespace DML
 			Song _theSong;
 			//this variable indicates that the image was found in the album directory
 			//so the else statement that checks for images at the top level is not needed.
-			bool _thereIsNoAlbumCover = false;
+			bool _albumCoverFound = false;
 
 			_songList.Clear();
 			_transferArtistList.Clear();
@@ -471,9 +471,9 @@ namespace DML
 						{
 							// Once a cover has been found, the other non-music files are no longer
 							// checked.
-							if (!_thereIsNoAlbumCover)
+							if (!_albumCoverFound)
 							{
-								_thereIsNoAlbumCover = CheckFileTypeIsJPeg(_fInfo.Extension,_fInfo.Name,_fInfo.FullName, false, "Not Found");
+								_albumCoverFound = CheckFileTypeIsJPeg(_fInfo.Extension,_fInfo.Name,_fInfo.FullName, false, "Not Found");
 							}
 						}
 					}//end of foreach
@@ -506,9 +506,9 @@ namespace DML
 					}
 					else
 					{
-						if (!_thereIsNoAlbumCover)
+						if (!_albumCoverFound)
 						{
-							_thereIsNoAlbumCover = CheckFileTypeIsJPeg(f.Extension,f.Name,f.FullName, false, "Not Found");
+							_albumCoverFound = CheckFileTypeIsJPeg(f.Extension,f.Name,f.FullName, false, "Not Found");
 						}
 					}
 				}
@@ -516,7 +516,7 @@ namespace DML
 
 			// The placeholder image is used only when no "_LARGE" image was found in the folders
 			// scanned.
-			if(!_thereIsNoAlbumCover)
+			if(!_albumCoverFound)
 			{
                 PctCoverArt.BackgroundImage = global::DML.Properties.Resources.NewImageNotAvailable;
             }
@@ -585,14 +585,14 @@ namespace DML
 		}
 
 		//--------------------------------------------------------------------
-		private bool CheckFileTypeIsJPeg(string fileTyp, string ttle, string _location, bool _isFromPlaying, string _albumName)
+		private bool CheckFileTypeIsJPeg(string fileTyp, string fileName, string _location, bool _isFromPlaying, string _albumName)
 		{
 			// GIF and PNG are accepted too, and the extension is compared without regard to case.
 			if ((fileTyp.ToUpper() == ".JPG") || (fileTyp.ToUpper() == ".JPEG") ||  (fileTyp.ToUpper() == ".GIF") || (fileTyp.ToUpper() == ".PNG"))
 			{
 				// Only images whose name contains "_LARGE", in any letter case, are used as
 				// covers. Any other image is rejected.
-				if (ttle.ToUpper().Contains("_LARGE"))
+				if (fileName.ToUpper().Contains("_LARGE"))
 				{
 					if (_isFromPlaying) // then load the pctSmallCover.image
 					{
@@ -927,7 +927,7 @@ namespace DML
 							// 4,321,000 bytes gives 4.321, cut to four characters as "4.32". A
 							// size under one MB such as 0.5 stays "0.5", because the cut only
 							// applies to strings of four or more characters.
-							double _fileSize = (double)((double)_nowPlaying.FileSize / 1000000.0);
+							double _fileSize = (double)_nowPlaying.FileSize / 1000000.0;
 							string _showThisFileSize = _fileSize.ToString(); 
 							if (_showThisFileSize.Length >= 4)
 							{
@@ -979,29 +979,29 @@ namespace DML
 			_seconds = _tmp % 60;
 			_minutes = _tmp / 60;
 
-			int _num2 = 0;
-			int _num1 = 0;
-			int _num4 = 0;
-			int _num3 = 0;
+			int _minuteTens = 0;
+			int _minuteOnes = 0;
+			int _secondTens = 0;
+			int _secondOnes = 0;
 			if (_seconds > 9)
 			{
-				_num3 = _seconds % 10;
-				_num4 = (_seconds - _num3) / 10;
+				_secondOnes = _seconds % 10;
+				_secondTens = (_seconds - _secondOnes) / 10;
 			}
 			else
 			{
-				_num3 = _seconds;
-				_num4 = 0;
+				_secondOnes = _seconds;
+				_secondTens = 0;
 			}
 			if (_minutes > 9)
 			{
-				_num1 = _minutes % 10;
-				_num2 = (_minutes - _num1) / 10;
+				_minuteOnes = _minutes % 10;
+				_minuteTens = (_minutes - _minuteOnes) / 10;
 			}
 			else
 			{
-				_num1 = _minutes;
-				_num2 = 0;
+				_minuteOnes = _minutes;
+				_minuteTens = 0;
 			}
 		}
 

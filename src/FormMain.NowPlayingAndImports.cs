@@ -705,8 +705,7 @@ namespace DML
                 string _temp = val.Substring(val.Length - 4);
                 try
                 {
-                    int _t1 = Convert.ToInt32(_temp);
-                    return _t1.ToString();
+                    return Convert.ToInt32(_temp).ToString();
                 }
                 catch
                 {
@@ -720,7 +719,7 @@ namespace DML
         {
 
             int _counter = 0;
-            int _col = 0;
+            int _collectionCounter = 0;
             char[] _splitter ={ '~' };
             string[] _split = new string[10];
             string _dmlTitle = "";
@@ -738,15 +737,15 @@ namespace DML
                 _origTitleFromBarcodeDB = File.ReadAllLines(ofd.FileName, Encoding.UTF8);
                 for (int _p = 0; _p < _origTitleFromBarcodeDB.Length; _p++)
                 {
-                    string[] _fname = _origTitleFromBarcodeDB[_p].Split(',');
+                    string[] _fields = _origTitleFromBarcodeDB[_p].Split(',');
                     // A new array is made for each line because the lists keep references to these
                     // arrays.
                     _split = new string[10];
                     // A line with more fields keeps its first ten, and slot 9 is then cleared for
                     // the bracket text.
-                    for (int _z = 0; _z < _fname.Length && _z < _split.Length; _z++)
+                    for (int _z = 0; _z < _fields.Length && _z < _split.Length; _z++)
                     {
-                        _split[_z] = _fname[_z];
+                        _split[_z] = _fields[_z];
                     }
                     _split[9] = "";
                     _dmlTitle = _split[0];
@@ -757,7 +756,7 @@ namespace DML
                         // repeated lines for the same title are counted once.
                         if (_p > 0 && _split[0] != _prevTitle)
                         {
-                            _col++;
+                            _collectionCounter++;
                         }
                         _BarcodeCollectionList.Add(_split);
                         _prevTitle = _split[0];
@@ -1101,8 +1100,7 @@ namespace DML
         //--------------------------------------------------------------------------------
         public string RemoveCommaFromTitle(string val)
         {
-            string _temp = val.Replace(',', ' ');
-            return _temp;
+            return val.Replace(',', ' ');
         }
         //--------------------------------------------------------------------------------
         private void PctArrowUp_Click(object sender, EventArgs e)

@@ -258,8 +258,7 @@ namespace DML
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            int WM_MPG_STOP = 953;
-            if (m.Msg == WM_MPG_STOP)
+            if (m.Msg == MyMP3Player.MM_MCINOTIFY)
             {
                 mpegplayer.RefreshStop(true);
             }
@@ -615,11 +614,11 @@ namespace DML
         /// </summary>
         public void DeleteParameter(Parameters _key)
         {
-            int _param = _allParamList.IndexOf(_key);
+            int _index = _allParamList.IndexOf(_key);
 
-            if (_param >= 0)
+            if (_index >= 0)
             {
-                _allParamList.RemoveAt(_param);
+                _allParamList.RemoveAt(_index);
                 SetAndSaveAllParameters(true, null);
                 GetAllParametersFromFile();
             }
@@ -630,11 +629,11 @@ namespace DML
         /// </summary>
         public void DeletePlaylist(Parameters _key)
         {
-            int _param = _allPlayLists.IndexOf(_key);
+            int _index = _allPlayLists.IndexOf(_key);
 
-            if (_param >= 0)
+            if (_index >= 0)
             {
-                _allPlayLists.RemoveAt(_param);
+                _allPlayLists.RemoveAt(_index);
                 SetAndSavePlaylists(true, null);
                 GetAllPlaylistsFromFile();
             }
@@ -1042,7 +1041,7 @@ namespace DML
                 // With one row, the form is centred on the current image plus a 20 pixel offset.
                 // For example, Left 100, image width 200 and form width 120 give 100 + 20 + (100 -
                 // 60) = 160.
-                _frmDisc.Left = Convert.ToInt32(_imagePictureDisplay[_currentDisplayCol].Left + 20 + ((_imagePictureDisplay[_currentDisplayCol].Width / 2) - (_frmDisc.Width / 2)));
+                _frmDisc.Left = _imagePictureDisplay[_currentDisplayCol].Left + 20 + ((_imagePictureDisplay[_currentDisplayCol].Width / 2) - (_frmDisc.Width / 2));
                 _frmDisc.Top = PanelHighlighter.Top;
             }
 
