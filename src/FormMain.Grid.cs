@@ -132,8 +132,8 @@ namespace DML
         {
             if (InvokeRequired)
             {
-                SetLabelTextCallback _d = new SetLabelTextCallback(SetLabelText);
-                BeginInvoke(_d, new object[] { isFirstLoad, selectionChanged });
+                SetLabelTextCallback _callback = new SetLabelTextCallback(SetLabelText);
+                BeginInvoke(_callback, new object[] { isFirstLoad, selectionChanged });
                 return;
             }
             if (_movieList.Count == 0)

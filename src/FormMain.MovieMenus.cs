@@ -427,8 +427,8 @@ namespace DML
         /// </summary>
         public void CreateHTMLPage(string fileLocation, string title, int maxMovies)
         {
-            string _hireDir = "";
-            string _coverURL = "";
+            string _imageDir = "";
+            string _thumbFile = "";
             DMLHtml dmlHTML = new DMLHtml();
             StringBuilder _sb = new StringBuilder();
             try
@@ -436,7 +436,7 @@ namespace DML
                 // The folder is taken from the chosen path (a dialog path may use '/') before the check
                 // for an empty path. The thumbnails are copied into img\DMLImages beside the page.
                 _dirLocation = fileLocation.Substring(0, fileLocation.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
-                _hireDir = _dirLocation + @"img\DMLImages\";
+                _imageDir = _dirLocation + @"img\DMLImages\";
                 if (fileLocation != "")
                 {
                     if (_movieList != null && _movieList.Count > 0)
@@ -446,20 +446,19 @@ namespace DML
                         for (int _o = 0; _o < maxMovies && _o < _movieList.Count; _o++)
                         {
                             _mov = _movieList[_o];
-                            int _temp = _mov.MRow - 1;
-                            _sb.Append(dmlHTML.AddMovieItem(_mov.Title, _temp.ToString(), _mov.Runtime, _mov.GetReleaseDateAsString(), _mov.Overview, _mov.Tagline));
+                            _sb.Append(dmlHTML.AddMovieItem(_mov.Title, (_mov.MRow - 1).ToString(), _mov.Runtime, _mov.GetReleaseDateAsString(), _mov.Overview, _mov.Tagline));
 
-                            if (!Directory.Exists(_hireDir))
+                            if (!Directory.Exists(_imageDir))
                             {
-                                Directory.CreateDirectory(_hireDir);
+                                Directory.CreateDirectory(_imageDir);
                             }
-                            _coverURL = _dvdThumbnails + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg";
-                            FileInfo fi = new FileInfo(_coverURL);
+                            _thumbFile = _dvdThumbnails + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg";
+                            FileInfo fi = new FileInfo(_thumbFile);
                             // A thumbnail that already exists at the destination is not copied
                             // again.
-                            if (!File.Exists(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
+                            if (!File.Exists(_imageDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg"))
                             {
-                                fi.CopyTo(_hireDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg", true);
+                                fi.CopyTo(_imageDir + GetLegalMovieTitle(_mov.Title) + "_thumb.jpg", true);
                             }
                         }
 

@@ -29,8 +29,7 @@ namespace DML
                 // GetApiString would break this check.
                 if (GetApiString() != "Connection Issue")
                 {
-                    bool _movieCollect = _tmdb.SearchMultipleMovieFromTMDb(val, GetApiString(), this, true, _index, _userChooses);
-                    if (_movieCollect)
+                    if (_tmdb.SearchMultipleMovieFromTMDb(val, GetApiString(), this, true, _index, _userChooses))
                     {
                         return true;
                     }
@@ -227,8 +226,7 @@ See the error message below
             SetGenreForSave();
             // The original-language title comes straight from the search result, not from
             // _msOriginalTitle.
-            string orgLang = _tmdb.GetOriginalTitle();
-            DML_Movie single_record = new DML_Movie(_msTitle, _colorAverageDepth, 1, _msTMDBID, _msIMDBID, _msProdCountry, _msCertification, _msReleaseDate, _msRuntime, _msOverview, _msTagline, _msBudget, _msRevenue, _msMovieURL, _msStudioName, orgLang, "", "", _genres, _crew, _actors, _ImgThumb, _ImgCover, _ImgBackdrop);
+            DML_Movie single_record = new DML_Movie(_msTitle, _colorAverageDepth, 1, _msTMDBID, _msIMDBID, _msProdCountry, _msCertification, _msReleaseDate, _msRuntime, _msOverview, _msTagline, _msBudget, _msRevenue, _msMovieURL, _msStudioName, _tmdb.GetOriginalTitle(), "", "", _genres, _crew, _actors, _ImgThumb, _ImgCover, _ImgBackdrop);
             AddNewMovieAndSaveToFile(single_record, reloadNow);
         }
         /// <summary>
@@ -638,21 +636,21 @@ See the error message below
         /// </summary>
         public void SetAndSaveAllParameters(bool _saveToFile, Parameters _newParam)
         {
-            int _num = 0;
-            bool _paramIsNew = false;
+            int _sameKeyCount = 0;
+            bool _keyFound = false;
             if (_newParam != null)
             {
                 for (int index = 0; index < _allParamList.Count; index++)
                 {
                     // The first entry with the same key is replaced; any later entry with that key
                     // is removed.
-                    if (_allParamList[index].Key == _newParam.Key && _num == 0)
+                    if (_allParamList[index].Key == _newParam.Key && _sameKeyCount == 0)
                     {
                         _allParamList[index] = _newParam;
-                        _paramIsNew = true;
-                        _num++;
+                        _keyFound = true;
+                        _sameKeyCount++;
                     }
-                    else if (_allParamList[index].Key == _newParam.Key && _num > 0)
+                    else if (_allParamList[index].Key == _newParam.Key && _sameKeyCount > 0)
                     {
                         // The next entry moves into this place, so it is checked next.
                         _allParamList.RemoveAt(index);
@@ -661,7 +659,7 @@ See the error message below
                 }
 
                 // A key not yet in the list is appended.
-                if (_paramIsNew == false)
+                if (_keyFound == false)
                 {
                     _allParamList.Add(_newParam);
                 }
@@ -1066,7 +1064,7 @@ See the error message below
         /// </summary>
         public void SetAndSavePlaylists(bool _saveToFile, Parameters _newParam)
         {
-            bool _paramIsNew = false;
+            bool _keyFound = false;
             if (_newParam != null)
             {
                 // Only the first entry with the same key is replaced; the break ends the
@@ -1075,10 +1073,10 @@ See the error message below
                 {
                     int index = _allPlayLists.IndexOf(p);
                     _allPlayLists[index] = _newParam;
-                    _paramIsNew = true;
+                    _keyFound = true;
                     break;
                 }
-                if (_paramIsNew == false)
+                if (_keyFound == false)
                 {
                     _allPlayLists.Add(_newParam);
                 }
