@@ -189,7 +189,7 @@ namespace DML
             string cert, string releaseDate, string runtime, string overvw, string tagline, string budget,
             string revenue, string homepage, string studioName, string origTitle, string dskType,
             string dateAdded, bool isOnLoan, DateTime loanDate, string loanedTo, string lastUpdate,
-            List<string> Genre, List<string> cast, List<string> thumbImageList, string tImage, byte[] thumb)
+            List<string> genre, List<string> cast, List<string> thumbImageList, string tImage, byte[] thumb)
         {
             _title = ttle;
             _discLoc = discLocation;
@@ -217,7 +217,7 @@ namespace DML
             else
                 LastUpdate = GetLastUpdateFromDateAdded();
             // Assignment of Lists
-            _genre = Genre;
+            _genre = genre;
             // The caller's list is stored, not copied, so later changes to it by the caller show
             // up here.
             _cast = cast;
@@ -235,7 +235,7 @@ namespace DML
             string cert, string releaseDate, string runtime, string overvw, string tagline, string budget,
             string revenue, string homepage, string studioName, string origTitle, string dskType,
             string dateAdded, bool isOnLoan, DateTime loanDate, string loanedTo, string lastUpdate,
-            List<string> Genre, List<string> cast, List<string> thumbImageList, string tImage, byte[] thumb, MobMovNew _newItems)
+            List<string> genre, List<string> cast, List<string> thumbImageList, string tImage, byte[] thumb, MobMovNew _newItems)
         {
             _title = ttle;
             _discLoc = discLocation;
@@ -260,7 +260,7 @@ namespace DML
             // null or empty.
             LastUpdate = lastUpdate;
             // Assignment of Lists
-            _genre = Genre;
+            _genre = genre;
             _cast = cast;
             ThumbImages = thumbImageList;
             ThumbImage = tImage;
@@ -287,18 +287,15 @@ namespace DML
             // Only the first three parts are joined, so "2014-03-07" gives "20140307" and anything
             // after a third dash is dropped.
             string[] myDate = this.DateAddedToLibrary.Split(new char[] { '-' }, StringSplitOptions.RemoveEmptyEntries);
-            string lUpdt = myDate[0] + myDate[1] + myDate[2];
-            return lUpdt;
+            return myDate[0] + myDate[1] + myDate[2];
         }
 
         // Create Default Empty MobMovNew Object
         public void SetNewDefaultMobMovNewObject()
         {
-            // The casts fix the types of the two null arguments for overload resolution. The -1
-            // values and "Not Available" are what a record without extra fields starts with.
-            MobMovNew _NEWOBJECT = new MobMovNew(
-                null, null, "Not Available", null, null, null, -1, -1, -1, (List<int>)null, (List<string>)null);
-            _addedItems = _NEWOBJECT;
+            // The -1 values and "Not Available" are what a record without extra fields starts with.
+            _addedItems = new MobMovNew(
+                null, null, "Not Available", null, null, null, -1, -1, -1, null, null);
         }
 
         // Update MobMovNew Object with external source of values for new variables

@@ -20,7 +20,7 @@ namespace DML
 
         public string _thisHDMovieFolder = "";
         public string _thisMovieFolder = "";
-        public string _thisTVFolder = "TV Series\\";
+        public string _thisTVFolder = FormMain._tvFolder;
         public string _selectedDrives = "";
         public string _networkDrives = "";
         public bool _showVideoOnly = false;

@@ -92,8 +92,7 @@ namespace DML
             {
                 if (_filename != "")
                 {
-                    StreamReader sr = new StreamReader(_filename);
-                    return sr;
+                    return new StreamReader(_filename);
                 }
                 else
                     return null;

@@ -29,7 +29,7 @@ namespace DML
             {
                 // Overwrites the single backup copy each time, so only the catalogue as it stood
                 // before the latest save can be recovered.
-                File.Copy(_location, FormMain._jsonDML_BackupFolder + "dmlMovies.json",true);
+                File.Copy(_location, FormMain._jsonDML_BackupFolder + FormMain._jsonDML_MovieFileName,true);
             }
 
             // Write Json file
@@ -93,7 +93,7 @@ namespace DML
 
         public List<DML_Movie> RetrieveJsonMovieFiles(string _dmlLocation)
         {
-            string fname = "";
+            string _movieTitle = "";
             // The last non-empty DiscLoc seen is carried forward, so every later movie is given
             // that location; movies before the first non-empty DiscLoc get "N/A".
             string nextLocation = "N/A";  // We need a default location and if the location has been updated for any reason
@@ -133,7 +133,7 @@ namespace DML
 
                             // Recorded before the copy is built so the error message names the
                             // movie that failed.
-                            fname = m.Title;
+                            _movieTitle = m.Title;
 
                             // The assignment inside the argument list also writes the
                             // carried-forward location back into the deserialized movie.
@@ -152,7 +152,7 @@ namespace DML
                 {
                     // Any failure keeps the movies loaded before it, so a partial list is returned
                     // instead of nothing.
-                    System.Windows.Forms.MessageBox.Show("The following error occurred when loading the movie title '" + fname + "' See the error message below.\r\n" + im.Message, "Error Loading Movie File", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    System.Windows.Forms.MessageBox.Show("The following error occurred when loading the movie title '" + _movieTitle + "' See the error message below.\r\n" + im.Message, "Error Loading Movie File", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
                 return movList;
             }

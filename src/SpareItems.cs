@@ -39,14 +39,14 @@ namespace DML
         /// Arguments are positional and several share a type, so their order matters. The first
         /// spare string is stored as MovieOrTV.
         /// </summary>
-        public SpareItems(string _region, string _newNotes, string _spareST1, string _spareST2, string _spareST3, int _coverIndex, int _backIndex, int _spare_Int3, List<int> _intList, List<string> _strList)
+        public SpareItems(string _region, string _newNotes, string _spareST1, string _spareST2, string _spareST3, int _coverInd, int _backIndex, int _spare_Int3, List<int> _intList, List<string> _strList)
         {
             _countryRegion = _region;
             _notes = _newNotes;
             _movieOrTV = _spareST1;
             _spareString2 = _spareST2;
             _spareString3 = _spareST3;
-            CoverIndex = _coverIndex;
+            CoverIndex = _coverInd;
             BackdropIndex = _backIndex;
             SpareInt3 = _spare_Int3;
             SpareIntList = _intList;

@@ -227,20 +227,20 @@ namespace DML
             string _oldStr = val;
             string _newStr = "";
 
-            int _quoteStart = 0;
-            int _quoteEnd = 0;
+            int _entityStart = 0;
+            int _acuteStart = 0;
             int _searchFrom = 0;
 
             while (_oldStr.IndexOf("cute;", _searchFrom) >= 0)
             {
-                _quoteStart = _oldStr.IndexOf("cute;", _searchFrom) - 3;
-                _quoteEnd = _oldStr.IndexOf("cute;", _searchFrom) - 1;
-                _searchFrom = _quoteEnd + 2;
-                if (_quoteStart >= 0 && _oldStr[_quoteStart] == '&')
+                _entityStart = _oldStr.IndexOf("cute;", _searchFrom) - 3;
+                _acuteStart = _oldStr.IndexOf("cute;", _searchFrom) - 1;
+                _searchFrom = _acuteStart + 2;
+                if (_entityStart >= 0 && _oldStr[_entityStart] == '&')
                 {
-                    _newStr = _oldStr.Substring(0, _quoteStart) + _oldStr.Substring(_quoteEnd - 1, 1) + _oldStr.Substring(_quoteEnd + 6);
+                    _newStr = _oldStr.Substring(0, _entityStart) + _oldStr.Substring(_acuteStart - 1, 1) + _oldStr.Substring(_acuteStart + 6);
                     _oldStr = _newStr;
-                    _searchFrom = _quoteStart + 1;
+                    _searchFrom = _entityStart + 1;
                 }
             }
 
@@ -299,14 +299,14 @@ namespace DML
             string _oldStr = val;
             string _newStr = "";
 
-            int _quoteStart = 0;
-            int _quoteEnd = 0;
+            int _matchStart = 0;
+            int _matchEnd = 0;
 
             while (_oldStr.Contains(_format))
             {
-                _quoteStart = _oldStr.IndexOf(_format);
-                _quoteEnd = _quoteStart + _strLength;
-                _newStr = _oldStr.Substring(0, _quoteStart) + _replaceWith + _oldStr.Substring(_quoteEnd);
+                _matchStart = _oldStr.IndexOf(_format);
+                _matchEnd = _matchStart + _strLength;
+                _newStr = _oldStr.Substring(0, _matchStart) + _replaceWith + _oldStr.Substring(_matchEnd);
                 _oldStr = _newStr;
             }
 
