@@ -11,7 +11,7 @@ namespace DML.Tests
 {
     /// <summary>
     /// Adding titles from the film database stand-in (films.json) through the "Add New Movies"
-    /// window (job 14) and from a text file (job 15).
+    /// window and from a text file.
     /// </summary>
     public class TmdbTests
     {
